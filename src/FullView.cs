@@ -1,0 +1,75 @@
+using System;
+using System.Drawing.Drawing2D;
+using System.Drawing.Imaging;
+using System.Resources;
+using System.Windows.Forms;
+using static TexMaster.TextureMapping;
+using static TexMaster.SVG_utility;
+using OpenCvSharp;
+using OpenCvSharp.Extensions;
+using OpenCvSharp.UserInterface;
+using OpenCvSharp.Internal;
+
+namespace TexMaster
+{
+    public partial class FullView : Form
+    {
+        public enum RulerType
+        {
+            /// <summary>
+            /// Being 0, DIAG is also the static field's default before any constructor runs.
+            /// </summary>
+            DIAG = 0,
+            HORZ,
+            VERT
+        }
+        Canvas mCanvas = null;
+        public static float gridX = 0;
+        public static float gridY = 0;
+
+        public static RulerType type;
+
+        public FullView(MainForm main)
+        {
+            InitializeComponent();
+            // Captured once: the grid dialog keeps this canvas even if the main form switches
+            // canvases later.
+            mCanvas = main.currentCanvas;
+            // Static fields, so each new FullView resets the ruler type and the 5 x 5 grid spacing
+            // for all instances.
+            type = RulerType.DIAG;
+            gridX = 5;
+            gridY = 5;
+        }
+
+        private void btn_grid_Click(object sender, EventArgs e)
+        {
+            Grid grid = new Grid(mCanvas);
+            grid.ShowDialog();
+        }
+
+        private void btn_ruler_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void btn_angle_Click(object sender, EventArgs e)
+        {
+
+        }
+        private void tsm_diagonal_Click(object sender, EventArgs e)
+        {
+            type = RulerType.DIAG;
+        }
+
+        private void tsm_horiz_Click(object sender, EventArgs e)
+        {
+            type = RulerType.HORZ;
+        }
+
+        private void tsm_vert_Click(object sender, EventArgs e)
+        {
+            type = RulerType.VERT;
+        }
+    }
+}
