@@ -1,0 +1,122 @@
+namespace TexMaster
+{
+    partial class MainForm
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.mns_main = new System.Windows.Forms.MenuStrip();
+            this.mnu_setting = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnu_color = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnu_repeat = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnu_library = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnu_fabric = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnu_tool = new System.Windows.Forms.ToolStripMenuItem();
+            this.tab_canvas = new System.Windows.Forms.TabControl();
+            this.mns_main.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // mns_main
+            // 
+            this.mns_main.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.mnu_setting,
+            this.mnu_color,
+            this.mnu_repeat,
+            this.mnu_library,
+            this.mnu_fabric,
+            this.mnu_tool});
+            this.mns_main.Location = new System.Drawing.Point(0, 0);
+            this.mns_main.Name = "mns_main";
+            this.mns_main.Size = new System.Drawing.Size(1200, 24);
+            this.mns_main.TabIndex = 0;
+            // 
+            // mnu_setting
+            // 
+            this.mnu_setting.Name = "mnu_setting";
+            this.mnu_setting.Text = "설정";
+            // 
+            // mnu_color
+            // 
+            this.mnu_color.Name = "mnu_color";
+            this.mnu_color.Text = "색상";
+            // 
+            // mnu_repeat
+            // 
+            this.mnu_repeat.Name = "mnu_repeat";
+            this.mnu_repeat.Text = "반복";
+            // 
+            // mnu_library
+            // 
+            this.mnu_library.Name = "mnu_library";
+            this.mnu_library.Text = "라이브러리";
+            // 
+            // mnu_fabric
+            // 
+            this.mnu_fabric.Name = "mnu_fabric";
+            this.mnu_fabric.Text = "직물";
+            // 
+            // mnu_tool
+            // 
+            this.mnu_tool.Name = "mnu_tool";
+            this.mnu_tool.Text = "도구";
+            // 
+            // tab_canvas
+            // 
+            this.tab_canvas.Dock = System.Windows.Forms.DockStyle.Top;
+            this.tab_canvas.Location = new System.Drawing.Point(0, 24);
+            this.tab_canvas.Name = "tab_canvas";
+            this.tab_canvas.SelectedIndex = 0;
+            this.tab_canvas.Size = new System.Drawing.Size(1200, 22);
+            this.tab_canvas.TabIndex = 1;
+            // 
+            // MainForm
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(1200, 800);
+            this.Controls.Add(this.tab_canvas);
+            this.Controls.Add(this.mns_main);
+            this.IsMdiContainer = true;
+            this.MainMenuStrip = this.mns_main;
+            this.Name = "MainForm";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "텍스타일 디자인";
+            this.Load += new System.EventHandler(this.MainForm_Load);
+            this.mns_main.ResumeLayout(false);
+            this.mns_main.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+
+        private System.Windows.Forms.MenuStrip mns_main;
+        private System.Windows.Forms.ToolStripMenuItem mnu_setting;
+        private System.Windows.Forms.ToolStripMenuItem mnu_color;
+        private System.Windows.Forms.ToolStripMenuItem mnu_repeat;
+        private System.Windows.Forms.ToolStripMenuItem mnu_library;
+        private System.Windows.Forms.ToolStripMenuItem mnu_fabric;
+        private System.Windows.Forms.ToolStripMenuItem mnu_tool;
+        public System.Windows.Forms.TabControl tab_canvas;
+    }
+}

@@ -1,0 +1,79 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+
+namespace TexMaster
+{
+    /// <summary>
+    /// The main window: an MDI container whose canvases each own a page of tab_canvas. The menu
+    /// bar opens the settings, colour, repeat, library and print windows.
+    /// </summary>
+    public partial class MainForm : Form
+    {
+        /// <summary>
+        /// Caption language of the windows that call ChangeLanguage; KOREAN is the default.
+        /// </summary>
+        public static Language lang = Language.KOREAN;
+
+        public MainForm()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Opens a window of the given type from a menu item: the dialog-like windows modally,
+        /// the tool and library windows modeless.
+        /// </summary>
+        private void AddWindow(ToolStripMenuItem menu, string text, Func<Form> create, bool modal)
+        {
+            ToolStripMenuItem item = new ToolStripMenuItem(text);
+            item.Click += (s, e) =>
+            {
+                Form form = create();
+                if (modal)
+                {
+                    form.ShowDialog(this);
+                    form.Dispose();
+                }
+                else
+                {
+                    form.Show(this);
+                }
+            };
+            menu.DropDownItems.Add(item);
+        }
+
+        private void MainForm_Load(object sender, EventArgs e)
+        {
+            AddWindow(mnu_setting, "환경설정", () => new EnvSetting(), true);
+            AddWindow(mnu_setting, "단축키", () => new HotKey(), true);
+
+            AddWindow(mnu_color, "색상 그룹", () => new Grouping(), false);
+            AddWindow(mnu_color, "색상 그룹 (작업창)", () => new GroupingForm(), false);
+            AddWindow(mnu_color, "사용자 색상", () => new UserColor(), false);
+            AddWindow(mnu_color, "사용자 색상 편집", () => new UserColorData(), true);
+            AddWindow(mnu_color, "팔레트 파일", () => new PaletteFileManager(), false);
+            AddWindow(mnu_color, "필터", () => new Filter(), false);
+
+            AddWindow(mnu_repeat, "수동 반복", () => new ManualRepeat(), false);
+            AddWindow(mnu_repeat, "패턴 보기", () => new ViewPattern(), false);
+
+            AddWindow(mnu_library, "모티브 라이브러리", () => new MotiveLibrary(), false);
+            AddWindow(mnu_library, "모티브 관리", () => new MotiveManager(), false);
+            AddWindow(mnu_library, "작업구역 라이브러리", () => new WorkAreaLib(), false);
+            AddWindow(mnu_library, "후처리 관리", () => new PostProcessingManager(), false);
+            AddWindow(mnu_library, "조직", () => new Texture(), false);
+
+            AddWindow(mnu_fabric, "자카드", () => new Jacquard(), false);
+            AddWindow(mnu_fabric, "자카드 인쇄", () => new JacquardPrint(), true);
+            AddWindow(mnu_fabric, "작업지시서", () => new TexWork(), false);
+            AddWindow(mnu_fabric, "작업지시서 인쇄", () => new TexWorkPrint(), true);
+
+            AddWindow(mnu_tool, "캔버스 크기", () => new EnlargeCanvas(), true);
+            AddWindow(mnu_tool, "벡터화", () => new Vectorizer(), false);
+            AddWindow(mnu_tool, "인쇄 설정", () => new PrintSet(), true);
+            AddWindow(mnu_tool, "입력", () => new Dialog(), true);
+            AddWindow(mnu_tool, "진행", () => new Progress(), false);
+        }
+    }
+}
