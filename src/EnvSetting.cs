@@ -12,11 +12,11 @@ namespace TexMaster
 {
     public partial class EnvSetting : Form
     {
-        [DllImport("kernel32")]
-        static extern long WritePrivateProfileString(string section, string key, string val, string filePath);
+        static long WritePrivateProfileString(string section, string key, string val, string filePath)
+            => PrivateProfile.WritePrivateProfileString(section, key, val, filePath);
 
-        [DllImport("kernel32")]
-        static extern int GetPrivateProfileString(string section, string key, string def, StringBuilder retVal, int size, string filePath);
+        static int GetPrivateProfileString(string section, string key, string def, StringBuilder retVal, int size, string filePath)
+            => PrivateProfile.GetPrivateProfileString(section, key, def, retVal, size, filePath);
 
         /// <summary>
         /// Mirrors the items of lst_category and is what gets saved to the Catalog section, so

@@ -5,9 +5,9 @@ namespace TexMaster
 {
     public static class Stream
     {
-        [DllImport("kernel32")]
-        private static extern int GetPrivateProfileString(string section, string key, string def,
-            StringBuilder retVal, int size, string filePath);
+        private static int GetPrivateProfileString(string section, string key, string def,
+            StringBuilder retVal, int size, string filePath)
+            => PrivateProfile.GetPrivateProfileString(section, key, def, retVal, size, filePath);
 
         /// <summary>
         /// Returns an empty string when the key, section or file is missing, since the default
