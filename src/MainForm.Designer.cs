@@ -92,14 +92,15 @@ namespace TexMaster
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(1200, 800);
+            this.ClientSize = new System.Drawing.Size(1200, 700);
+            this.IsMdiContainer = true;
             this.Controls.Add(this.tab_canvas);
             this.Controls.Add(this.mns_main);
-            this.IsMdiContainer = true;
             this.MainMenuStrip = this.mns_main;
             this.Name = "MainForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "텍스타일 디자인";
+            this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             this.Load += new System.EventHandler(this.MainForm_Load);
             this.mns_main.ResumeLayout(false);
             this.mns_main.PerformLayout();

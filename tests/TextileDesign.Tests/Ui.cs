@@ -1,0 +1,63 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace TexMaster.Tests
+{
+    /// <summary>
+    /// Reaches the designer's private controls and handlers the way a click would, and gives each
+    /// test its own folder as the working directory.
+    /// </summary>
+    static class Ui
+    {
+        const BindingFlags All = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
+
+        public static T Get<T>(object owner, string name)
+        {
+            for (Type t = owner.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, All);
+                if (f != null) return (T)f.GetValue(owner);
+            }
+            throw new MissingFieldException(owner.GetType().Name, name);
+        }
+
+        public static object Call(object owner, string name, params object[] args)
+        {
+            try
+            {
+                return owner.GetType().GetMethod(name, All).Invoke(owner, args);
+            }
+            catch (TargetInvocationException e)
+            {
+                throw e.InnerException;
+            }
+        }
+
+        /// <summary>
+        /// A fresh folder two levels below a root holding a copy of the shipped
+        /// Configuration.ini, made the working directory, as the start command does.
+        /// </summary>
+        public static string WorkDir()
+        {
+            string root = Path.Combine(Path.GetTempPath(), "textile-" + Guid.NewGuid().ToString("N"));
+            string dir = Path.Combine(root, "bin", "Debug");
+            Directory.CreateDirectory(dir);
+            File.Copy(Path.Combine(RepoRoot(), "Configuration.ini"), Path.Combine(root, "Configuration.ini"));
+            Directory.SetCurrentDirectory(dir);
+            return root;
+        }
+
+        public static string RepoRoot()
+        {
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            while (!File.Exists(Path.Combine(dir, "Configuration.ini")))
+                dir = Path.GetDirectoryName(dir.TrimEnd(Path.DirectorySeparatorChar));
+            return dir;
+        }
+    }
+}
