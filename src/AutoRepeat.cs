@@ -85,7 +85,7 @@ namespace TexMaster
             // Twice the selection size, so the tile sits centred with half a tile of neighbour on
             // each side. For example, a 100×60 selection gives a 200×120 canvas with the tile at
             // (50,30).
-            repSrc = new Mat(totalRect.Height * 2, totalRect.Width * 2, MatType.CV_8UC4, 0);
+            repSrc = new Mat(totalRect.Height * 2, totalRect.Width * 2, MatType.CV_8UC4, Scalar.All(0));
 
             Color C = mCanvas.backColor;
             // Scalar is in B,G,R,A order to match the 4-channel Mat. It fills any area no copy
@@ -468,7 +468,7 @@ namespace TexMaster
             mCanvas.dst[new Rect(totalRect.X, totalRect.Y, totalRect.Width, totalRect.Height)] = GetRefDstMat(false);
                                                                                              
             // The preview had enlarged the box to 2W×2H, so it is set back to the design size.
-            mCanvas.PictureBox1.Size = new Size(mCanvas.restore.Width, mCanvas.restore.Height);
+            mCanvas.PictureBox1.Size = new System.Drawing.Size(mCanvas.restore.Width, mCanvas.restore.Height);
             mCanvas.PictureBox1.ImageIpl = mCanvas.dst;
 
             mCanvas.matList.Add(mCanvas.dst);

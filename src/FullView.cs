@@ -3,8 +3,6 @@ using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 using System.Resources;
 using System.Windows.Forms;
-using static TexMaster.TextureMapping;
-using static TexMaster.SVG_utility;
 using OpenCvSharp;
 using OpenCvSharp.Extensions;
 using OpenCvSharp.UserInterface;

@@ -339,7 +339,7 @@ namespace TexMaster
                 // runs 3 attempts with k-means++ seeding and keeps the most compact one. k must be
                 // at least 1 and no larger than the pixel count.
                 Cv2.Kmeans(points, k, labels,
-                    new TermCriteria(CriteriaType.Eps | CriteriaType.MaxIter, 10, 1.0), 3,
+                    new TermCriteria(CriteriaTypes.Eps | CriteriaTypes.MaxIter, 10, 1.0), 3,
                     KMeansFlags.PpCenters, centers); //군집화 수행
                 index = 0;
                 for (int row = 0; row < height; row++)
@@ -820,7 +820,7 @@ namespace TexMaster
             DialogResult dr;
             switch (MainForm.lang)
             {
-                case Language.KOR :
+                case Language.KOREAN :
                     dr = MessageBox.Show(StringLib_ko_Kr.MSG_EXIT, StringLib_ko_Kr.CAP_CONFIRM, MessageBoxButtons.YesNo);
                     break;
                 default :

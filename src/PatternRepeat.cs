@@ -1,5 +1,3 @@
-using AForge.Imaging;
-using AForge.Imaging.Filters;
 using OpenCvSharp;
 using OpenCvSharp.Extensions;
 using System;
@@ -126,7 +124,7 @@ namespace TexMaster
                     var p = new OpenCvSharp.Point(e.X % dregular.Width, e.Y % dregular.Height);
                     regular = ReArrange(p, ddd);
                     regular = regular[new Rect(0, 0, mCanvas.dst.Width, mCanvas.dst.Height)];
-                    patternMask = new Mat(new OpenCvSharp.Size(mCanvas.dst.Width, mCanvas.dst.Height), MatType.CV_8UC1, 0);
+                    patternMask = new Mat(new OpenCvSharp.Size(mCanvas.dst.Width, mCanvas.dst.Height), MatType.CV_8UC1, Scalar.All(0));
                 }
             }
             else if (method == PatternMethod.SPRAY)
@@ -169,7 +167,7 @@ namespace TexMaster
                             // half-diagonal is about 58, which is within the half-side of 70.
                             int size = (cropMat.Width >= cropMat.Height) ? cropMat.Width : cropMat.Height;
                             int size2 = (int)(size * Math.Sqrt(2));
-                            Mat orig = new Mat(new OpenCvSharp.Size(size2, size2), MatType.CV_8UC4, 0);
+                            Mat orig = new Mat(new OpenCvSharp.Size(size2, size2), MatType.CV_8UC4, Scalar.All(0));
                             int xx = orig.Width / 2 - cropMat.Width / 2;
                             int yy = orig.Height / 2 - cropMat.Height / 2;
                             orig[new Rect(xx, yy, cropMat.Width, cropMat.Height)] = cropMat;
@@ -288,7 +286,7 @@ namespace TexMaster
                 // The brush is a filled disc whose diameter is the pen size. Only its white pixels
                 // are painted.
                 int sizecheck = mCanvas.penSize;
-                Mat brush = new Mat(new OpenCvSharp.Size(sizecheck, sizecheck), MatType.CV_8UC4, 0);
+                Mat brush = new Mat(new OpenCvSharp.Size(sizecheck, sizecheck), MatType.CV_8UC4, Scalar.All(0));
                 Cv2.Circle(brush, sizecheck / 2, sizecheck / 2, sizecheck / 2, Scalar.White, -1);
 
                 Random rnd = new Random();
@@ -366,7 +364,7 @@ namespace TexMaster
                         mCanvas.direction.Flatten();
                         int size = (cropMat.Width >= cropMat.Height) ? cropMat.Width : cropMat.Height;
                         int size2 = (int)(size * Math.Sqrt(2));
-                        Mat orig = new Mat(new OpenCvSharp.Size(size2, size2), MatType.CV_8UC4, 0);
+                        Mat orig = new Mat(new OpenCvSharp.Size(size2, size2), MatType.CV_8UC4, Scalar.All(0));
                         int xx = orig.Width / 2 - cropMat.Width / 2;
                         int yy = orig.Height / 2 - cropMat.Height / 2;
                         orig[new Rect(xx, yy, cropMat.Width, cropMat.Height)] = cropMat;

@@ -5,8 +5,6 @@ using System.Windows.Forms;
 using OpenCvSharp;
 using OpenCvSharp.UserInterface;
 using OpenCvSharp.Extensions;
-using OpenCvSharp.Blob;
-using AForge.Imaging.Filters;
 using Point = System.Drawing.Point;
 using Size = System.Drawing.Size;
 

@@ -20,7 +20,7 @@ namespace TexMaster
         public Brush sBrush;
         public Point sStart;
         public Point sEnd;
-        public Draw.TShape sShape;
+        public TShape sShape;
 
         public GraphicsPath sGraphicsPath;
 
@@ -42,7 +42,7 @@ namespace TexMaster
             sBrush = new SolidBrush(Color.Transparent);
             sStart = new Point(0, 0);
             sEnd = new Point(0, 0);
-            sShape = Draw.TShape.PATH;
+            sShape = TShape.PATH;
             // The path, font and image start null. DrawText falls back to a default font when none
             // is set.
             sGraphicsPath = null;
@@ -86,33 +86,33 @@ namespace TexMaster
             double measure = Math.Sqrt(Math.Pow(sEnd.X - sStart.X, 2) + Math.Pow(sEnd.Y - sStart.Y, 2));
             int dpi = CreateCanvas.gCanvasInfo.DotsPerInch;
 
-            if (BitCanvas.unitType == BitCanvas.Unit.INCH)
+            if (BitCanvas.unitType == UnitType.INCH)
             {
                 // At 150 dpi, 300 pixels give 2 inches.
                 dLen = (measure) / dpi;
             }
-            else if (BitCanvas.unitType == BitCanvas.Unit.CM)
+            else if (BitCanvas.unitType == UnitType.CM)
             {
                 // There are 2.54 cm per inch, so 300 pixels at 150 dpi give 5.08 cm.
                 dLen = (2.54f * measure) / dpi;
             }
-            else if (BitCanvas.unitType == BitCanvas.Unit.DOT)
+            else if (BitCanvas.unitType == UnitType.DOT)
             {
                 dLen = measure;
             }
 
             // If the unit matches none of these, no label is drawn.
-            if (BitCanvas.unitType == BitCanvas.Unit.DOT)
+            if (BitCanvas.unitType == UnitType.DOT)
             {
                 // N0 rounds to whole dots and N2 keeps two decimals. The label sits 10 pixels
                 // right of and above the end point.
                 gr.DrawString(String.Format("{0, 0:N0} dot", dLen), newFont, newBrush, sEnd.X + 10, sEnd.Y - 10);
             }
-            else if (BitCanvas.unitType == BitCanvas.Unit.CM)
+            else if (BitCanvas.unitType == UnitType.CM)
             {
                 gr.DrawString(String.Format("{0, 0:N2} cm", dLen), newFont, newBrush, sEnd.X + 10, sEnd.Y - 10);
             }
-            else if (BitCanvas.unitType == BitCanvas.Unit.INCH)
+            else if (BitCanvas.unitType == UnitType.INCH)
             {
                 gr.DrawString(String.Format("{0, 0:N2} inch", dLen), newFont, newBrush, sEnd.X + 10, sEnd.Y - 10);
             }

@@ -87,7 +87,7 @@ namespace TexMaster
                         src = mCanvas.dst.Clone();
                     }
 
-                    Cv2.FloodFill(tmp, new OpenCvSharp.Point(e.X,e.Y) , 0);
+                    Cv2.FloodFill(tmp, new OpenCvSharp.Point(e.X,e.Y) , Scalar.All(0));
                     // Picks every pixel now equal to 0, including the filled region.
                     Cv2.InRange(tmp, 0, 0, colMask);
                     Cv2.Dilate(colMask, rstmat, structElem, iterations: 1, borderType: BorderTypes.Replicate);

@@ -79,7 +79,7 @@ namespace TexMaster
             {
                 case DrawMode.RECT:
                     newSegment = new Segment();
-                    newSegment.sShape = TexMaster.Draw.TShape.RECT;
+                    newSegment.sShape = TexMaster.TShape.RECT;
                     newSegment.sStart = e.Location;
                     newSegment.sEnd = e.Location;
                     newSegment.sPen = TexMaster.PenManager.PenSetting();

@@ -11,7 +11,7 @@ namespace TexMaster
         public Pen wPen2;
         public Point wStart;
         public Point wEnd;
-        public WorkArea.WShape wShape;
+        public WShape wShape;
         public GraphicsPath wGraphicsPath;
         public List<PointF> wPointList;
         Segment segment = new Segment();
@@ -25,7 +25,7 @@ namespace TexMaster
             wPen2.DashPattern = new float[] { 5, 5 };
             wStart = new Point(0, 0);
             wEnd = new Point(0, 0);
-            wShape = WorkArea.WShape.RECT;
+            wShape = WShape.RECT;
             wGraphicsPath = new GraphicsPath();
             wPointList = new List<PointF>();
         }
