@@ -26,6 +26,7 @@ namespace TexMaster
         public FileManager(MainForm main)
         {
             InitializeComponent();
+            treeView1.PathSeparator = Path.DirectorySeparatorChar.ToString();
             mMain = main;
             extensions = new List<string>();
         }
@@ -79,7 +80,7 @@ namespace TexMaster
         {
             try
             {
-                System.IO.DirectoryInfo info = new System.IO.DirectoryInfo(dirNode.FullPath);//각각 받은 경로에 있는 폴더까지 가져옴
+                System.IO.DirectoryInfo info = new System.IO.DirectoryInfo(NodePath(dirNode));//각각 받은 경로에 있는 폴더까지 가져옴
                 foreach (System.IO.DirectoryInfo dir in info.GetDirectories())//가져온 경로에 있는 폴더를 treenode에 넣음
                 {
                     TreeNode dn = new TreeNode(dir.Name);
@@ -123,9 +124,18 @@ namespace TexMaster
         private void treeView1_NodeMouseClick(object sender, TreeNodeMouseClickEventArgs e)
         {
             //선택한 경로를 관리할 변수 path에 값을 넣어줍니다.
-            path = e.Node.FullPath;
+            path = NodePath(e.Node) + "\\";
             SettingListVeiw(path);
         }
+        /// <summary>
+        /// A drive's name already ends in the separator that the tree puts between node texts,
+        /// and a path starting with two of them would name a network share.
+        /// </summary>
+        private static string NodePath(TreeNode node)
+        {
+            return node.FullPath.Replace("//", "/");
+        }
+
         private void SettingListVeiw(string sFullPath)
         {
             // The list is rebuilt on every listing, and the five icons are copied first so that
@@ -235,14 +245,18 @@ namespace TexMaster
 
         private void listView1_ItemSelectionChanged(object sender, ListViewItemSelectionChangedEventArgs e)
         {
-            // lbl_path.Text already ends with a backslash, so the name can be appended directly.
-            FileAttributes attrs = System.IO.File.GetAttributes(lbl_path.Text + (e.Item.Text as string));
+            // path is the listed folder and already ends with a separator, so the name can be
+            // appended directly. lbl_path names the folder a double click acts in: the selected
+            // folder itself, or the listed folder for a file.
+            FileAttributes attrs = System.IO.File.GetAttributes(path + (e.Item.Text as string));
             if ((attrs & System.IO.FileAttributes.Directory) == System.IO.FileAttributes.Directory)
             {
                 lbl_path.Text = path + e.Item.Text+"\\";
+                txt_fileName.Text = "";
             }
             else
             {
+                lbl_path.Text = path;
                 txt_fileName.Text = e.Item.Text;
             }
         }
@@ -370,7 +384,7 @@ namespace TexMaster
                     string t_path = path;
 
                     //기존 이미지 크기를 변경하지 않고 싶음 - 20210911
-                    Image image = Image.FromFile(path);
+                    Image image = Image.FromFile(Path.GetFullPath(path));
                     TPCanvasInfo info = new TPCanvasInfo();
                     info.Orientation = TPCanvasOrientation.coPortrait;
                     info.SizeType = TPCanvasSizeType.cstFree;
@@ -378,7 +392,8 @@ namespace TexMaster
                     info.Height = image.Height;
                     // The canvas takes this form's DPI, not the resolution stored in the image
                     // file.
-                    info.DotsPerInch = this.DeviceDpi;
+                    info.DotsPerInch = (int)CreateGraphics().DpiX;
+                    CreateCanvas.gCanvasInfo = info;
                     
                     
                     //새로운 캔버스 추가
@@ -395,7 +410,7 @@ namespace TexMaster
                     canvas.Location=new System.Drawing.Point(0, 0);
                     
                     canvas.Show();
-                    canvas.dst = BitmapConverter.ToMat((Bitmap)image);
+                    canvas.dst = BitmapConverter.ToMat(new Bitmap(image));
                     canvas.PictureBox1.ImageIpl = canvas.dst;
                     // import Image
 

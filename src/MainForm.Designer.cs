@@ -32,6 +32,8 @@ namespace TexMaster
             this.mnu_fabric = new System.Windows.Forms.ToolStripMenuItem();
             this.mnu_tool = new System.Windows.Forms.ToolStripMenuItem();
             this.tab_canvas = new System.Windows.Forms.TabControl();
+            this.mMenu = new TexMaster.MainMenu(this);
+            this.palette = new TexMaster.Palette();
             this.mns_main.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -86,7 +88,20 @@ namespace TexMaster
             this.tab_canvas.Name = "tab_canvas";
             this.tab_canvas.SelectedIndex = 0;
             this.tab_canvas.Size = new System.Drawing.Size(1200, 22);
-            this.tab_canvas.TabIndex = 1;
+            this.tab_canvas.TabIndex = 2;
+            this.tab_canvas.SelectedIndexChanged += new System.EventHandler(this.tab_canvas_SelectedIndexChanged);
+            // 
+            // mMenu
+            // 
+            this.mMenu.Location = new System.Drawing.Point(0, 24);
+            this.mMenu.Name = "mMenu";
+            this.mMenu.TabIndex = 1;
+            // 
+            // palette
+            // 
+            this.palette.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.palette.Name = "palette";
+            this.palette.TabIndex = 3;
             // 
             // MainForm
             // 
@@ -94,7 +109,9 @@ namespace TexMaster
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(1200, 700);
             this.IsMdiContainer = true;
+            this.Controls.Add(this.palette);
             this.Controls.Add(this.tab_canvas);
+            this.Controls.Add(this.mMenu);
             this.Controls.Add(this.mns_main);
             this.MainMenuStrip = this.mns_main;
             this.Name = "MainForm";
@@ -119,5 +136,7 @@ namespace TexMaster
         private System.Windows.Forms.ToolStripMenuItem mnu_fabric;
         private System.Windows.Forms.ToolStripMenuItem mnu_tool;
         public System.Windows.Forms.TabControl tab_canvas;
+        public TexMaster.MainMenu mMenu;
+        public TexMaster.Palette palette;
     }
 }

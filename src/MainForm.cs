@@ -15,9 +15,26 @@ namespace TexMaster
         /// </summary>
         public static Language lang = Language.KOREAN;
 
+        /// <summary>
+        /// The open canvases in the order of their tabs; childFormNumber is their count.
+        /// </summary>
+        public List<Canvas> canvasList = new List<Canvas>();
+        public Canvas currentCanvas;
+        public int childFormNumber;
+
         public MainForm()
         {
             InitializeComponent();
+        }
+
+        /// <summary>
+        /// Choosing a canvas's tab brings that canvas forward, which makes it current.
+        /// </summary>
+        private void tab_canvas_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            int index = tab_canvas.SelectedIndex;
+            if (index >= 0 && index < canvasList.Count && canvasList[index] != currentCanvas)
+                canvasList[index].Activate();
         }
 
         /// <summary>

@@ -12,6 +12,11 @@ namespace TexMaster
 {
     public partial class TextDraw : Form
     {
+        /// <summary>
+        /// The colour a text segment is drawn in.
+        /// </summary>
+        public static Color gForeColor = Color.Black;
+
         Canvas mCanvas = null;
 
         Point start, end;

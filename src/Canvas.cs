@@ -2,10 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 
 using OpenCvSharp;
 using OpenCvSharp.Extensions;
+using OpenCvSharp.UserInterface;
+using TexMaster.Source;
 
 namespace TexMaster
 {
@@ -25,19 +28,30 @@ namespace TexMaster
 
     /// <summary>
     /// Canvas form that routes picture-box mouse, paint and key events, by mDrawObject, to the
-    /// bitmap drawer or to the vector, work-area, repeat and reflection objects. mDraw, mWorkarea,
-    /// mAutoRepeat and mReflection are not set here, so they must be assigned before the first
-    /// paint or mouse event.
+    /// vector or, on the bitmap, by MainMenu.mode to the tool of that mode: the shape drawer,
+    /// the work area or the move/copy placement.
     /// </summary>
-    public class TestBitmap : Form
+    public class Canvas : Form
     {
         private IContainer components;
 
-        public PictureBox pictureBox1;
+        public Panel panel1;
+        public PictureBoxIpl PictureBox1;
+        public ContextMenuStrip cms_canvas;
+        public ToolStripMenuItem tsmi_copy;
+        public ToolStripMenuItem tsmi_paste;
 
-        public Mat mainSrc;
-        public Mat mainDst;
-        public List<Mat> mainMatList;
+        public MainForm mMain;
+        public MainMenu mMenu;
+
+        /// <summary>
+        /// restore is the committed design and matList its history, newest last; both are seeded
+        /// from the first image dst gets.
+        /// </summary>
+        public Mat restore;
+        private Mat mainDst;
+        public List<Mat> matList;
+        public History history;
 
         public OpenCvSharp.Point start;
         public OpenCvSharp.Point end;
@@ -55,64 +69,140 @@ namespace TexMaster
         public bool drawing;    //도형이 그려지는 중인지 확인하는 변수
                                 //PictureBox 캔버스 영역에서 마우스를 누르고 있는 동안 true
 
-        public Draw mDraw;          //Bitmap 그리기
-        public WorkArea mWorkarea;  //WorkArea 그리기
         public Vector mVector;          //Vector 그리기
-        public AutoRepeat mAutoRepeat;
-        public Reflection mReflection;
+        public VectorList mVectorList;
+        public Palette mPalette;
+
+        /// <summary>
+        /// A guide path painted over the image while it is not null.
+        /// </summary>
+        public GraphicsPath direction;
 
         public Region mWorkRegion;
 
         public Bitmap penCursor;
-        public Color gBackColor;
+        public Color backColor;
 
         public UnitType unit;
 
-        public DrawObject mDrawObject;
+        private DrawObject drawObject;
 
         public RectangleF mWorkRect;
         public Bitmap mCropImg;
 
         private Graphics gr;
 
-        public TestBitmap(Vector vec)
+        /// <summary>
+        /// The canvas joins main.canvasList, so childFormNumber, its count, is this canvas's
+        /// number plus one.
+        /// </summary>
+        public Canvas(MainForm main, int number)
         {
             InitializeComponent();
 
-            //배경화면 그림 추가
-            mainMatList = new List<Mat>();
-            mVector = vec;
-            connPoints = new List<OpenCvSharp.Point>();
+            mMain = main;
+            mMenu = main.mMenu;
+            mPalette = main.palette;
+            main.canvasList.Add(this);
+            main.childFormNumber = main.canvasList.Count;
 
-            pictureBox1.Image = new Bitmap(pictureBox1.Width, pictureBox1.Height);
-            // The history starts with one blank bitmap the size of the picture box (1000x1000), so
-            // LastList has an entry to return from the first press on.
-            mainMatList.Add(((Bitmap)pictureBox1.Image).ToMat());
-            gBackColor = Color.White;
+            matList = new List<Mat>();
+            history = new History(this);
+            connPoints = new List<OpenCvSharp.Point>();
+            backColor = Color.White;
+
+            mVectorList = new VectorList();
+            mVector = new Vector(this);
 
             SetCursor();
         }
 
-        private void TestBitmap_Load(object sender, EventArgs e)
+        /// <summary>
+        /// The image shown. The first one a canvas gets also becomes its committed design and the
+        /// first step of its history.
+        /// </summary>
+        public Mat dst
         {
-            Console.WriteLine(@"TestBitmap_Load");
+            get { return mainDst; }
+            set
+            {
+                mainDst = value;
+                if (matList.Count == 0 && value != null)
+                {
+                    matList.Add(value.Clone());
+                    restore = value.Clone();
+                }
+            }
+        }
+
+        private Draw mDraw { get { return mMenu.draw; } }
+        private WorkArea mWorkarea { get { return mMenu.work; } }
+
+        /// <summary>
+        /// Leaving the vector shows the image again, which the vector's own painting replaces.
+        /// </summary>
+        public DrawObject mDrawObject
+        {
+            get { return drawObject; }
+            set
+            {
+                drawObject = value;
+                if (value != DrawObject.VECTOR && mainDst != null)
+                    PictureBox1.ImageIpl = mainDst;
+            }
+        }
+
+        private void Canvas_Activated(object sender, EventArgs e)
+        {
+            mMain.currentCanvas = this;
+            BitCanvas.unitType = unit;
+            int index = mMain.canvasList.IndexOf(this);
+            if (index >= 0 && index < mMain.tab_canvas.TabCount)
+                mMain.tab_canvas.SelectedIndex = index;
+        }
+
+        private void Canvas_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            int index = mMain.canvasList.IndexOf(this);
+            mMain.canvasList.Remove(this);
+            mMain.childFormNumber = mMain.canvasList.Count;
+            if (index >= 0 && index < mMain.tab_canvas.TabCount)
+                mMain.tab_canvas.TabPages.RemoveAt(index);
+            if (mMain.currentCanvas == this)
+                mMain.currentCanvas = null;
+            mVector.Dispose();
+            mVectorList.Dispose();
+        }
+
+        /// <summary>
+        /// A step of the bitmap tools ends in matList; the design it leaves is kept in restore.
+        /// </summary>
+        private void KeepRestore(int count)
+        {
+            if (matList.Count != count)
+                restore = LastList(matList).Clone();
         }
 
         private void pictureBox1_MouseDown(object sender, MouseEventArgs e)
         {
-            pictureBox1.Focus();
+            PictureBox1.Focus();
             switch (mDrawObject)
             {
                 case DrawObject.BITMAP:
-                    // Repeat mode takes precedence over reflection, and each mode keeps its own
-                    // src, dst and history. They are passed by ref because the handlers replace
-                    // dst with clones, and the replacement must land in that mode's own field.
-                    if (mAutoRepeat.isRepeat)
-                        bitmap_MouseDown(sender, e, ref mAutoRepeat.repSrc, ref mAutoRepeat.repDst, mAutoRepeat.repMatList);
-                    else if (mReflection.isReflect)
-                        bitmap_MouseDown(sender, e, ref mReflection.refSrc, ref mReflection.refDst, mReflection.refMatList);
-                    else
-                        bitmap_MouseDown(sender, e, ref mainSrc, ref mainDst, mainMatList);
+                    switch (MainMenu.mode)
+                    {
+                        case MainMode.WORKAREA:
+                            mWorkarea.WorkArea_MouseDown(sender, e);
+                            break;
+                        case MainMode.MOVE:
+                            mMenu.move.Move_MouseDown(sender, e);
+                            break;
+                        case MainMode.DRAW:
+                            int count = matList.Count;
+                            bitmap_MouseDown(sender, e, ref restore, ref mainDst, matList);
+                            KeepRestore(count);
+                            break;
+                    }
                     break;
                 case DrawObject.VECTOR:
                     mVector.pictureBox1_MouseDown(sender, e);
@@ -129,20 +219,27 @@ namespace TexMaster
             switch (mDrawObject)
             {
                 case DrawObject.BITMAP:
-                    if (mAutoRepeat.isRepeat)
-                        bitmap_MouseMove(sender, e, ref mAutoRepeat.repSrc, ref mAutoRepeat.repDst, mAutoRepeat.repMatList);
-                    else if (mReflection.isReflect)
-                        bitmap_MouseMove(sender, e, ref mReflection.refSrc, ref mReflection.refDst, mReflection.refMatList);
-                    else
-                        bitmap_MouseMove(sender, e, ref mainSrc, ref mainDst, mainMatList);
+                    switch (MainMenu.mode)
+                    {
+                        case MainMode.WORKAREA:
+                            mWorkarea.WorkArea_MouseMove(sender, e);
+                            // Refreshed on every move so the work-area outline follows the cursor.
+                            PictureBox1.Refresh();
+                            break;
+                        case MainMode.MOVE:
+                            mMenu.move.Move_MouseMove(sender, e);
+                            break;
+                        case MainMode.DRAW:
+                            bitmap_MouseMove(sender, e, ref restore, ref mainDst, matList);
+                            break;
+                    }
                     break;
                 case DrawObject.VECTOR:
                     mVector.pictureBox1_MouseMove(sender, e);
                     break;
                 case DrawObject.WORKAREA:
                     mWorkarea.WorkArea_MouseMove(sender, e);
-                    // Refreshed on every move so the work-area outline follows the cursor.
-                    pictureBox1.Refresh();
+                    PictureBox1.Refresh();
                     break;
                 case DrawObject.ZOOM:
                     break;
@@ -153,12 +250,17 @@ namespace TexMaster
             switch (mDrawObject)
             {
                 case DrawObject.BITMAP:
-                    if (mAutoRepeat.isRepeat)
-                        bitmap_MouseUp(sender, e, ref mAutoRepeat.repSrc, ref mAutoRepeat.repDst, mAutoRepeat.repMatList);
-                    else if (mReflection.isReflect)
-                        bitmap_MouseUp(sender, e, ref mReflection.refSrc, ref mReflection.refDst, mReflection.refMatList);
-                    else
-                        bitmap_MouseUp(sender, e, ref mainSrc, ref mainDst, mainMatList);
+                    switch (MainMenu.mode)
+                    {
+                        case MainMode.WORKAREA:
+                            mWorkarea.WorkArea_MouseUp(sender, e);
+                            break;
+                        case MainMode.DRAW:
+                            int count = matList.Count;
+                            bitmap_MouseUp(sender, e, ref restore, ref mainDst, matList);
+                            KeepRestore(count);
+                            break;
+                    }
                     break;
                 case DrawObject.VECTOR:
                     mVector.pictureBox1_MouseUp(sender, e);
@@ -180,37 +282,33 @@ namespace TexMaster
             switch (mDrawObject)
             {
                 case DrawObject.BITMAP:
-                    // In repeat mode only the repeat path is painted; in reflection mode nothing
-                    // is painted over the image. The BITMAP branch paints the vector data over the
-                    // work area, and the WORKAREA branch the other way round.
-                    if (mAutoRepeat.isRepeat)
-                        e.Graphics.DrawPath(mWorkarea.dashPen, mAutoRepeat.repeatPath);
-                    else if(!mReflection.isReflect)
+                    if (mDraw.currentBmp != null)
                     {
-                        if (mDraw.currentBmp != null)
-                        {
-                            // The cursor is converted with the form's PointToClient, not the
-                            // picture box's; the two match because pictureBox1 sits at (0,0).
-                            // Subtracting half the stamp size centres it: a 40x20 stamp at
-                            // (100,100) is drawn from (80,90).
-                            var tmpPoint = new System.Drawing.Point(
-                                PointToClient(Cursor.Position).X - (mDraw.currentBmp.Width / 2),
-                                PointToClient(Cursor.Position).Y - (mDraw.currentBmp.Height / 2));
-                            e.Graphics.DrawImage(mDraw.currentBmp, tmpPoint);
-                        }
-                        mWorkarea.WorkArea_Paint(e.Graphics);
-                        mVector.DrawDataList(e.Graphics);
+                        // The cursor is converted with the picture box's PointToClient.
+                        // Subtracting half the stamp size centres it: a 40x20 stamp at
+                        // (100,100) is drawn from (80,90).
+                        var tmpPoint = new System.Drawing.Point(
+                            PictureBox1.PointToClient(Cursor.Position).X - (mDraw.currentBmp.Width / 2),
+                            PictureBox1.PointToClient(Cursor.Position).Y - (mDraw.currentBmp.Height / 2));
+                        e.Graphics.DrawImage(mDraw.currentBmp, tmpPoint);
                     }
+                    DrawGrid(e.Graphics);
+                    mWorkarea.WorkArea_Paint(e.Graphics);
+                    mVector.DrawDataList(e.Graphics);
+                    if (direction != null)
+                        e.Graphics.DrawPath(mWorkarea.dashPen, direction);
+                    if (MainMenu.mode == MainMode.MOVE)
+                        mMenu.move.Move_Paint(e.Graphics);
                     break;
                 case DrawObject.VECTOR:
-                    mVector.pictureBox1_Paint(e.Graphics);
+                    mVector.pictureBox1_Paint(sender, e);
                     break;
                 case DrawObject.WORKAREA:
                     if (mDraw.currentBmp != null)
                     {
                         var tmpPoint = new System.Drawing.Point(
-                            PointToClient(Cursor.Position).X - (mDraw.currentBmp.Width / 2),
-                            PointToClient(Cursor.Position).Y - (mDraw.currentBmp.Height / 2));
+                            PictureBox1.PointToClient(Cursor.Position).X - (mDraw.currentBmp.Width / 2),
+                            PictureBox1.PointToClient(Cursor.Position).Y - (mDraw.currentBmp.Height / 2));
                         e.Graphics.DrawImage(mDraw.currentBmp, tmpPoint);
                     }
                     mVector.DrawDataList(e.Graphics);
@@ -218,6 +316,25 @@ namespace TexMaster
                     break;
                 case DrawObject.ZOOM:
                     break;
+            }
+        }
+
+        /// <summary>
+        /// Once the grid window has set a spacing, lines every FullView.gridX and gridY pixels,
+        /// every Grid.gGroup-th of them in the section colour.
+        /// </summary>
+        private void DrawGrid(Graphics g)
+        {
+            if (FullView.gridX <= 0 || FullView.gridY <= 0)
+                return;
+            using (Pen gridPen = new Pen(Grid.gridColor), sectionPen = new Pen(Grid.selColor))
+            {
+                int n = 0;
+                for (float x = 0; x < PictureBox1.Width; x += FullView.gridX, n++)
+                    g.DrawLine(Grid.gGroup > 0 && n % Grid.gGroup == 0 ? sectionPen : gridPen, x, 0, x, PictureBox1.Height);
+                n = 0;
+                for (float y = 0; y < PictureBox1.Height; y += FullView.gridY, n++)
+                    g.DrawLine(Grid.gGroup > 0 && n % Grid.gGroup == 0 ? sectionPen : gridPen, 0, y, PictureBox1.Width, y);
             }
         }
 
@@ -238,7 +355,7 @@ namespace TexMaster
                 var tmpColor = new Scalar(PenManager.gPenColor.B, PenManager.gPenColor.G, PenManager.gPenColor.R, PenManager.gPenColor.A);
                 dst[new Rect(tmpPoint.X, tmpPoint.Y, mDraw.currentBmp.Width, mDraw.currentBmp.Height)].SetTo(tmpColor, mDraw.currentMat);
                 matList.Add(dst);
-                pictureBox1.Image = dst.ToBitmap();
+                PictureBox1.Image = dst.ToBitmap();
                 mDraw.currentBmp = null;
                 return;
             }
@@ -247,7 +364,7 @@ namespace TexMaster
             // over it before the press is handled.
             if (mDraw.chk_dash.Checked)
             {
-                gr = Graphics.FromImage(pictureBox1.Image);
+                gr = Graphics.FromImage(PictureBox1.Image);
                 gr.Clear(Color.Transparent);
                 gr.DrawImage(dst.ToBitmap(), new PointF(0, 0));
             }
@@ -266,7 +383,7 @@ namespace TexMaster
                 return;
             }
 
-            pictureBox1.Image = LastList(matList).ToBitmap();
+            PictureBox1.Image = LastList(matList).ToBitmap();
 
             //DrawingCanvas 내에서만 그릴 수 있도록
             start = end = new OpenCvSharp.Point(e.X, e.Y);
@@ -284,8 +401,8 @@ namespace TexMaster
             // that base.
             if (curCnt == 0)
             {
-                src = ((Bitmap)pictureBox1.Image).ToMat();
-                dst = ((Bitmap)pictureBox1.Image).ToMat();
+                src = ((Bitmap)PictureBox1.Image).ToMat();
+                dst = ((Bitmap)PictureBox1.Image).ToMat();
             }
 
             Console.WriteLine(mDraw.shape);
@@ -298,7 +415,7 @@ namespace TexMaster
                     if (mDraw.tsb_conn.Checked)
                     {
                         matList.Add(dst);
-                        pictureBox1.Image = dst.ToBitmap();
+                        PictureBox1.Image = dst.ToBitmap();
                     }
                     break;
                 // curCnt counts the presses of one curve: 1 fixes the start point, 2 the second
@@ -311,14 +428,14 @@ namespace TexMaster
                         if (connPoints.Count == 0)
                         {
                             matList.Add(dst);
-                            pictureBox1.Image = dst.ToBitmap();
+                            PictureBox1.Image = dst.ToBitmap();
                         }
                         curPoints[0] = start;
                     }
                     else if(curCnt == 2)
                     {
                         curPoints[1] = start;
-                        pictureBox1.Image = dst.ToBitmap();
+                        PictureBox1.Image = dst.ToBitmap();
                     }
                     else if(curCnt == 3)
                     {
@@ -335,7 +452,7 @@ namespace TexMaster
                                 connPoints.Add(curPoints[0]);
                             }
                             matList.Add(dst);
-                            pictureBox1.Image = dst.ToBitmap();
+                            PictureBox1.Image = dst.ToBitmap();
                             drawing = true;
                             curCnt++;
                             // To chain curves, the next curve starts at this curve's end point:
@@ -357,7 +474,7 @@ namespace TexMaster
                         else
                         {
                             matList.Add(dst);
-                            pictureBox1.Image = dst.ToBitmap();
+                            PictureBox1.Image = dst.ToBitmap();
                         }
                     }
                     break;
@@ -372,7 +489,7 @@ namespace TexMaster
             //커서 포함 현재 그림 표시
             if (mDraw.currentBmp != null)
             {
-                pictureBox1.Refresh();
+                PictureBox1.Refresh();
             }
 
             // Without a press in progress, a move only refreshes the stamp preview.
@@ -466,7 +583,7 @@ namespace TexMaster
             if ((int)Draw.gShape == (int)TexMaster.DrawShape.Freehand)
             {
                 Cv2.Line(dst, start, end, penColor, penSize, LineTypes.Link8, 0);
-                pictureBox1.Image = dst.ToBitmap();
+                PictureBox1.Image = dst.ToBitmap();
                 start = end;
                 return;
             }
@@ -488,7 +605,7 @@ namespace TexMaster
                         Cv2.Line(dst, LastList(connPoints), end, penColor, penSize, LineTypes.Link8, 0);
                     }
                     
-                    pictureBox1.Image = dst.ToBitmap();
+                    PictureBox1.Image = dst.ToBitmap();
                     break;
 
                 case BShape.CURVE:
@@ -510,7 +627,7 @@ namespace TexMaster
                         DrawCurve(dst, end);
                     }
 
-                    pictureBox1.Image = dst.ToBitmap();
+                    PictureBox1.Image = dst.ToBitmap();
                     break;
 
                 case BShape.RECT:
@@ -523,7 +640,7 @@ namespace TexMaster
                     else
                         Cv2.Rectangle(dst, CreateCvRect(start, end), penColor, -1, LineTypes.Link8, 0);
 
-                    pictureBox1.Image = dst.ToBitmap();
+                    PictureBox1.Image = dst.ToBitmap();
                     break;
                 case BShape.SQUARE:
                     dst = src.Clone();
@@ -533,7 +650,7 @@ namespace TexMaster
                     else
                         Cv2.Rectangle(dst, CreateCvSquare(start, end), penColor, -1, LineTypes.Link8, 0);
 
-                    pictureBox1.Image = dst.ToBitmap();
+                    PictureBox1.Image = dst.ToBitmap();
                     break;
                 case BShape.CIRCLE:
                     // The radius comes from the horizontal drag only; vertical movement does not
@@ -545,7 +662,7 @@ namespace TexMaster
                     else
                         Cv2.Circle(dst, start.X, start.Y, Math.Abs(end.X - start.X), penColor, -1, LineTypes.Link8);
 
-                    pictureBox1.Image = dst.ToBitmap();
+                    PictureBox1.Image = dst.ToBitmap();
                     break;
                 case BShape.ELLIPSE:
                     // OpenCV takes half-axes here, so the ellipse is centred on start and spans
@@ -558,7 +675,7 @@ namespace TexMaster
                     else
                         Cv2.Ellipse(dst, start, new OpenCvSharp.Size(Math.Abs(end.X - start.X), Math.Abs(e.Location.Y - start.Y)), 0, 0, 360, penColor, -1, LineTypes.Link8, 0);
 
-                    pictureBox1.Image = dst.ToBitmap();
+                    PictureBox1.Image = dst.ToBitmap();
                     break;
 
                 default:
@@ -712,9 +829,9 @@ namespace TexMaster
         private void pictureBox1_MouseEnter(object sender, EventArgs e)
         {
             if((int)Draw.gShape == (int)TexMaster.DrawShape.Freehand)
-                pictureBox1.Cursor = new Cursor(penCursor.GetHicon());
+                PictureBox1.Cursor = new Cursor(penCursor.GetHicon());
             else
-                pictureBox1.Cursor = Cursors.Arrow;
+                PictureBox1.Cursor = Cursors.Arrow;
         }
 
         private void pictureBox1_MouseDoubleClick(object sender, MouseEventArgs e)
@@ -763,7 +880,7 @@ namespace TexMaster
             }
         }
 
-        private void TestBitmap_KeyDown(object sender, KeyEventArgs e)
+        private void Canvas_KeyDown(object sender, KeyEventArgs e)
         {
             switch (mDrawObject)
             {
@@ -778,6 +895,16 @@ namespace TexMaster
             }
         }
 
+        private void tsmi_copy_Click(object sender, EventArgs e)
+        {
+            mVector.HotKey(Keys.E, Keys.Control);
+        }
+
+        private void tsmi_paste_Click(object sender, EventArgs e)
+        {
+            mVector.HotKey(Keys.R, Keys.Control);
+        }
+
         /// <summary>
         /// The order matters. The region is clipped on the full-size image so its picture-box
         /// coordinates still line up; then the work rectangle is cut out; then the result is
@@ -790,7 +917,7 @@ namespace TexMaster
             float width = mWorkRect.Width;
             float height = mWorkRect.Height;
 
-            Bitmap bitmap = new Bitmap(pictureBox1.Image);
+            Bitmap bitmap = new Bitmap(PictureBox1.Image);
 
             //작업 영역만 남기고 나머지 투명 처리 과정
             bitmap = ClipToRegion(bitmap, mWorkRegion);
@@ -846,37 +973,77 @@ namespace TexMaster
 
         private void InitializeComponent()
         {
-            this.pictureBox1 = new System.Windows.Forms.PictureBox();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
+            this.components = new System.ComponentModel.Container();
+            this.panel1 = new System.Windows.Forms.Panel();
+            this.PictureBox1 = new OpenCvSharp.UserInterface.PictureBoxIpl();
+            this.cms_canvas = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.tsmi_copy = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsmi_paste = new System.Windows.Forms.ToolStripMenuItem();
+            this.panel1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.PictureBox1)).BeginInit();
+            this.cms_canvas.SuspendLayout();
             this.SuspendLayout();
             // 
-            // pictureBox1
+            // panel1
             // 
-            this.pictureBox1.BackColor = System.Drawing.Color.White;
-            this.pictureBox1.Location = new System.Drawing.Point(0, 0);
-            this.pictureBox1.Name = "pictureBox1";
-            this.pictureBox1.Size = new System.Drawing.Size(1000, 1000);
-            this.pictureBox1.TabIndex = 0;
-            this.pictureBox1.TabStop = false;
-            this.pictureBox1.Paint += new System.Windows.Forms.PaintEventHandler(this.pictureBox1_Paint);
-            this.pictureBox1.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.pictureBox1_MouseDoubleClick);
-            this.pictureBox1.MouseDown += new System.Windows.Forms.MouseEventHandler(this.pictureBox1_MouseDown);
-            this.pictureBox1.MouseEnter += new System.EventHandler(this.pictureBox1_MouseEnter);
-            this.pictureBox1.MouseMove += new System.Windows.Forms.MouseEventHandler(this.pictureBox1_MouseMove);
-            this.pictureBox1.MouseUp += new System.Windows.Forms.MouseEventHandler(this.pictureBox1_MouseUp);
+            this.panel1.AutoScroll = true;
+            this.panel1.Controls.Add(this.PictureBox1);
+            this.panel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panel1.Location = new System.Drawing.Point(0, 0);
+            this.panel1.Name = "panel1";
+            this.panel1.Size = new System.Drawing.Size(800, 815);
+            this.panel1.TabIndex = 0;
             // 
-            // TestBitmap
+            // PictureBox1
+            // 
+            this.PictureBox1.BackColor = System.Drawing.Color.White;
+            this.PictureBox1.ContextMenuStrip = this.cms_canvas;
+            this.PictureBox1.Location = new System.Drawing.Point(0, 0);
+            this.PictureBox1.Name = "PictureBox1";
+            this.PictureBox1.Size = new System.Drawing.Size(1000, 1000);
+            this.PictureBox1.TabIndex = 0;
+            this.PictureBox1.TabStop = false;
+            this.PictureBox1.Paint += new System.Windows.Forms.PaintEventHandler(this.pictureBox1_Paint);
+            this.PictureBox1.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.pictureBox1_MouseDoubleClick);
+            this.PictureBox1.MouseDown += new System.Windows.Forms.MouseEventHandler(this.pictureBox1_MouseDown);
+            this.PictureBox1.MouseEnter += new System.EventHandler(this.pictureBox1_MouseEnter);
+            this.PictureBox1.MouseMove += new System.Windows.Forms.MouseEventHandler(this.pictureBox1_MouseMove);
+            this.PictureBox1.MouseUp += new System.Windows.Forms.MouseEventHandler(this.pictureBox1_MouseUp);
+            // 
+            // cms_canvas
+            // 
+            this.cms_canvas.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.tsmi_copy,
+            this.tsmi_paste});
+            this.cms_canvas.Name = "cms_canvas";
+            // 
+            // tsmi_copy
+            // 
+            this.tsmi_copy.Name = "tsmi_copy";
+            this.tsmi_copy.Text = "복사";
+            this.tsmi_copy.Click += new System.EventHandler(this.tsmi_copy_Click);
+            // 
+            // tsmi_paste
+            // 
+            this.tsmi_paste.Name = "tsmi_paste";
+            this.tsmi_paste.Text = "붙여넣기";
+            this.tsmi_paste.Click += new System.EventHandler(this.tsmi_paste_Click);
+            // 
+            // Canvas
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(800, 815);
-            this.Controls.Add(this.pictureBox1);
+            this.Controls.Add(this.panel1);
             this.KeyPreview = true;
-            this.Name = "TestBitmap";
-            this.Text = "TestBitmap";
-            this.Load += new System.EventHandler(this.TestBitmap_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.TestBitmap_KeyDown);
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
+            this.Name = "Canvas";
+            this.Text = "Canvas";
+            this.Activated += new System.EventHandler(this.Canvas_Activated);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.Canvas_FormClosed);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Canvas_KeyDown);
+            this.panel1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.PictureBox1)).EndInit();
+            this.cms_canvas.ResumeLayout(false);
             this.ResumeLayout(false);
         }
     }
