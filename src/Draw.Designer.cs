@@ -134,17 +134,17 @@ namespace TexMaster
             this.grp_curve.Controls.Add(this.rdo_curve2);
             this.grp_curve.Location = new System.Drawing.Point(8, 32);
             this.grp_curve.Name = "grp_curve";
-            this.grp_curve.Size = new System.Drawing.Size(170, 46);
+            this.grp_curve.Size = new System.Drawing.Size(150, 50);
             this.grp_curve.TabIndex = 1;
             this.grp_curve.TabStop = false;
             this.grp_curve.Text = "곡선 방식";
             // 
             // rdo_curve1
             // 
-            this.rdo_curve1.AutoSize = true;
             this.rdo_curve1.Checked = true;
             this.rdo_curve1.Location = new System.Drawing.Point(10, 20);
             this.rdo_curve1.Name = "rdo_curve1";
+            this.rdo_curve1.Size = new System.Drawing.Size(50, 20);
             this.rdo_curve1.TabIndex = 0;
             this.rdo_curve1.TabStop = true;
             this.rdo_curve1.Text = "1";
@@ -152,9 +152,9 @@ namespace TexMaster
             // 
             // rdo_curve2
             // 
-            this.rdo_curve2.AutoSize = true;
-            this.rdo_curve2.Location = new System.Drawing.Point(80, 20);
+            this.rdo_curve2.Location = new System.Drawing.Point(75, 20);
             this.rdo_curve2.Name = "rdo_curve2";
+            this.rdo_curve2.Size = new System.Drawing.Size(50, 20);
             this.rdo_curve2.TabIndex = 1;
             this.rdo_curve2.Text = "2";
             this.rdo_curve2.CheckedChanged += new System.EventHandler(this.rdo_curve_CheckedChanged);
@@ -162,13 +162,13 @@ namespace TexMaster
             // lbl_pen
             // 
             this.lbl_pen.AutoSize = true;
-            this.lbl_pen.Location = new System.Drawing.Point(190, 40);
+            this.lbl_pen.Location = new System.Drawing.Point(170, 40);
             this.lbl_pen.Name = "lbl_pen";
             this.lbl_pen.Text = "굵기";
             // 
             // nud_pen
             // 
-            this.nud_pen.Location = new System.Drawing.Point(230, 36);
+            this.nud_pen.Location = new System.Drawing.Point(210, 36);
             this.nud_pen.Minimum = new decimal(new int[] { 1, 0, 0, 0});
             this.nud_pen.Name = "nud_pen";
             this.nud_pen.Size = new System.Drawing.Size(60, 21);
@@ -179,7 +179,7 @@ namespace TexMaster
             // chk_dash
             // 
             this.chk_dash.AutoSize = true;
-            this.chk_dash.Location = new System.Drawing.Point(190, 62);
+            this.chk_dash.Location = new System.Drawing.Point(290, 38);
             this.chk_dash.Name = "chk_dash";
             this.chk_dash.TabIndex = 3;
             this.chk_dash.Text = "점선";
@@ -188,7 +188,7 @@ namespace TexMaster
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(360, 86);
+            this.ClientSize = new System.Drawing.Size(480, 90);
             this.Controls.Add(this.grp_curve);
             this.Controls.Add(this.lbl_pen);
             this.Controls.Add(this.nud_pen);

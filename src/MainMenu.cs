@@ -53,7 +53,7 @@ namespace TexMaster
                 if (fileManager == null)
                     fileManager = new FileManager(mMain);
                 fileManager.Show(mMain);
-                fileManager.Activate();
+                fileManager.BringToFront();
             });
         }
 
@@ -80,7 +80,7 @@ namespace TexMaster
             mode = toolMode;
             if (!tool.Visible)
                 tool.Show(mMain);
-            tool.Activate();
+            tool.BringToFront();
             mMain.currentCanvas?.PictureBox1.Refresh();
         }
     }

@@ -1,0 +1,208 @@
+using System;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using OpenCvSharp;
+using Xunit;
+
+namespace TexMaster.Tests
+{
+    /// <summary>
+    /// Opens images through the file manager into real canvases of a real main window, and works
+    /// on them through the canvas's own mouse routing.
+    /// </summary>
+    public class CanvasTests : IDisposable
+    {
+        readonly string dir;
+        readonly MainForm main;
+        readonly FileManager files;
+
+        public CanvasTests()
+        {
+            dir = Ui.WorkDir();
+            main = new MainForm();
+            main.Show();
+            main.mMenu.tsb_file.PerformClick();
+            files = main.mMenu.fileManager;
+            MainMenu.mode = MainMode.DRAW;
+        }
+
+        public void Dispose()
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                f.Dispose();
+        }
+
+        /// <summary>
+        /// A 60x40 white image with a red 20x10 block at (10,10), saved in the given format.
+        /// </summary>
+        string Image(string name, ImageFormat format)
+        {
+            using (Bitmap bmp = new Bitmap(60, 40, PixelFormat.Format24bppRgb))
+            {
+                using (Graphics g = Graphics.FromImage(bmp))
+                {
+                    g.Clear(Color.White);
+                    g.FillRectangle(Brushes.Red, 10, 10, 20, 10);
+                }
+                bmp.Save(Path.Combine(dir, name), format);
+            }
+            return name;
+        }
+
+        void Run(int mode, string name)
+        {
+            Ui.Get<ToolStripButton>(files, mode == 0 ? "tsb_read" : mode == 1 ? "tsb_save" : "tsb_delete").PerformClick();
+            typeof(FileManager).GetField("path", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(files, dir + Path.DirectorySeparatorChar);
+            Ui.Get<TextBox>(files, "txt_fileName").Text = name;
+            Ui.Call(files, "btn_run_Click", null, EventArgs.Empty);
+            Application.DoEvents();
+        }
+
+        Canvas Open(string name)
+        {
+            Run(0, name);
+            Canvas canvas = main.canvasList.Last();
+            canvas.Activate();
+            Application.DoEvents();
+            return canvas;
+        }
+
+        static void Mouse(Canvas canvas, string what, int x, int y, MouseButtons button = MouseButtons.Left)
+        {
+            Ui.Call(canvas, "pictureBox1_Mouse" + what, canvas.PictureBox1, new MouseEventArgs(button, 1, x, y, 0));
+        }
+
+        [Fact]
+        public void OpeningJpgAndPngGivesFourChannelCanvasesWithTheirTabs()
+        {
+            Canvas jpg = Open(Image("a.jpg", ImageFormat.Jpeg));
+            Canvas png = Open(Image("b.png", ImageFormat.Png));
+
+            Assert.Equal(MatType.CV_8UC4, jpg.dst.Type());
+            Assert.Equal(MatType.CV_8UC4, png.dst.Type());
+            Assert.Equal(new OpenCvSharp.Size(60, 40), png.dst.Size());
+            Assert.Equal(2, main.childFormNumber);
+            Assert.Equal(2, main.tab_canvas.TabCount);
+            Assert.Single(png.matList);
+            Assert.Equal(255, png.restore.At<Vec4b>(15, 15)[2]);
+
+            main.tab_canvas.SelectedIndex = 0;
+            Application.DoEvents();
+            Assert.Same(jpg, main.currentCanvas);
+
+            jpg.Close();
+            Application.DoEvents();
+            Assert.Equal(1, main.childFormNumber);
+            Assert.Equal(1, main.tab_canvas.TabCount);
+        }
+
+        [Fact]
+        public void FilesOfOtherTypesOpenNoCanvas()
+        {
+            File.WriteAllText(Path.Combine(dir, "notes.txt"), "x");
+            Run(0, "notes.txt");
+            Assert.Empty(main.canvasList);
+        }
+
+        [Fact]
+        public void RectangleWorkAreaGivesItsMask()
+        {
+            Canvas canvas = Open(Image("a.png", ImageFormat.Png));
+            main.mMenu.tsb_work.PerformClick();
+            Mouse(canvas, "Down", 5, 5);
+            Mouse(canvas, "Move", 25, 15);
+            Mouse(canvas, "Up", 25, 15);
+
+            WorkArea work = main.mMenu.work;
+            Assert.Equal(new RectangleF(5, 5, 20, 10), work.totalPath.GetBounds());
+            Assert.Equal(MatType.CV_8UC1, work.holeMat.Type());
+            Assert.Equal(canvas.dst.Size(), work.holeMat.Size());
+            Assert.Equal(255, work.holeMat.At<byte>(10, 15));
+            Assert.Equal(0, work.holeMat.At<byte>(20, 15));
+            Assert.Equal(0, work.holeMat.At<byte>(10, 30));
+
+            // A press and release on one point leaves no area.
+            Mouse(canvas, "Down", 30, 30);
+            Mouse(canvas, "Up", 30, 30);
+            Assert.Null(work.totalPath);
+            Assert.Null(work.holeMat);
+        }
+
+        [Fact]
+        public void FilledRectangleIsDrawnAndCommittedOnTheSecondPress()
+        {
+            Canvas canvas = Open(Image("a.png", ImageFormat.Png));
+            main.mMenu.tsb_draw.PerformClick();
+            Draw draw = main.mMenu.draw;
+            Ui.Get<ToolStripButton>(draw, "tsb_rect").PerformClick();
+            draw.tsb_fill.PerformClick();
+            main.palette.color = Color.Blue;
+
+            Mouse(canvas, "Down", 40, 20);
+            Mouse(canvas, "Move", 50, 30);
+            Assert.Single(canvas.matList);
+            Mouse(canvas, "Down", 50, 30);
+
+            Assert.Equal(2, canvas.matList.Count);
+            Assert.Equal(new Vec4b(255, 0, 0, 255), canvas.dst.At<Vec4b>(25, 45));
+            Assert.Equal(new Vec4b(255, 0, 0, 255), canvas.restore.At<Vec4b>(25, 45));
+            Assert.Equal(new Vec4b(255, 255, 255, 255), canvas.dst.At<Vec4b>(35, 45));
+        }
+
+        [Fact]
+        public void FreehandStrokeIsCommittedOnRelease()
+        {
+            Canvas canvas = Open(Image("a.png", ImageFormat.Png));
+            main.mMenu.tsb_draw.PerformClick();
+            Ui.Get<ToolStripButton>(main.mMenu.draw, "tsb_free").PerformClick();
+            main.palette.color = Color.Lime;
+
+            Mouse(canvas, "Down", 40, 30);
+            Mouse(canvas, "Move", 55, 30);
+            Mouse(canvas, "Up", 55, 30);
+
+            Assert.Equal(2, canvas.matList.Count);
+            Assert.Equal(new Vec4b(0, 255, 0, 255), canvas.restore.At<Vec4b>(30, 50));
+        }
+
+        [Fact]
+        public void SavedPngReopensWithTheDrawing()
+        {
+            Canvas canvas = Open(Image("a.png", ImageFormat.Png));
+            canvas.dst.Set(35, 50, new Vec4b(0, 255, 0, 255));
+            canvas.PictureBox1.ImageIpl = canvas.dst;
+
+            Run(1, "saved.png");
+            Canvas again = Open("saved.png");
+            Assert.Equal(new Vec4b(0, 255, 0, 255), again.dst.At<Vec4b>(35, 50));
+            Assert.Equal(new Vec4b(0, 0, 255, 255), again.dst.At<Vec4b>(15, 15));
+
+            Run(2, "saved.png");
+            Assert.False(File.Exists(Path.Combine(dir, "saved.png")));
+        }
+
+        [Fact]
+        public void CopyHandedToMoveIsPastedWhereClicked()
+        {
+            Canvas canvas = Open(Image("a.png", ImageFormat.Png));
+            Mat piece = new Mat(4, 6, MatType.CV_8UC4, new Scalar(255, 0, 0, 255));
+            piece.Set(0, 0, new Vec4b(0, 0, 0, 0));
+            MainMenu.mode = MainMode.MOVE;
+            main.mMenu.move.movetype = MoveCopy.MoveCopyType.COPY;
+            main.mMenu.move.reverseMat = piece;
+            canvas.drawing = true;
+
+            Mouse(canvas, "Move", 45, 30);
+            Mouse(canvas, "Down", 45, 30);
+
+            Assert.Equal(new Vec4b(255, 0, 0, 255), canvas.dst.At<Vec4b>(31, 46));
+            Assert.Equal(new Vec4b(255, 255, 255, 255), canvas.dst.At<Vec4b>(28, 42));
+            Assert.Equal(2, canvas.matList.Count);
+            Assert.Equal(MainMode.DRAW, MainMenu.mode);
+            Assert.False(canvas.drawing);
+        }
+    }
+}
