@@ -28,13 +28,16 @@ namespace TexMaster
         }
 
         /// <summary>
-        /// Choosing a canvas's tab brings that canvas forward, which makes it current.
+        /// Choosing a canvas's tab makes that canvas current and brings it forward.
         /// </summary>
         private void tab_canvas_SelectedIndexChanged(object sender, EventArgs e)
         {
             int index = tab_canvas.SelectedIndex;
             if (index >= 0 && index < canvasList.Count && canvasList[index] != currentCanvas)
-                canvasList[index].Activate();
+            {
+                currentCanvas = canvasList[index];
+                currentCanvas.Activate();
+            }
         }
 
         /// <summary>

@@ -92,6 +92,9 @@ namespace TexMaster.Tests
             main.tab_canvas.SelectedIndex = 0;
             Application.DoEvents();
             Assert.Same(jpg, main.currentCanvas);
+            main.tab_canvas.SelectedIndex = 1;
+            Application.DoEvents();
+            Assert.Same(png, main.currentCanvas);
 
             jpg.Close();
             Application.DoEvents();
