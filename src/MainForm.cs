@@ -69,7 +69,6 @@ namespace TexMaster
             AddWindow(mnu_setting, "단축키", () => new HotKey(), true);
 
             AddWindow(mnu_color, "색상 그룹", () => new Grouping(), false);
-            AddWindow(mnu_color, "색상 그룹 (작업창)", () => new GroupingForm(), false);
             AddWindow(mnu_color, "사용자 색상", () => new UserColor(), false);
             AddWindow(mnu_color, "사용자 색상 편집", () => new UserColorData(), true);
             AddWindow(mnu_color, "팔레트 파일", () => new PaletteFileManager(), false);

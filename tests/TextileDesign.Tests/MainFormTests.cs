@@ -45,7 +45,7 @@ namespace TexMaster.Tests
             closer.Stop();
             main.Dispose();
 
-            Assert.Equal(new[] { "EnvSetting", "HotKey", "Grouping", "GroupingForm", "UserColor", "UserColorData",
+            Assert.Equal(new[] { "EnvSetting", "HotKey", "Grouping", "UserColor", "UserColorData",
                 "PaletteFileManager", "Filter", "ManualRepeat", "ViewPattern", "MotiveLibrary", "MotiveManager",
                 "WorkAreaLib", "PostProcessingManager", "Texture", "Jacquard", "JacquardPrint", "TexWork",
                 "TexWorkPrint", "EnlargeCanvas", "Vectorizer", "PrintSet", "Dialog", "Progress" }, opened);
