@@ -272,7 +272,7 @@ namespace TexMaster
             index--;
             mCanvas.PictureBox1.Refresh();
 
-            if (index == 0)
+            if (index < 0)
             {
                 index = -1;
                 btn_cancel.Enabled = false;
@@ -297,7 +297,7 @@ namespace TexMaster
             OpenCvSharp.Size dSize = new OpenCvSharp.Size((int)(maxLen * rate * Math.Sqrt(2)), (int)(maxLen * rate * Math.Sqrt(2)));
             OpenCvSharp.Size rSize = new OpenCvSharp.Size((int)(bounds.Width * rate), (int)(bounds.Height * rate));
 
-            Mat temp = new Mat(dSize, MatType.CV_8UC4);
+            Mat temp = new Mat(dSize, MatType.CV_8UC4, Scalar.All(0));
             Mat resize = new Mat();
             Cv2.Resize(cropMat, resize, rSize);
             
@@ -336,6 +336,7 @@ namespace TexMaster
             // new_point plus temp.Size() must lie inside dst, or the ROI constructor throws.
             temp.CopyTo(mCanvas.dst[new Rect(new_point, temp.Size())], gray);
             mCanvas.PictureBox1.ImageIpl = mCanvas.dst;
+            mCanvas.history.logHistory(MainMode.ASSEM, "이미지 붙이기", mCanvas.dst, null);
 
             index = -1;
             assemPoints = new PointF[4];
@@ -413,6 +414,7 @@ namespace TexMaster
         {
             MainMenu.mode = MainMode.ASSEM;
             mode = 0;
+            btn_modify.Enabled = btn_warp.Enabled = true;
             // The work area starts as a single cell made from its bounding box.
             rect = mMenu.work.totalPath.GetBounds();
 
@@ -507,7 +509,7 @@ namespace TexMaster
             mCanvas.dst = mCanvas.restore.Clone();
 
             mCanvas.PictureBox1.ImageIpl = mCanvas.dst;
-            mCanvas.restore = mCanvas.dst.Clone();
+            mCanvas.history.logHistory(MainMode.ASSEM, "이미지 변형", mCanvas.dst, null);
         }
 
         private void Assemble_FormClosing(object sender, FormClosingEventArgs e)

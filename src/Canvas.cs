@@ -186,6 +186,12 @@ namespace TexMaster
         private void pictureBox1_MouseDown(object sender, MouseEventArgs e)
         {
             PictureBox1.Focus();
+            // Once a ruler type is chosen in the full view, a drag measures instead of drawing.
+            if (FullView.ruler != null)
+            {
+                FullView.ruler.sStart = FullView.ruler.sEnd = e.Location;
+                return;
+            }
             switch (mDrawObject)
             {
                 case DrawObject.BITMAP:
@@ -196,6 +202,18 @@ namespace TexMaster
                             break;
                         case MainMode.MOVE:
                             mMenu.move.Move_MouseDown(sender, e);
+                            break;
+                        case MainMode.ASSEM:
+                            mMenu.assemble.assem_MouseDown(e);
+                            break;
+                        case MainMode.TEXT:
+                            mMenu.textDraw.text_MouseDown(e);
+                            break;
+                        case MainMode.STITCH:
+                            drawing = true;
+                            start = new OpenCvSharp.Point(e.X, e.Y);
+                            penColor = new Scalar(PenManager.gPenColor.B, PenManager.gPenColor.G, PenManager.gPenColor.R, PenManager.gPenColor.A);
+                            penSize = PenManager.gPenSize;
                             break;
                         case MainMode.DRAW:
                             int count = matList.Count;
@@ -216,6 +234,15 @@ namespace TexMaster
         }
         private void pictureBox1_MouseMove(object sender, MouseEventArgs e)
         {
+            if (FullView.ruler != null)
+            {
+                if (e.Button == MouseButtons.Left)
+                {
+                    FullView.ruler.sEnd = e.Location;
+                    PictureBox1.Refresh();
+                }
+                return;
+            }
             switch (mDrawObject)
             {
                 case DrawObject.BITMAP:
@@ -228,6 +255,14 @@ namespace TexMaster
                             break;
                         case MainMode.MOVE:
                             mMenu.move.Move_MouseMove(sender, e);
+                            break;
+                        case MainMode.ASSEM:
+                            mMenu.assemble.assem_MouseMove(e);
+                            break;
+                        case MainMode.TEXT:
+                            // The text tool's move handler follows a shape that a press began.
+                            if (drawing)
+                                mMenu.textDraw.text_MouseMove(e);
                             break;
                         case MainMode.DRAW:
                             bitmap_MouseMove(sender, e, ref restore, ref mainDst, matList);
@@ -247,6 +282,8 @@ namespace TexMaster
         }
         private void pictureBox1_MouseUp(object sender, MouseEventArgs e)
         {
+            if (FullView.ruler != null)
+                return;
             switch (mDrawObject)
             {
                 case DrawObject.BITMAP:
@@ -259,6 +296,16 @@ namespace TexMaster
                             int count = matList.Count;
                             bitmap_MouseUp(sender, e, ref restore, ref mainDst, matList);
                             KeepRestore(count);
+                            break;
+                        case MainMode.ASSEM:
+                            mMenu.assemble.assem_MouseUp(e);
+                            break;
+                        case MainMode.TEXT:
+                            mMenu.textDraw.text_MouseUp(e);
+                            break;
+                        case MainMode.STITCH:
+                            if (drawing)
+                                DrawStitchLines(start, new OpenCvSharp.Point(e.X, e.Y));
                             break;
                     }
                     break;
@@ -299,6 +346,12 @@ namespace TexMaster
                         e.Graphics.DrawPath(mWorkarea.dashPen, direction);
                     if (MainMenu.mode == MainMode.MOVE)
                         mMenu.move.Move_Paint(e.Graphics);
+                    // The tools paint their points and guides while they draw.
+                    if (drawing && MainMenu.mode == MainMode.ASSEM)
+                        mMenu.assemble.assem_Paint(e);
+                    if (drawing && MainMenu.mode == MainMode.TEXT)
+                        mMenu.textDraw.text_Paint(e);
+                    FullView.ruler?.DrawRuler(e.Graphics);
                     break;
                 case DrawObject.VECTOR:
                     mVector.pictureBox1_Paint(sender, e);
@@ -336,6 +389,31 @@ namespace TexMaster
                 for (float y = 0; y < PictureBox1.Height; y += FullView.gridY, n++)
                     g.DrawLine(Grid.gGroup > 0 && n % Grid.gGroup == 0 ? sectionPen : gridPen, 0, y, PictureBox1.Width, y);
             }
+        }
+
+        /// <summary>
+        /// Draws the stitch window's Line1 along the drag, Line2 nud_space1 and Line3 a further
+        /// nud_space2 pen widths to its left, each in its style, dot and gap, and records the step.
+        /// </summary>
+        private void DrawStitchLines(OpenCvSharp.Point from, OpenCvSharp.Point to)
+        {
+            Stitch s = mMenu.stitch;
+            ComboBox[] styles = { s.cmb_line1, s.cmb_line2, s.cmb_line3 };
+            NumericUpDown[] dots = { s.nud_dot1, s.nud_dot2, s.nud_dot3 };
+            NumericUpDown[] gaps = { s.nud_gap1, s.nud_gap2, s.nud_gap3 };
+            double length = Math.Max(1, from.DistanceTo(to));
+            double space = 0;
+            drawing = false;
+            // The history keeps its own image, so the lines go on a copy.
+            dst = dst.Clone();
+            for (int i = 0; i < 3; i++)
+            {
+                space += i == 0 ? 0 : (double)(i == 1 ? s.nud_space1.Value : s.nud_space2.Value) * penSize;
+                var offset = new OpenCvSharp.Point((to.Y - from.Y) * space / length, (from.X - to.X) * space / length);
+                s.DrawStitch(from + offset, to + offset, styles[i].SelectedIndex, (int)dots[i].Value, (int)gaps[i].Value);
+            }
+            PictureBox1.ImageIpl = dst;
+            history.logHistory(MainMode.STITCH, "봉제선", dst, null);
         }
 
         private void bitmap_MouseDown(object sender, MouseEventArgs e, ref Mat src, ref Mat dst, List<Mat> matList)

@@ -224,6 +224,7 @@ namespace TexMaster
             this.tsm_ruler_cancel.Name = "tsm_ruler_cancel";
             this.tsm_ruler_cancel.Size = new System.Drawing.Size(98, 22);
             this.tsm_ruler_cancel.Text = "해제";
+            this.tsm_ruler_cancel.Click += new System.EventHandler(this.tsm_ruler_cancel_Click);
             // 
             // cms_angle
             // 

@@ -27,14 +27,21 @@ namespace TexMaster
 
         public static RulerType type;
 
+        /// <summary>
+        /// The measure a drag on a canvas draws, null while no ruler type is chosen.
+        /// </summary>
+        public static Segment ruler;
+
         public FullView(MainForm main)
         {
             InitializeComponent();
             // Captured once: the grid dialog keeps this canvas even if the main form switches
             // canvases later.
             mCanvas = main.currentCanvas;
-            // Static fields, so each new FullView resets the ruler type and the 5 x 5 grid spacing
-            // for all instances.
+            pic_stretch_img.BackgroundImage = mCanvas.dst.ToBitmap();
+            // Static fields, so each new FullView resets the ruler, its type and the 5 x 5 grid
+            // spacing for all instances.
+            ruler = null;
             type = RulerType.DIAG;
             gridX = 5;
             gridY = 5;
@@ -48,7 +55,7 @@ namespace TexMaster
 
         private void btn_ruler_Click(object sender, EventArgs e)
         {
-
+            cms_ruler.Show(btn_ruler, 0, btn_ruler.Height);
         }
 
         private void btn_angle_Click(object sender, EventArgs e)
@@ -58,16 +65,25 @@ namespace TexMaster
         private void tsm_diagonal_Click(object sender, EventArgs e)
         {
             type = RulerType.DIAG;
+            ruler = new Segment();
         }
 
         private void tsm_horiz_Click(object sender, EventArgs e)
         {
             type = RulerType.HORZ;
+            ruler = new Segment();
         }
 
         private void tsm_vert_Click(object sender, EventArgs e)
         {
             type = RulerType.VERT;
+            ruler = new Segment();
+        }
+
+        private void tsm_ruler_cancel_Click(object sender, EventArgs e)
+        {
+            ruler = null;
+            mCanvas.PictureBox1.Refresh();
         }
     }
 }

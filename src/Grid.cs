@@ -163,6 +163,7 @@ namespace TexMaster
             bInputX = true;
             gIntervalX = 5;
             gIntervalY = 5;
+            Grid_Load(sender, e);
             this.Refresh();
         }
 

@@ -39,7 +39,7 @@ namespace TexMaster
 
         /// <summary>
         /// Opens a window of the given type from a menu item: the dialog-like windows modally,
-        /// the tool and library windows modeless.
+        /// the tool and library windows modeless. A window that cannot open yet comes back null.
         /// </summary>
         private void AddWindow(ToolStripMenuItem menu, string text, Func<Form> create, bool modal)
         {
@@ -47,6 +47,8 @@ namespace TexMaster
             item.Click += (s, e) =>
             {
                 Form form = create();
+                if (form == null)
+                    return;
                 if (modal)
                 {
                     form.ShowDialog(this);
@@ -85,12 +87,20 @@ namespace TexMaster
             AddWindow(mnu_fabric, "자카드 인쇄", () => new JacquardPrint(), true);
             AddWindow(mnu_fabric, "작업지시서", () => new TexWork(), false);
             AddWindow(mnu_fabric, "작업지시서 인쇄", () => new TexWorkPrint(), true);
+            AddWindow(mnu_fabric, "3D", () => new Menu3D(), false);
 
             AddWindow(mnu_tool, "캔버스 크기", () => new EnlargeCanvas(), true);
             AddWindow(mnu_tool, "벡터화", () => new Vectorizer(), false);
             AddWindow(mnu_tool, "인쇄 설정", () => new PrintSet(), true);
             AddWindow(mnu_tool, "입력", () => new Dialog(), true);
             AddWindow(mnu_tool, "진행", () => new Progress(), false);
+            AddWindow(mnu_tool, "전체보기", () =>
+            {
+                if (currentCanvas != null)
+                    return new FullView(this);
+                MessageBox.Show("열린 캔버스가 없습니다.");
+                return null;
+            }, false);
         }
     }
 }

@@ -34,10 +34,18 @@ namespace TexMaster
         public Draw draw;
         public MoveCopy move;
         public FileManager fileManager;
+        public Assemble assemble;
+        public TextDraw textDraw;
+        public Stitch stitch;
+        public PrintForm printForm;
 
         public ToolStripButton tsb_work;
         public ToolStripButton tsb_draw;
         public ToolStripButton tsb_file;
+        public ToolStripButton tsb_assemble;
+        public ToolStripButton tsb_stitch;
+        public ToolStripButton tsb_text;
+        public ToolStripButton tsb_print;
 
         public MainMenu(MainForm main)
         {
@@ -55,6 +63,10 @@ namespace TexMaster
                 fileManager.Show(mMain);
                 fileManager.BringToFront();
             });
+            tsb_assemble = AddButton("Assemble", "이미지 맞추기", (s, e) => ShowCanvasTool(ref assemble, c => new Assemble(c), MainMode.ASSEM));
+            tsb_stitch = AddButton("Stitch", "봉제선", (s, e) => ShowCanvasTool(ref stitch, c => new Stitch(c), MainMode.STITCH));
+            tsb_text = AddButton("Text", "문자", (s, e) => ShowCanvasTool(ref textDraw, c => new TextDraw(c), MainMode.TEXT));
+            tsb_print = AddButton("Print", "프린터", (s, e) => ShowCanvasTool(ref printForm, c => new PrintForm(c), mode));
         }
 
         /// <summary>
@@ -70,6 +82,27 @@ namespace TexMaster
             button.Click += click;
             Items.Add(button);
             return button;
+        }
+
+        /// <summary>
+        /// Shows the held tool that works on a canvas, made anew for the current canvas when the
+        /// held one was made for another or was closed for good.
+        /// </summary>
+        private void ShowCanvasTool<T>(ref T tool, Func<Canvas, T> create, MainMode toolMode) where T : Form
+        {
+            Canvas canvas = mMain.currentCanvas;
+            if (canvas == null)
+            {
+                MessageBox.Show("열린 캔버스가 없습니다.");
+                return;
+            }
+            if (tool == null || tool.IsDisposed || tool.Tag != canvas)
+            {
+                tool?.Dispose();
+                tool = create(canvas);
+                tool.Tag = canvas;
+            }
+            ShowTool(tool, toolMode);
         }
 
         /// <summary>

@@ -83,7 +83,7 @@ namespace TexMaster
             this.Height = pnl_menu.Height + 38;
             if(fileManager==null)
             {
-                fileManager = new FileManager();
+                fileManager = new FileManager((MainForm)Owner);
                 fileManager.Show();
             }
             else

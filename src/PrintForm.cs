@@ -7,6 +7,7 @@ namespace TexMaster
     public partial class PrintForm : Form
     {
         private Canvas mCanvas;
+        private int printedCopies;
 
         public PrintForm(Canvas canvas)
         {
@@ -42,7 +43,13 @@ namespace TexMaster
 
         private void pri_doc_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
         {
-            System.Drawing.Font font = new System.Drawing.Font("궁서", 20, System.Drawing.FontStyle.Regular);
+            // One page per copy, each the canvas image fitted into the margins.
+            Image image = mCanvas.PictureBox1.Image;
+            float scale = Math.Min((float)e.MarginBounds.Width / image.Width, (float)e.MarginBounds.Height / image.Height);
+            e.Graphics.DrawImage(image, e.MarginBounds.X, e.MarginBounds.Y, image.Width * scale, image.Height * scale);
+            e.HasMorePages = ++printedCopies < nud_copy.Value;
+            if (!e.HasMorePages)
+                printedCopies = 0;
         }
 
         private void btn_set_Click(object sender, EventArgs e)
@@ -55,6 +62,11 @@ namespace TexMaster
 
         private void btn_print_Click(object sender, EventArgs e)
         {
+            // A new document, as for the preview, whose controller prints to the printer.
+            pri_doc = new System.Drawing.Printing.PrintDocument();
+            pri_doc.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(pri_doc_PrintPage);
+            pri_doc.PrinterSettings.PrinterName = lbl_printer.Text;
+            pri_doc.Print();
         }
 
         private void cmb_format_SelectedIndexChanged(object sender, EventArgs e)

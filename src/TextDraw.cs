@@ -52,11 +52,16 @@ namespace TexMaster
                 gp = new GraphicsPath();
                 gp.AddCurve(curPoints.ToArray());
                 mCanvas.PictureBox1.Refresh();
+                isFlicker = false;
                 DrawString();
                 mCanvas.drawing = false;
                 curPoints.Clear();
                 curPoints = null;
-                if (cmb_auto.SelectedIndex != 0) gp = null;
+                if (cmb_auto.SelectedIndex != 0)
+                {
+                    gp = null;
+                    mCanvas.matList.Add(mCanvas.dst);
+                }
             }
         }
         
@@ -110,6 +115,10 @@ namespace TexMaster
         }
         public void DrawString()
         {
+            // After a commit there is no guide, so a timer tick or a click without a move has
+            // nothing to draw.
+            if (gp == null)
+                return;
             if (cmb_auto.SelectedIndex == 0)
             {
                 txt_context.Enabled = true;
@@ -442,12 +451,18 @@ namespace TexMaster
                 // below or by btn_end instead.
                 if (mCanvas.drawing && cmb_shape.SelectedIndex != 4)
                 {
+                    // As with Enter, the caret is cleared so that it is not drawn into the image.
+                    isFlicker = false;
                     DrawString();
                     mCanvas.drawing = false;
                     mCanvas.PictureBox1.Refresh();
-                    // In the non-direct modes the guide is dropped after commit, so text_Paint
-                    // stops drawing it. Direct mode keeps it for typing.
-                    if (cmb_auto.SelectedIndex != 0) gp = null;
+                    // In the non-direct modes the text is committed and the guide dropped, so
+                    // text_Paint stops drawing it. Direct mode keeps it for typing.
+                    if (cmb_auto.SelectedIndex != 0)
+                    {
+                        gp = null;
+                        mCanvas.matList.Add(mCanvas.dst);
+                    }
 
 
                     // 터널 문자일 경우
@@ -484,12 +499,17 @@ namespace TexMaster
                             {
                                 gp = new GraphicsPath();
                                 gp.AddCurve(curPoints.ToArray());
+                                isFlicker = false;
                                 DrawString();
                                 mCanvas.drawing = false;
                                 curPoints.Clear();
                                 curPoints = null;
                                 mCanvas.PictureBox1.Refresh();
-                                if (cmb_auto.SelectedIndex != 0) gp = null;
+                                if (cmb_auto.SelectedIndex != 0)
+                                {
+                                    gp = null;
+                                    mCanvas.matList.Add(mCanvas.dst);
+                                }
                             }
                         }
                     }
@@ -536,6 +556,9 @@ namespace TexMaster
                         gp.AddEllipse(mCanvas.mVector.GetSquare(start.X, start.Y, end.X, end.Y));
                         break;
                     case 4:
+                        // No point is clicked yet.
+                        if (curPoints == null)
+                            break;
                         curPoints.RemoveAt(curPoints.Count - 1);
                         curPoints.Add(end);
                         gp.AddCurve(curPoints.ToArray());
@@ -586,8 +609,10 @@ namespace TexMaster
             regions = graphics.MeasureCharacterRanges(text, font, rect, format);
             rect = regions[0].GetBounds(graphics);
 
-            // The right edge is rounded up past the fraction: 123.4 becomes 124.
-            return (int)(rect.Right + 1.0f);
+            // The right edge is rounded up past the fraction: 123.4 becomes 124. It is at least the
+            // sum of the character widths DrawTextOnSegment lays out, or the last character would
+            // not fit on a guide of this length (Mono measures ranges without GDI+'s padding).
+            return (int)(Math.Max(rect.Right, GetCharacterWidths(graphics, text, font).Sum()) + 1.0f);
         }
 
         public void text_Paint(PaintEventArgs e)
@@ -636,12 +661,13 @@ namespace TexMaster
         private void TextDraw_Load(object sender, EventArgs e)
         {
             // Items are added in FontFamily.Families order, so a combo index is also an index into
-            // Families, which DrawString and cmb_fontName_DrawItem rely on.
+            // Families, which DrawString and cmb_fontName_DrawItem rely on. Where 굴림 is not
+            // installed, the family that stands in for it is chosen.
             foreach (FontFamily fontFamily in FontFamily.Families)
             {
                 cmb_fontName.Items.Add(fontFamily.Name);
             }
-            cmb_fontName.SelectedIndex = cmb_fontName.Items.IndexOf("굴림");
+            cmb_fontName.SelectedIndex = cmb_fontName.Items.IndexOf(new Font("굴림", 9).FontFamily.Name);
             cmb_fontName.DrawMode = DrawMode.OwnerDrawVariable;
 
             cmb_shape.SelectedIndex = 0;
@@ -743,6 +769,25 @@ namespace TexMaster
             mCanvas.PictureBox1.Refresh();
             mCanvas.drawing = false;
 
+            // The placed text, kept in tunnelMat, is warped cell by cell onto the image it was
+            // placed on, replacing the placement in the history: each quad between two
+            // neighbouring points of both rows goes from restorePoints to tunnelPoints.
+            Point2f[] Quad(List<PointF>[] rows, int i) => new[] { rows[0][i], rows[0][i + 1], rows[1][i + 1], rows[1][i] }.Select(p => new Point2f(p.X, p.Y)).ToArray();
+            Mat image = mCanvas.matList[mCanvas.matList.Count - 2].Clone();
+            for (int i = 0; i < restorePoints[0].Count - 1; i++)
+            {
+                Mat warp = new Mat();
+                Cv2.WarpPerspective(tunnelMat, warp, Cv2.GetPerspectiveTransform(Quad(restorePoints, i), Quad(tunnelPoints, i)), tunnelMat.Size(), InterpolationFlags.Nearest);
+                Mat mask = new Mat(tunnelMat.Size(), MatType.CV_8UC1, Scalar.All(0));
+                Cv2.FillPoly(mask, new[] { Quad(tunnelPoints, i).Select(p => new OpenCvSharp.Point(p.X, p.Y)) }, Scalar.All(255));
+                Cv2.BitwiseAnd(mask, warp.ExtractChannel(3), mask);
+                warp.CopyTo(image, mask);
+            }
+            mCanvas.matList[mCanvas.matList.Count - 1] = image;
+            mCanvas.dst = image.Clone();
+            mCanvas.PictureBox1.ImageIpl = mCanvas.dst;
+            mCanvas.restore = mCanvas.dst.Clone();
+
         }
         private void btn_reset_Click(object sender, EventArgs e)
         {
@@ -769,7 +814,8 @@ namespace TexMaster
 
         private void timer1_Tick(object sender, EventArgs e)
         {
-            if (isInput)
+            // Once the text is committed there is no guide left to redraw.
+            if (isInput && gp != null)
             {
                 if (isFlicker)
                 {

@@ -87,6 +87,8 @@ namespace TexMaster
             }
             totalPath = path.PointCount > 0 ? path : null;
             GetHoleMat();
+            if (mMenu.assemble != null)
+                mMenu.assemble.btn_add.Enabled = totalPath != null;
             ((Control)sender).Refresh();
         }
 
