@@ -404,8 +404,6 @@ namespace TexMaster
             double length = Math.Max(1, from.DistanceTo(to));
             double space = 0;
             drawing = false;
-            // The history keeps its own image, so the lines go on a copy.
-            dst = dst.Clone();
             for (int i = 0; i < 3; i++)
             {
                 space += i == 0 ? 0 : (double)(i == 1 ? s.nud_space1.Value : s.nud_space2.Value) * penSize;

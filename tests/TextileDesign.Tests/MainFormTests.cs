@@ -48,7 +48,9 @@ namespace TexMaster.Tests
             Assert.Equal(new[] { "EnvSetting", "HotKey", "Grouping", "GroupingForm", "UserColor", "UserColorData",
                 "PaletteFileManager", "Filter", "ManualRepeat", "ViewPattern", "MotiveLibrary", "MotiveManager",
                 "WorkAreaLib", "PostProcessingManager", "Texture", "Jacquard", "JacquardPrint", "TexWork",
-                "TexWorkPrint", "EnlargeCanvas", "Vectorizer", "PrintSet", "Dialog", "Progress" }, opened);
+                "TexWorkPrint", "Menu3D", "EnlargeCanvas", "Vectorizer", "PrintSet", "Dialog", "Progress",
+                // 전체보기 shows the current canvas; without one it says so.
+                "MessageBoxForm" }, opened);
         }
     }
 }

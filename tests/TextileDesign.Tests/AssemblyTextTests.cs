@@ -1,0 +1,459 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.Drawing.Printing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using OpenCvSharp;
+using Xunit;
+
+namespace TexMaster.Tests
+{
+    /// <summary>
+    /// The image assembly, stitch, text, print, full view, grid and 3D windows, opened from the
+    /// main window's toolbar and menu on a canvas the file manager opened, and driven through the
+    /// canvas's mouse routing.
+    /// </summary>
+    public class AssemblyTextTests : IDisposable
+    {
+        static readonly Vec4b White = new Vec4b(255, 255, 255, 255);
+        static readonly Vec4b Red = new Vec4b(0, 0, 255, 255);
+        static readonly Vec4b Blue = new Vec4b(255, 0, 0, 255);
+
+        readonly string dir;
+        readonly MainForm main;
+        Canvas canvas;
+
+        public AssemblyTextTests()
+        {
+            dir = Ui.WorkDir();
+            main = new MainForm();
+            main.Show();
+            MainMenu.mode = MainMode.DRAW;
+            FullView.ruler = null;
+            PenManager.gPenSize = 1;
+            Palette.gColor = Color.Black;
+            main.palette.color = Color.Black;
+
+            // A 160x90 white image: a red 20x10 block at (10,10), a blue 10x10 one at (70,50).
+            using (Bitmap bmp = new Bitmap(160, 90, System.Drawing.Imaging.PixelFormat.Format24bppRgb))
+            {
+                using (Graphics g = Graphics.FromImage(bmp))
+                {
+                    g.Clear(Color.White);
+                    g.FillRectangle(Brushes.Red, 10, 10, 20, 10);
+                    g.FillRectangle(Brushes.Blue, 70, 50, 10, 10);
+                }
+                bmp.Save(Path.Combine(dir, "a.png"), ImageFormat.Png);
+            }
+            canvas = Open();
+        }
+
+        Canvas Open()
+        {
+            main.mMenu.tsb_file.PerformClick();
+            FileManager files = main.mMenu.fileManager;
+            typeof(FileManager).GetField("path", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(files, dir + Path.DirectorySeparatorChar);
+            Ui.Get<TextBox>(files, "txt_fileName").Text = "a.png";
+            Ui.Call(files, "btn_run_Click", null, EventArgs.Empty);
+            Canvas opened = main.canvasList.Last();
+            opened.Activate();
+            Application.DoEvents();
+            return opened;
+        }
+
+        public void Dispose()
+        {
+            FullView.ruler = null;
+            FullView.gridX = FullView.gridY = 0;
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                f.Dispose();
+        }
+
+        void Mouse(string what, int x, int y)
+        {
+            Ui.Call(canvas, "pictureBox1_Mouse" + what, canvas.PictureBox1, new MouseEventArgs(MouseButtons.Left, 1, x, y, 0));
+        }
+
+        void Drag(int x0, int y0, int x1, int y1)
+        {
+            Mouse("Down", x0, y0);
+            Mouse("Move", (x0 + x1) / 2, (y0 + y1) / 2);
+            Mouse("Move", x1, y1);
+            Mouse("Up", x1, y1);
+        }
+
+        int Dark(Rect r)
+        {
+            int n = 0;
+            for (int y = r.Top; y < r.Bottom; y++)
+                for (int x = r.Left; x < r.Right; x++)
+                {
+                    Vec4b c = canvas.dst.At<Vec4b>(y, x);
+                    if (c[0] < 128 && c[1] < 128 && c[2] < 128) n++;
+                }
+            return n;
+        }
+
+        static void Click(object form, string handler)
+        {
+            Ui.Call(form, handler, null, EventArgs.Empty);
+        }
+
+        Assemble OpenAssemble()
+        {
+            main.mMenu.tsb_assemble.PerformClick();
+            Assert.Equal(MainMode.ASSEM, MainMenu.mode);
+            Assert.True(main.mMenu.assemble.Visible);
+            Assert.Same(main, main.mMenu.assemble.Owner);
+            return main.mMenu.assemble;
+        }
+
+        [Fact]
+        public void AssembleMovesTheWorkAreaFromTheFirstPointPairOntoTheSecond()
+        {
+            main.mMenu.tsb_work.PerformClick();
+            Drag(5, 5, 35, 25);
+            Assemble assemble = OpenAssemble();
+            Click(assemble, "btn_point_Click");
+            // 0 and 2 span the block's top edge, 1 and 3 the same length 50 pixels right and 30 down.
+            foreach (System.Drawing.Point p in new[] { new System.Drawing.Point(10, 10), new System.Drawing.Point(60, 40), new System.Drawing.Point(30, 10), new System.Drawing.Point(80, 40) })
+            {
+                Mouse("Down", p.X, p.Y);
+                Mouse("Up", p.X, p.Y);
+            }
+            Click(assemble, "btn_assem_Click");
+
+            Assert.Equal(Red, canvas.dst.At<Vec4b>(45, 70));
+            Assert.Equal(White, canvas.dst.At<Vec4b>(15, 20));
+            Assert.Equal(2, canvas.matList.Count);
+            Assert.Equal(Red, canvas.restore.At<Vec4b>(45, 70));
+            Assert.Null(main.mMenu.work.totalPath);
+        }
+
+        [Fact]
+        public void ToolbarToolIsMadeAnewForAnotherCanvas()
+        {
+            main.mMenu.tsb_text.PerformClick();
+            TextDraw first = main.mMenu.textDraw;
+            main.mMenu.tsb_text.PerformClick();
+            Assert.Same(first, main.mMenu.textDraw);
+
+            canvas = Open();
+            main.mMenu.tsb_text.PerformClick();
+            Assert.NotSame(first, main.mMenu.textDraw);
+            Assert.True(first.IsDisposed);
+            Assert.Same(canvas, main.mMenu.textDraw.Tag);
+        }
+
+        [Fact]
+        public void CancelTakesBackOnePointAtATime()
+        {
+            main.mMenu.tsb_work.PerformClick();
+            Drag(5, 5, 35, 25);
+            Assemble assemble = OpenAssemble();
+            Button cancel = Ui.Get<Button>(assemble, "btn_cancel");
+            Click(assemble, "btn_point_Click");
+            Mouse("Down", 10, 10);
+            Mouse("Down", 60, 40);
+
+            Click(assemble, "btn_cancel_Click");
+            Assert.Equal(0, Ui.Get<int>(assemble, "index"));
+            Assert.True(cancel.Enabled);
+            Click(assemble, "btn_cancel_Click");
+            Assert.Equal(-1, Ui.Get<int>(assemble, "index"));
+            Assert.False(cancel.Enabled);
+
+            Mouse("Down", 12, 12);
+            Assert.Equal(new PointF(12, 12), assemble.assemPoints[0]);
+        }
+
+        [Fact]
+        public void WarpMovesACellIntoItsDraggedQuad()
+        {
+            Assemble assemble = OpenAssemble();
+            Assert.False(assemble.btn_add.Enabled);
+            Click(assemble, "btn_workarea_Click");
+            Assert.Equal(MainMode.WORKAREA, MainMenu.mode);
+            Drag(40, 20, 80, 60);
+            Assert.True(assemble.btn_add.Enabled);
+
+            Click(assemble, "btn_add_Click");
+            Assert.True(assemble.btn_modify.Enabled && assemble.btn_warp.Enabled);
+            // A press outside the work area adds no line.
+            Mouse("Down", 100, 70);
+            Mouse("Up", 100, 70);
+            Assert.Equal(2, Ui.Get<List<PointF[]>>(assemble, "vertLine").Count);
+
+            Mat restoreBefore = canvas.restore.Clone();
+            Click(assemble, "btn_modify_Click");
+            Drag(80, 60, 70, 50);
+            Click(assemble, "btn_warp_Click");
+
+            // The blue corner block follows the corner inward; the cell's top left stays white.
+            Assert.Equal(White, restoreBefore.At<Vec4b>(48, 68));
+            Assert.Equal(Blue, canvas.dst.At<Vec4b>(48, 68));
+            Assert.Equal(White, canvas.dst.At<Vec4b>(25, 45));
+            Assert.Equal(2, canvas.matList.Count);
+        }
+
+        [Fact]
+        public void StitchDragDrawsTheChosenLinesSideBySide()
+        {
+            main.mMenu.tsb_stitch.PerformClick();
+            Stitch stitch = main.mMenu.stitch;
+            Assert.Equal(MainMode.STITCH, MainMenu.mode);
+            stitch.cmb_line1.SelectedIndex = 4;
+            stitch.cmb_line2.SelectedIndex = 4;
+            stitch.cmb_line3.SelectedIndex = 5;
+
+            Drag(10, 40, 110, 40);
+
+            Assert.Equal(new Vec4b(0, 0, 0, 255), canvas.dst.At<Vec4b>(40, 50));
+            Assert.Equal(new Vec4b(0, 0, 0, 255), canvas.dst.At<Vec4b>(30, 50));
+            Assert.Equal(White, canvas.dst.At<Vec4b>(20, 50));
+            Assert.Equal(2, canvas.matList.Count);
+        }
+
+        TextDraw OpenText(int shape, int method, string text)
+        {
+            main.mMenu.tsb_text.PerformClick();
+            TextDraw td = main.mMenu.textDraw;
+            Assert.Equal(MainMode.TEXT, MainMenu.mode);
+            Ui.Get<ComboBox>(td, "cmb_shape").SelectedIndex = shape;
+            Ui.Get<ComboBox>(td, "cmb_auto").SelectedIndex = method;
+            Ui.Get<TextBox>(td, "txt_context").Text = text;
+            return td;
+        }
+
+        /// <summary>
+        /// Presses at (x0,y), moves to (x1,y) and presses again there, which places the text.
+        /// </summary>
+        void Place(int x0, int x1, int y)
+        {
+            Mouse("Down", x0, y);
+            Mouse("Up", x0, y);
+            Mouse("Move", x1, y);
+            Mouse("Move", x1, y);
+            Mouse("Down", x1, y);
+            Mouse("Up", x1, y);
+        }
+
+        [Fact]
+        public void DirectTextIsTypedAndCommittedWithEnter()
+        {
+            TextDraw td = OpenText(0, 0, "");
+            Place(5, 150, 50);
+            TextBox box = Ui.Get<TextBox>(td, "txt_context");
+            box.Text = "Weave";
+            Ui.Call(td, "txt_context_KeyUp", box, new KeyEventArgs(Keys.E));
+            Ui.Call(td, "txt_context_KeyUp", box, new KeyEventArgs(Keys.Enter));
+            Click(td, "timer1_Tick");
+
+            Assert.Equal(2, canvas.matList.Count);
+            // The last letter fits on the guide the typed text measured.
+            float before;
+            using (Graphics g = Graphics.FromImage(new Bitmap(1, 1)))
+                before = g.MeasureString("Weav", Ui.Get<Font>(td, "font"), System.Drawing.Point.Empty, StringFormat.GenericTypographic).Width;
+            Assert.True(Dark(new Rect(5 + (int)before + 1, 25, 10, 25)) > 0);
+            Assert.True(Dark(new Rect(5, 25, 40, 25)) > 0);
+        }
+
+        [Fact]
+        public void FixedTextStaysAfterTheTimerAndLeavesNoCaret()
+        {
+            TextDraw td = OpenText(0, 1, ".");
+            Ui.Get<TextBox>(td, "txt_context").SelectionStart = 1;
+            Mouse("Down", 10, 50);
+            Mouse("Up", 10, 50);
+            Mouse("Move", 110, 50);
+            Mouse("Move", 110, 50);
+            typeof(TextDraw).GetField("isFlicker", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(td, true);
+            Mouse("Down", 110, 50);
+            Mouse("Up", 110, 50);
+            Click(td, "timer1_Tick");
+            Click(td, "timer1_Tick");
+
+            Assert.Equal(2, canvas.matList.Count);
+            Assert.True(Dark(new Rect(10, 30, 20, 20)) > 0);
+            // The caret would stand above the full stop.
+            Assert.Equal(0, Dark(new Rect(8, 14, 20, 16)));
+
+            // A click without a move after the commit draws nothing and fails on nothing.
+            Mouse("Down", 20, 70);
+            Mouse("Up", 20, 70);
+            Mouse("Down", 20, 70);
+            Mouse("Up", 20, 70);
+            Click(td, "timer1_Tick");
+            Assert.True(Dark(new Rect(10, 30, 20, 20)) > 0);
+        }
+
+        [Fact]
+        public void TunnelWarpMovesTheTextToTheDraggedPoints()
+        {
+            TextDraw td = OpenText(3, 0, "TTTT");
+            // Tunnel text cannot be typed in place: the method turns to fixed size.
+            Timer ok = new Timer { Interval = 50 };
+            ok.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList().ForEach(f => f.Dispose());
+            ok.Start();
+            Mouse("Down", 10, 70);
+            ok.Stop();
+            Assert.Equal(1, Ui.Get<ComboBox>(td, "cmb_auto").SelectedIndex);
+
+            Place(10, 110, 70);
+            Assert.Equal(2, canvas.matList.Count);
+            List<PointF>[] points = Ui.Get<List<PointF>[]>(td, "tunnelPoints");
+            int top = (int)points[1][2].Y;
+            Assert.Equal(0, Dark(new Rect(0, 0, 160, top - 10)));
+
+            Drag((int)points[1][2].X, top, (int)points[1][2].X, top - 25);
+            Click(td, "btn_set_Click");
+
+            Assert.True(Dark(new Rect(0, 0, 160, top - 10)) > 0);
+            Assert.Equal(2, canvas.matList.Count);
+        }
+
+        [Fact]
+        public void CurveMoveBeforeItsFirstPointIsIgnored()
+        {
+            TextDraw td = OpenText(4, 1, "abc");
+            // A tool left the canvas drawing, as Assemble's 설정 does.
+            canvas.drawing = true;
+            Mouse("Move", 30, 30);
+            Assert.Null(Ui.Get<List<System.Drawing.Point>>(td, "curPoints"));
+            Assert.Equal(new Font("굴림", 9).FontFamily.Name, Ui.Get<ComboBox>(td, "cmb_fontName").Text);
+        }
+
+        [Fact]
+        public void PrintedPagesShowTheCanvasOncePerCopy()
+        {
+            main.mMenu.tsb_print.PerformClick();
+            PrintForm print = main.mMenu.printForm;
+            Ui.Get<ComboBox>(print, "cmb_format").SelectedIndex = 1;
+            Assert.True(Ui.Get<Panel>(print, "pnl_colorchip").Enabled);
+            Ui.Get<NumericUpDown>(print, "nud_copy").Value = 2;
+
+            PrintDocument doc = Ui.Get<PrintDocument>(print, "pri_doc");
+            PreviewPrintController preview = new PreviewPrintController();
+            doc.PrintController = preview;
+            doc.Print();
+            PreviewPageInfo[] pages = preview.GetPreviewPageInfo();
+
+            Assert.Equal(2, pages.Length);
+            using (Bitmap page = new Bitmap(pages[1].Image))
+            {
+                // The 160x90 image fills the margins' width, from their top left corner.
+                Rectangle m = doc.DefaultPageSettings.Bounds;
+                float sx = (float)page.Width / m.Width, sy = (float)page.Height / m.Height;
+                Rectangle margins = new Rectangle(100, 100, m.Width - 200, m.Height - 200);
+                float scale = margins.Width / 160f;
+                Color red = page.GetPixel((int)((margins.X + 20 * scale) * sx), (int)((margins.Y + 15 * scale) * sy));
+                Color white = page.GetPixel((int)((margins.X + 50 * scale) * sx), (int)((margins.Y + 15 * scale) * sy));
+                Assert.True(red.R > 200 && red.G < 60, red.ToString());
+                Assert.True(white.R > 200 && white.G > 200, white.ToString());
+            }
+        }
+
+        Form OpenFromMenu(string text)
+        {
+            MenuStrip menu = Ui.Get<MenuStrip>(main, "mns_main");
+            menu.Items.Cast<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.Cast<ToolStripItem>()).First(i => i.Text == text).PerformClick();
+            return Application.OpenForms.Cast<Form>().LastOrDefault(f => f is FullView || f is Menu3D);
+        }
+
+        void RunGrid(FullView view, string x, string y, bool byDefault)
+        {
+            Timer driver = new Timer { Interval = 50 };
+            driver.Tick += (s, e) =>
+            {
+                Grid grid = Application.OpenForms.OfType<Grid>().FirstOrDefault();
+                if (grid == null) return;
+                driver.Stop();
+                Ui.Get<TextBox>(grid, "txt_gap_x").Text = x;
+                Ui.Get<TextBox>(grid, "txt_gap_y").Text = y;
+                Ui.Get<NumericUpDown>(grid, "nud_line_section").Value = 4;
+                if (byDefault)
+                    Click(grid, "btn_default_Click");
+                Click(grid, "btn_run_Click");
+            };
+            driver.Start();
+            Click(view, "btn_grid_Click");
+        }
+
+        [Fact]
+        public void GridRunSetsTheSpacingAndDefaultResetsItsBoxes()
+        {
+            FullView view = (FullView)OpenFromMenu("전체보기");
+            Assert.NotNull(view.pic_stretch_img.BackgroundImage);
+
+            RunGrid(view, "20", "10", false);
+            Assert.Equal(20f, FullView.gridX);
+            Assert.Equal(10f, FullView.gridY);
+            Assert.Equal(4, Grid.gGroup);
+
+            RunGrid(view, "3", "7", true);
+            Assert.Equal(5f, FullView.gridX);
+            Assert.Equal(5f, FullView.gridY);
+        }
+
+        [Fact]
+        public void RulerMeasuresADragInsteadOfDrawingUntilReleased()
+        {
+            FullView view = (FullView)OpenFromMenu("전체보기");
+            ContextMenuStrip types = Ui.Get<ContextMenuStrip>(view, "cms_ruler");
+            Click(view, "btn_ruler_Click");
+            Assert.True(types.Visible);
+            Click(view, "tsm_horiz_Click");
+
+            main.mMenu.tsb_draw.PerformClick();
+            Drag(10, 30, 90, 60);
+            using (Graphics g = Graphics.FromImage(new Bitmap(160, 90)))
+                FullView.ruler.DrawRuler(g);
+            Assert.Equal(new System.Drawing.Point(90, 30), FullView.ruler.sEnd);
+            Assert.Single(canvas.matList);
+
+            Click(view, "tsm_ruler_cancel_Click");
+            Assert.Null(FullView.ruler);
+        }
+
+        [Fact]
+        public void FullViewWithoutACanvasOpensNoWindow()
+        {
+            canvas.Close();
+            Application.DoEvents();
+            int before = Application.OpenForms.Count;
+            Timer ok = new Timer { Interval = 50 };
+            ok.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList().ForEach(f => f.Dispose());
+            ok.Start();
+            OpenFromMenu("전체보기");
+            main.mMenu.tsb_text.PerformClick();
+            ok.Stop();
+            Assert.Empty(Application.OpenForms.OfType<FullView>());
+            Assert.Null(main.mMenu.textDraw);
+        }
+
+        [Fact]
+        public void Menu3DSwitchesPanelsAndShowsItsWindows()
+        {
+            Menu3D menu = (Menu3D)OpenFromMenu("3D");
+            Click(menu, "btn_copy_set_Click");
+            Assert.True(Ui.Get<Panel>(menu, "pnl_copy").Visible);
+            Assert.False(Ui.Get<Panel>(menu, "pnl_grid").Visible);
+            Click(menu, "btn_grid_set_Click");
+            Assert.True(Ui.Get<Panel>(menu, "pnl_grid").Visible);
+
+            Click(menu, "btn_fabric_Click");
+            Assert.Single(Application.OpenForms.OfType<Fabric3D>());
+            Click(menu, "btn_fabric_Click");
+            Assert.Empty(Application.OpenForms.OfType<Fabric3D>());
+
+            Click(menu, "btn_file_Click");
+            FileManager files = Ui.Get<FileManager>(menu, "fileManager");
+            Assert.True(files.Visible);
+            Click(menu, "btn_file_Click");
+            Assert.False(files.Visible);
+        }
+    }
+}
