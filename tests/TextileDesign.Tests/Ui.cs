@@ -44,12 +44,30 @@ namespace TexMaster.Tests
         /// </summary>
         public static string WorkDir()
         {
-            string root = Path.Combine(Path.GetTempPath(), "textile-" + Guid.NewGuid().ToString("N"));
+            // The folder of the test before goes, and the last one when the run ends.
+            if (lastRoot == null)
+                AppDomain.CurrentDomain.ProcessExit += (s, e) => Remove(lastRoot);
+            Remove(lastRoot);
+            string root = lastRoot = Path.Combine(Path.GetTempPath(), "textile-" + Guid.NewGuid().ToString("N"));
             string dir = Path.Combine(root, "bin", "Debug");
             Directory.CreateDirectory(dir);
             File.Copy(Path.Combine(RepoRoot(), "Configuration.ini"), Path.Combine(root, "Configuration.ini"));
             Directory.SetCurrentDirectory(dir);
             return root;
+        }
+
+        static string lastRoot;
+
+        static void Remove(string root)
+        {
+            try
+            {
+                if (root != null)
+                    Directory.Delete(root, true);
+            }
+            catch (IOException)
+            {
+            }
         }
 
         public static string RepoRoot()
