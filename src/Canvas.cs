@@ -29,7 +29,7 @@ namespace TexMaster
     /// <summary>
     /// Canvas form that routes picture-box mouse, paint and key events, by mDrawObject, to the
     /// vector or, on the bitmap, by MainMenu.mode to the tool of that mode: the shape drawer,
-    /// the work area or the move/copy placement.
+    /// the work area, the move/copy placement, the pattern repeat or the line smoothing.
     /// </summary>
     public class Canvas : Form
     {
@@ -50,6 +50,7 @@ namespace TexMaster
         /// </summary>
         public Mat restore;
         private Mat mainDst;
+        private Mat previewBase;
         public List<Mat> matList;
         public History history;
 
@@ -176,12 +177,37 @@ namespace TexMaster
 
         /// <summary>
         /// A step of the bitmap tools ends in matList; the design it leaves is kept in restore.
+        /// During an auto-repeat or reflection preview restore stays the design the preview is
+        /// built from, and the stroke is folded into the preview instead.
         /// </summary>
         private void KeepRestore(int count)
         {
-            if (matList.Count != count)
+            if (matList.Count == count)
+                return;
+            if (Repeating)
+                mMenu.repeat.SetRepeatImage();
+            else if (Reflecting)
+                mMenu.reverse.SetReflectionMat(dst);
+            else
                 restore = LastList(matList).Clone();
         }
+
+        /// <summary>
+        /// The base a shape is previewed on: restore, or during a preview a Mat of its own.
+        /// </summary>
+        private ref Mat ShapeBase()
+        {
+            if (Repeating || Reflecting)
+                return ref previewBase;
+            return ref restore;
+        }
+
+        /// <summary>
+        /// Whether the auto-repeat or reflection window made for this canvas (its Tag) shows a
+        /// preview on it.
+        /// </summary>
+        private bool Repeating { get { return mMenu.repeat != null && mMenu.repeat.Tag == this && mMenu.repeat.isRepeat; } }
+        private bool Reflecting { get { return mMenu.reverse != null && mMenu.reverse.Tag == this && mMenu.reverse.isReflect; } }
 
         private void pictureBox1_MouseDown(object sender, MouseEventArgs e)
         {
@@ -199,8 +225,19 @@ namespace TexMaster
                             break;
                         case MainMode.DRAW:
                             int count = matList.Count;
-                            bitmap_MouseDown(sender, e, ref restore, ref mainDst, matList);
+                            bitmap_MouseDown(sender, e, ref ShapeBase(), ref mainDst, matList);
                             KeepRestore(count);
+                            break;
+                        case MainMode.PATTERN:
+                            penSize = PenManager.gPenSize;
+                            mMenu.pattern.pattern_MouseDown(e);
+                            break;
+                        case MainMode.SMOOTH:
+                            if (e.Button == MouseButtons.Left)
+                            {
+                                mMenu.smooth.smooth_MouseDown(e);
+                                history.logHistory(MainMode.SMOOTH, "", dst, mWorkarea.totalPath);
+                            }
                             break;
                     }
                     break;
@@ -230,7 +267,13 @@ namespace TexMaster
                             mMenu.move.Move_MouseMove(sender, e);
                             break;
                         case MainMode.DRAW:
-                            bitmap_MouseMove(sender, e, ref restore, ref mainDst, matList);
+                            bitmap_MouseMove(sender, e, ref ShapeBase(), ref mainDst, matList);
+                            break;
+                        case MainMode.PATTERN:
+                            // Moves without a button reach it for the curve bend and the position
+                            // cursor.
+                            if (drawing || direction != null || mMenu.pattern.isSelPos)
+                                mMenu.pattern.pattern_MouseMove(e);
                             break;
                     }
                     break;
@@ -257,8 +300,13 @@ namespace TexMaster
                             break;
                         case MainMode.DRAW:
                             int count = matList.Count;
-                            bitmap_MouseUp(sender, e, ref restore, ref mainDst, matList);
+                            bitmap_MouseUp(sender, e, ref ShapeBase(), ref mainDst, matList);
                             KeepRestore(count);
+                            break;
+                        case MainMode.PATTERN:
+                            mMenu.pattern.pattern_MouseUp(e);
+                            if (direction == null)
+                                history.logHistory(MainMode.PATTERN, "", dst, mWorkarea.totalPath);
                             break;
                     }
                     break;
@@ -299,6 +347,12 @@ namespace TexMaster
                         e.Graphics.DrawPath(mWorkarea.dashPen, direction);
                     if (MainMenu.mode == MainMode.MOVE)
                         mMenu.move.Move_Paint(e.Graphics);
+                    if (MainMenu.mode == MainMode.PATTERN)
+                        mMenu.pattern.pattern_Paint(e);
+                    if (Repeating)
+                        mMenu.repeat.repeat_Paint(e);
+                    if (Reflecting)
+                        mMenu.reverse.reflection_Paint(e);
                     break;
                 case DrawObject.VECTOR:
                     mVector.pictureBox1_Paint(sender, e);

@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 
@@ -34,6 +35,12 @@ namespace TexMaster
         public Draw draw;
         public MoveCopy move;
         public FileManager fileManager;
+        public Kmean kmean;
+        public AutoRepeat repeat;
+        public PatternRepeat pattern;
+        public Reflection reverse;
+        public Smooth smooth;
+        public SpreadFill gradient;
 
         public ToolStripButton tsb_work;
         public ToolStripButton tsb_draw;
@@ -47,7 +54,18 @@ namespace TexMaster
             move = new MoveCopy(this);
 
             tsb_work = AddButton("WorkArea", "작업구역", (s, e) => ShowTool(work, MainMode.WORKAREA));
+            AddButton("Kmean", "색정리", (s, e) => OpenTool(ref kmean, c => new Kmean(c), mode, true, k => k.CropMat()));
+            AddButton("Repeat", "자동반복", (s, e) => OpenTool(ref repeat, c =>
+            {
+                AutoRepeat r = new AutoRepeat(c);
+                r.btn_horizontal.Enabled = r.btn_vertical.Enabled = true;
+                return r;
+            }, MainMode.DRAW, true));
+            AddButton("Reverse", "반전그리기", (s, e) => OpenTool(ref reverse, c => new Reflection(c), MainMode.DRAW, false));
             tsb_draw = AddButton("Draw", "도형그리기", (s, e) => ShowTool(draw, MainMode.DRAW));
+            AddButton("Gradient", "그라데이션", (s, e) => OpenTool(ref gradient, c => new SpreadFill(c), mode, false));
+            AddButton("Pattern", "패턴반복", (s, e) => OpenTool(ref pattern, c => new PatternRepeat(c), MainMode.PATTERN, true));
+            AddButton("Smooth", "선정리", (s, e) => OpenTool(ref smooth, c => new Smooth(c), MainMode.SMOOTH, false));
             tsb_file = AddButton("File", "파일", (s, e) =>
             {
                 if (fileManager == null)
@@ -70,6 +88,34 @@ namespace TexMaster
             button.Click += click;
             Items.Add(button);
             return button;
+        }
+
+        /// <summary>
+        /// Shows the tool of the current canvas. A tool keeps the canvas it was made for (in Tag),
+        /// so on another canvas a new one replaces it; reopened, it first runs reopen. Tools that
+        /// crop the work area ask for one that lies on the canvas first, and get its mask for this
+        /// canvas.
+        /// </summary>
+        private void OpenTool<T>(ref T held, Func<Canvas, T> create, MainMode toolMode, bool needsArea, Action<T> reopen = null) where T : Form
+        {
+            Canvas canvas = mMain.currentCanvas;
+            if (canvas == null || canvas.dst == null)
+                return;
+            if (needsArea && (work.totalPath == null || !new Rectangle(0, 0, canvas.dst.Width, canvas.dst.Height).Contains(Rectangle.Round(work.totalPath.GetBounds()))))
+            {
+                MessageBox.Show(mMain, "작업구역을 먼저 설정하세요.", "확인");
+                return;
+            }
+            work.GetHoleMat();
+            if (held == null || held.IsDisposed || held.Tag != canvas)
+            {
+                held?.Dispose();
+                held = create(canvas);
+                held.Tag = canvas;
+            }
+            else
+                reopen?.Invoke(held);
+            ShowTool(held, toolMode);
         }
 
         /// <summary>

@@ -24,7 +24,8 @@ namespace OpenCvSharp.UserInterface
             {
                 imageIpl = value;
                 Bitmap previous = shownBitmap;
-                shownBitmap = (value == null || value.Empty()) ? null : BitmapConverter.ToBitmap(value);
+                // Mono draws 24bpp bitmaps blank on screen, so three-channel Mats are shown as BGRA.
+                shownBitmap = (value == null || value.Empty()) ? null : BitmapConverter.ToBitmap(value.Channels() == 3 ? value.CvtColor(ColorConversionCodes.BGR2BGRA) : value);
                 Image = shownBitmap;
                 if (previous != null)
                 {
