@@ -924,13 +924,10 @@ namespace TexMaster
                         var rect = Rectangle.Round(mCanvas.mMenu.work.totalPath.GetBounds());
                         var r = new Rect(rect.X, rect.Y, rect.Width, rect.Height);
                         // The ROI is in canvas coordinates and matches the crop taken in CropMat
-                        // while totalPath is unchanged. source must have exactly the rect's width
-                        // and height, otherwise CopyTo reallocates the view and the canvas is left
-                        // untouched.
-                        source.CopyTo(mCanvas.dst[r]);
-                        Mat temp = new Mat();
-                        mCanvas.dst.CopyTo(temp, mCanvas.mMenu.work.holeMat);
-                        temp.CopyTo(mCanvas.dst, temp);
+                        // while totalPath is unchanged; only the pixels inside the work area are
+                        // written. source must have exactly the rect's width and height, otherwise
+                        // CopyTo reallocates the view and the canvas is left untouched.
+                        source.CopyTo(mCanvas.dst[r], mCanvas.mMenu.work.holeMat[r]);
                         mCanvas.PictureBox1.ImageIpl = mCanvas.dst.Clone();
                     }
                     else

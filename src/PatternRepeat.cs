@@ -52,6 +52,8 @@ namespace TexMaster
         public void pattern_MouseDown(MouseEventArgs e)
         {
             mCanvas.drawing=true;
+            // A brush stroke starts at the press, not where the last one ended.
+            start = e.Location;
             if (method == PatternMethod.REGULAR)
             {
                 var r = Rectangle.Round(mMenu.work.totalPath.GetBounds());
@@ -65,6 +67,8 @@ namespace TexMaster
 
                 if (isSelPos)
                 {
+                    // A press that picks the position paints nothing.
+                    mCanvas.drawing = false;
                     // The reference point is taken relative to the selection bounds and becomes
                     // the tile origin. A click outside the selection leaves select mode on.
                     if (mMenu.work.totalPath.IsVisible(e.Location))
@@ -291,7 +295,7 @@ namespace TexMaster
 
                 Random rnd = new Random();
                 end = e.Location;
-                if (MainMenu.mode == MainMode.PATTERN)
+                if (MainMenu.mode == MainMode.PATTERN && mCanvas.drawing)
                 {
                     if (method == PatternMethod.IRREGULAR)
                     {
@@ -314,7 +318,7 @@ namespace TexMaster
                                         // whose running total reaches ranVal is chosen. If ranVal
                                         // is above the last total, the pixel is left as it was. If
                                         // colCnt is empty, nothing is painted.
-                                        if (ranVal <= colCnt[i])
+                                        if (ranVal <= colCnt[i] && point.X >= 0 && point.Y >= 0 && point.X < mCanvas.dst.Rows && point.Y < mCanvas.dst.Cols)
                                         {
                                             mCanvas.dst.Set(point.X, point.Y, colorS.ToVec3b());
                                             break;
@@ -443,7 +447,7 @@ namespace TexMaster
                         {
                             // Only fully opaque pixels are copied. This keeps the transparent
                             // padding and the blended edges left by the rotation off the canvas.
-                            if (Color.FromArgb(WarpMat.At<int>(r, c)).A == 255)
+                            if (Color.FromArgb(WarpMat.At<int>(r, c)).A == 255 && y + r >= 0 && x + c >= 0 && y + r < mCanvas.dst.Rows && x + c < mCanvas.dst.Cols)
                                 mCanvas.dst.Set(y + r, x + c, WarpMat.At<int>(r, c));
                         }
                     }
@@ -478,7 +482,7 @@ namespace TexMaster
                         {
                             for (int c = 0; c < WarpMat.Width; c++)
                             {
-                                if (Color.FromArgb(WarpMat.At<int>(r, c)).A == 255)
+                                if (Color.FromArgb(WarpMat.At<int>(r, c)).A == 255 && y + r >= 0 && x + c >= 0 && y + r < mCanvas.dst.Rows && x + c < mCanvas.dst.Cols)
                                     mCanvas.dst.Set(y + r, x + c, WarpMat.At<int>(r, c));
                             }
 
@@ -498,9 +502,15 @@ namespace TexMaster
         /// </summary>
         public Mat ReArrange(OpenCvSharp.Point center, Mat mat)
         {
-            Mat RT = mat[new Rect(0, 0, center.X - 1, center.Y - 1)];
-            Mat RP = mat[new Rect(center.X, 0, mat.Width - center.X, center.Y - 1)];
-            Mat LT = mat[new Rect(0, center.Y, center.X - 1, mat.Height - center.Y)];
+            if (center.X == 0 || center.Y == 0)
+            {
+                Mat big = new Mat();
+                Cv2.Repeat(mat, 2, 2, big);
+                return big[new Rect(center.X, center.Y, mat.Width, mat.Height)].Clone();
+            }
+            Mat RT = mat[new Rect(0, 0, center.X, center.Y)];
+            Mat RP = mat[new Rect(center.X, 0, mat.Width - center.X, center.Y)];
+            Mat LT = mat[new Rect(0, center.Y, center.X, mat.Height - center.Y)];
             Mat LP = mat[new Rect(center.X, center.Y, mat.Width - center.X, mat.Height - center.Y)];
             Mat R = new Mat();
             Mat L = new Mat();
@@ -718,9 +728,9 @@ namespace TexMaster
                 colCnt.Clear();
                 colList.Clear();
 
-                for (int i = 0; i < oriMat.Width - 1; i++)
+                for (int i = 0; i < oriMat.Height - 1; i++)
                 {
-                    for (int j = 0; j < oriMat.Height - 1; j++)
+                    for (int j = 0; j < oriMat.Width - 1; j++)
                     {
                         if (oriMat.At<int>(i, j) == 0)
                         {
@@ -781,8 +791,16 @@ namespace TexMaster
             SPRAY
         }
 
+        private Mat shownMat;
+
+        /// <summary>
+        /// The previews take the crop once per new crop; setting BackgroundImage repaints them.
+        /// </summary>
         private void PatternDraw(object sender, PaintEventArgs e)
         {
+            if (cropMat == shownMat)
+                return;
+            shownMat = cropMat;
             pic_one.BackgroundImage = OpenCvSharp.Extensions.BitmapConverter.ToBitmap(cropMat);
             pic_spray.BackgroundImage = OpenCvSharp.Extensions.BitmapConverter.ToBitmap(cropMat);
         }

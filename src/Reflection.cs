@@ -127,7 +127,7 @@ namespace TexMaster
             if(mMenu.work.totalPath == null)
                 refImageSize = new Size(mCanvas.restore.Width, mCanvas.restore.Height);
             else
-                refImageSize = new Size((int)mMenu.work.totalPath.GetBounds().Width, (int)mMenu.work.totalPath.GetBounds().Height);
+                refImageSize = Rectangle.Round(mMenu.work.totalPath.GetBounds()).Size;
 
             SetReflectionImage(refImageSize.Width, refImageSize.Height, area, type);
         }
@@ -290,13 +290,17 @@ namespace TexMaster
         }
 
         /// <summary>
-        /// Run never changes restore, so showing a clone of it discards the preview.
+        /// Run never changes restore, so taking a clone of it back as the image discards the
+        /// preview.
         /// </summary>
         private void btn_cancel_Click(object sender, EventArgs e)
         {
             this.Hide();
+            mCanvas.PictureBox1.Location = new Point(0, 0);
             mCanvas.PictureBox1.Size = new Size(mCanvas.restore.Width, mCanvas.restore.Height);
             mCanvas.PictureBox1.ImageIpl = mCanvas.restore.Clone();
+            mCanvas.dst = mCanvas.restore.Clone();
+            mCanvas.matList.Add(mCanvas.restore.Clone());
             isReflect = false;
         }
 
@@ -309,6 +313,7 @@ namespace TexMaster
                 return;
 
             this.Hide();
+            mCanvas.PictureBox1.Location = new Point(0, 0);
             if(area == ReflectionArea.HALF)
             {
                 MainMenu.mode = MainMode.DRAW;
@@ -328,6 +333,7 @@ namespace TexMaster
                 MainMenu.mode = MainMode.MOVE;
                 mCanvas.PictureBox1.Size = new Size(mCanvas.restore.Width, mCanvas.restore.Height);
                 mCanvas.PictureBox1.ImageIpl = mCanvas.restore.Clone();
+                mCanvas.dst = mCanvas.restore.Clone();
                 mCanvas.matList.Add(mCanvas.restore.Clone());
                 mMenu.move.movetype = MoveCopy.MoveCopyType.COPY;
                 mMenu.move.reverseMat = totalMat.Clone();

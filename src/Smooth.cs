@@ -61,13 +61,13 @@ namespace TexMaster
                     var color = Color.FromArgb(tmp.At<int>(e.Y, e.X));
                     Scalar cols = new Scalar(color.B, color.G, color.R, color.A);
                     // Equal bounds, so the mask keeps only exact matches of the clicked color.
-                    Cv2.InRange(tmp, cols, cols, colMask);
+                    Cv2.InRange(tmp[rect], cols, cols, colMask);
 
                     Cv2.Dilate(colMask, rstmat, structElem,iterations:1,borderType:BorderTypes.Replicate);
                     src.CopyTo(dst, rstmat);
                     Cv2.Dilate(dst, rstmat, structElem, iterations: 1, borderType: BorderTypes.Replicate);
                     rstmat.CopyTo(src, colMask);
-                    mCanvas.dst[rect] = src;
+                    src.CopyTo(mCanvas.dst[rect], mMenu.work.totalPath != null ? mMenu.work.holeMat[rect] : null);
                     mCanvas.PictureBox1.ImageIpl = mCanvas.dst;
                     break;
 
@@ -87,14 +87,16 @@ namespace TexMaster
                         src = mCanvas.dst.Clone();
                     }
 
+                    // FloodFill takes 1 or 3 channels only.
+                    Cv2.CvtColor(tmp, tmp, ColorConversionCodes.BGRA2BGR);
                     Cv2.FloodFill(tmp, new OpenCvSharp.Point(e.X,e.Y) , Scalar.All(0));
                     // Picks every pixel now equal to 0, including the filled region.
-                    Cv2.InRange(tmp, 0, 0, colMask);
+                    Cv2.InRange(tmp[rect], 0, 0, colMask);
                     Cv2.Dilate(colMask, rstmat, structElem, iterations: 1, borderType: BorderTypes.Replicate);
                     src.CopyTo(dst, rstmat);
                     Cv2.Dilate(dst, rstmat, structElem, iterations: 1, borderType: BorderTypes.Replicate);
                     rstmat.CopyTo(src, colMask);
-                    mCanvas.dst[rect] = src;
+                    src.CopyTo(mCanvas.dst[rect], mMenu.work.totalPath != null ? mMenu.work.holeMat[rect] : null);
                     mCanvas.PictureBox1.ImageIpl = mCanvas.dst;
                     break;
                 case 2:
@@ -117,7 +119,7 @@ namespace TexMaster
                     // vanish, while larger shapes keep their size.
                     Cv2.Erode(src, rstmat, structElem, iterations: 1, borderType: BorderTypes.Replicate);
                     Cv2.Dilate(rstmat, rstmat, structElem, iterations: 1, borderType: BorderTypes.Replicate);
-                    mCanvas.dst[rect] = rstmat;
+                    rstmat.CopyTo(mCanvas.dst[rect], mMenu.work.totalPath != null ? mMenu.work.holeMat[rect] : null);
                     mCanvas.PictureBox1.ImageIpl = mCanvas.dst;
                     break;
 
