@@ -1,0 +1,420 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Drawing.Drawing2D;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using OpenCvSharp;
+using Xunit;
+
+namespace TexMaster.Tests
+{
+    /// <summary>
+    /// The image tools of the main toolbar, opened by their buttons on canvases opened through the
+    /// file manager, and driven through the canvas's own mouse routing.
+    /// </summary>
+    public class ImageToolTests : IDisposable
+    {
+        static readonly Vec4b White = new Vec4b(255, 255, 255, 255), Red = new Vec4b(0, 0, 255, 255),
+            Blue = new Vec4b(255, 0, 0, 255), Green = new Vec4b(0, 255, 0, 255), Black = new Vec4b(0, 0, 0, 255);
+
+        readonly string dir;
+        readonly MainForm main;
+        readonly FileManager files;
+
+        public ImageToolTests()
+        {
+            dir = Ui.WorkDir();
+            main = new MainForm();
+            main.Show();
+            main.mMenu.tsb_file.PerformClick();
+            files = main.mMenu.fileManager;
+            MainMenu.mode = MainMode.DRAW;
+        }
+
+        public void Dispose()
+        {
+            PenManager.gPenSize = 1;
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                f.Dispose();
+        }
+
+        /// <summary>
+        /// Opens a 60x40 white image with the given drawing, saved as PNG, as a new canvas.
+        /// </summary>
+        Canvas Open(string name, Action<Graphics, Bitmap> draw)
+        {
+            using (Bitmap bmp = new Bitmap(60, 40, PixelFormat.Format24bppRgb))
+            {
+                using (Graphics g = Graphics.FromImage(bmp))
+                {
+                    g.Clear(Color.White);
+                    draw(g, bmp);
+                }
+                bmp.Save(Path.Combine(dir, name), ImageFormat.Png);
+            }
+            Ui.Get<ToolStripButton>(files, "tsb_read").PerformClick();
+            typeof(FileManager).GetField("path", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(files, dir + Path.DirectorySeparatorChar);
+            Ui.Get<TextBox>(files, "txt_fileName").Text = name;
+            Ui.Call(files, "btn_run_Click", null, EventArgs.Empty);
+            Canvas canvas = main.canvasList.Last();
+            canvas.Activate();
+            Application.DoEvents();
+            return canvas;
+        }
+
+        static void Mouse(Canvas canvas, string what, int x, int y, MouseButtons button = MouseButtons.Left)
+        {
+            Ui.Call(canvas, "pictureBox1_Mouse" + what, canvas.PictureBox1, new MouseEventArgs(button, 1, x, y, 0));
+        }
+
+        static void Drag(Canvas canvas, int x1, int y1, int x2, int y2)
+        {
+            Mouse(canvas, "Down", x1, y1);
+            Mouse(canvas, "Move", x2, y2);
+            Mouse(canvas, "Up", x2, y2);
+        }
+
+        void Area(Canvas canvas, int x1, int y1, int x2, int y2, bool ellipse = false)
+        {
+            main.mMenu.tsb_work.PerformClick();
+            main.mMenu.work.wShape = ellipse ? WShape.ELLIPSE : WShape.RECT;
+            Drag(canvas, x1, y1, x2, y2);
+        }
+
+        void Tool(string key)
+        {
+            ((ToolStripButton)main.mMenu.Items["tsb_" + key.ToLower()]).PerformClick();
+        }
+
+        void Freehand(Color color)
+        {
+            main.mMenu.tsb_draw.PerformClick();
+            Ui.Get<ToolStripButton>(main.mMenu.draw, "tsb_free").PerformClick();
+            main.palette.color = color;
+        }
+
+        /// <summary>
+        /// Runs act, answering the message box it shows; returns the box's text, null when none.
+        /// </summary>
+        static string Answer(DialogResult answer, Action act)
+        {
+            string text = null;
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
+                if (box == null)
+                    return;
+                timer.Stop();
+                text = Ui.Get<string>(box, "msgbox_text");
+                box.DialogResult = answer;
+            };
+            timer.Start();
+            act();
+            timer.Stop();
+            return text;
+        }
+
+        static int Colours(Mat m)
+        {
+            HashSet<int> set = new HashSet<int>();
+            for (int y = 0; y < m.Rows; y++)
+                for (int x = 0; x < m.Cols; x++)
+                    set.Add(m.At<int>(y, x));
+            return set.Count;
+        }
+
+        static bool Same(Mat a, Mat b)
+        {
+            return a.Size() == b.Size() && Cv2.Norm(a, b, NormTypes.L1) == 0;
+        }
+
+        static void Quadrants(Graphics g, Bitmap bmp)
+        {
+            g.FillRectangle(Brushes.Red, 0, 0, 30, 20);
+            g.FillRectangle(Brushes.Lime, 30, 0, 30, 20);
+            g.FillRectangle(Brushes.Blue, 0, 20, 30, 20);
+            g.FillRectangle(Brushes.Yellow, 30, 20, 30, 20);
+            bmp.SetPixel(5, 5, Color.FromArgb(240, 10, 10));
+            bmp.SetPixel(40, 30, Color.FromArgb(250, 250, 20));
+        }
+
+        [Fact]
+        public void KmeanReducesToKColoursAndApplyRecordsTheStep()
+        {
+            Canvas canvas = Open("four.png", Quadrants);
+            Area(canvas, 0, 0, 60, 40);
+            Tool("Kmean");
+            Kmean kmean = main.mMenu.kmean;
+            Assert.Same(main, kmean.Owner);
+            Assert.Equal(6, Colours(kmean.pic_dst.ImageIpl));
+
+            Ui.Get<NumericUpDown>(kmean, "nud_freq").Value = 4;
+            Ui.Call(kmean, "btn_kmean_Click", null, EventArgs.Empty);
+            Assert.Equal(4, Colours(kmean.pic_dst.ImageIpl));
+            Assert.Equal(4, kmean.colList.Count);
+
+            Assert.Equal("적용하시겠습니까?", Answer(DialogResult.Yes, () => Ui.Call(kmean, "btn_apply_Click", null, EventArgs.Empty)));
+            Assert.Equal(4, Colours(canvas.dst));
+            Assert.Equal(2, canvas.matList.Count);
+            Assert.True(Same(canvas.restore, canvas.dst));
+            Assert.False(kmean.Visible);
+        }
+
+        [Fact]
+        public void KmeanAsksForAWorkAreaKeepsTheCornersOfAnEllipseAndCropsAgainOnReopening()
+        {
+            Canvas canvas = Open("four.png", Quadrants);
+            Assert.Equal("작업구역을 먼저 설정하세요.", Answer(DialogResult.OK, () => Tool("Kmean")));
+            Assert.Null(main.mMenu.kmean);
+
+            Area(canvas, 0, 0, 60, 40, true);
+            Tool("Kmean");
+            Kmean kmean = main.mMenu.kmean;
+            Answer(DialogResult.Yes, () => Ui.Call(kmean, "btn_apply_Click", null, EventArgs.Empty));
+            Assert.Equal(Red, canvas.dst.At<Vec4b>(1, 1));
+            Assert.Equal(Red, canvas.dst.At<Vec4b>(12, 12));
+
+            Answer(DialogResult.Yes, () => kmean.Close());
+            Assert.False(kmean.Visible);
+            Assert.False(kmean.IsDisposed);
+            canvas.dst.Set(20, 30, Black);
+            Tool("Kmean");
+            Assert.Same(kmean, main.mMenu.kmean);
+            Assert.Equal(Black, kmean.pic_dst.ImageIpl.At<Vec4b>(20, 30));
+        }
+
+        [Fact]
+        public void AutoRepeatFoldsAStrokeOnACopyIntoTheTileAndStopWritesItBack()
+        {
+            Canvas canvas = Open("block.png", (g, b) => g.FillRectangle(Brushes.Red, 10, 10, 20, 10));
+            Mat design = canvas.dst.Clone();
+            Area(canvas, 0, 0, 40, 30);
+            Freehand(Color.Lime);
+            Tool("Repeat");
+            AutoRepeat repeat = main.mMenu.repeat;
+            Assert.True(repeat.btn_horizontal.Enabled && repeat.btn_vertical.Enabled);
+
+            repeat.btn_normal.PerformClick();
+            Assert.Equal(new OpenCvSharp.Size(80, 60), canvas.dst.Size());
+            Assert.True(Same(design[new Rect(0, 0, 40, 30)], canvas.dst[new Rect(20, 15, 40, 30)]));
+            Assert.True(Same(design, canvas.restore));
+
+            // (3..8, 5) on the copy at the top left is (23..28, 20) of the tile.
+            Drag(canvas, 3, 5, 8, 5);
+            Assert.Equal(Green, canvas.dst.At<Vec4b>(35, 45));
+            Assert.Equal(Green, canvas.restore.At<Vec4b>(20, 25));
+
+            Ui.Call(repeat, "btn_stop_Click", null, EventArgs.Empty);
+            Assert.Equal(new OpenCvSharp.Size(60, 40), canvas.dst.Size());
+            Assert.Equal(Green, canvas.dst.At<Vec4b>(20, 25));
+            Assert.Equal(White, canvas.dst.At<Vec4b>(20, 30));
+            Assert.Equal(Red, canvas.dst.At<Vec4b>(15, 15));
+            Assert.True(Same(canvas.restore, canvas.dst));
+            Assert.Equal(MainMode.DRAW, MainMenu.mode);
+
+            Tool("Repeat");
+            repeat.btn_horizontal.PerformClick();
+            Assert.Equal("40", Ui.Get<Label>(repeat, "lbl_max_value").Text);
+        }
+
+        [Fact]
+        public void ReflectionMirrorsAHalfWithItsStrokesAndCancelRestoresTheDesign()
+        {
+            Canvas canvas = Open("block.png", (g, b) => g.FillRectangle(Brushes.Red, 10, 10, 10, 10));
+            Freehand(Color.Lime);
+            Tool("Reverse");
+            Reflection reverse = main.mMenu.reverse;
+            Ui.Call(reverse, "btn_run_Click", null, EventArgs.Empty);
+            Assert.Equal(new OpenCvSharp.Size(30, 40), canvas.dst.Size());
+
+            Drag(canvas, 2, 35, 6, 35);
+            Assert.Equal(Green, reverse.flipPic.ImageIpl.At<Vec4b>(35, 25));
+
+            Ui.Call(reverse, "btn_apply_Click", null, EventArgs.Empty);
+            for (int x = 0; x < 30; x++)
+                Assert.Equal(canvas.dst.At<Vec4b>(15, x), canvas.dst.At<Vec4b>(15, 59 - x));
+            Assert.Equal(Red, canvas.dst.At<Vec4b>(15, 45));
+            Assert.Equal(Green, canvas.dst.At<Vec4b>(35, 55));
+            Assert.True(Same(canvas.restore, canvas.dst));
+
+            Mat design = canvas.dst.Clone();
+            Tool("Reverse");
+            Ui.Get<RadioButton>(reverse, "rdo_r_left").Checked = true;
+            Ui.Call(reverse, "btn_run_Click", null, EventArgs.Empty);
+            Assert.Equal(30, canvas.PictureBox1.Location.X);
+            Ui.Call(reverse, "btn_cancel_Click", null, EventArgs.Empty);
+            Assert.Equal(new System.Drawing.Point(0, 0), canvas.PictureBox1.Location);
+            Assert.True(Same(design, canvas.dst));
+            Assert.True(Same(design, canvas.LastList(canvas.matList)));
+        }
+
+        [Fact]
+        public void ReflectionRoundsFractionalBoundsAndHandsAFullMirrorToMoveCopy()
+        {
+            Canvas canvas = Open("block.png", (g, b) => g.FillRectangle(Brushes.Red, 10, 10, 10, 10));
+            Tool("Reverse");
+            Reflection reverse = main.mMenu.reverse;
+            main.mMenu.work.totalPath = new GraphicsPath();
+            main.mMenu.work.totalPath.AddRectangle(new RectangleF(4, 6, 30.6f, 10.6f));
+            Ui.Call(reverse, "btn_run_Click", null, EventArgs.Empty);
+            Ui.Call(reverse, "btn_apply_Click", null, EventArgs.Empty);
+            Assert.Equal(Red, canvas.dst.At<Vec4b>(12, 24));
+            Assert.Equal(White, canvas.dst.At<Vec4b>(12, 30));
+
+            Tool("Reverse");
+            Ui.Get<RadioButton>(reverse, "rdo_image").Checked = true;
+            Ui.Call(reverse, "btn_run_Click", null, EventArgs.Empty);
+            Ui.Call(reverse, "btn_apply_Click", null, EventArgs.Empty);
+            Assert.Equal(MainMode.MOVE, MainMenu.mode);
+            Assert.Equal(new OpenCvSharp.Size(31, 11), main.mMenu.move.reverseMat.Size());
+            Assert.Equal(new OpenCvSharp.Size(60, 40), canvas.dst.Size());
+            Assert.True(canvas.drawing);
+        }
+
+        static void Jagged(Graphics g, Bitmap bmp)
+        {
+            g.FillRectangle(Brushes.Black, 10, 10, 30, 20);
+            g.FillRectangle(Brushes.Black, 40, 15, 6, 1);
+            bmp.SetPixel(52, 32, Color.Black);
+        }
+
+        [Fact]
+        public void SmoothByColourTakesTheSpurAndSpeckOffAJaggedEdge()
+        {
+            Canvas canvas = Open("jagged.png", Jagged);
+            Tool("Smooth");
+            Assert.Equal(MainMode.SMOOTH, MainMenu.mode);
+            Smooth smooth = main.mMenu.smooth;
+            Ui.Get<NumericUpDown>(smooth, "nud_bound").Value = 3;
+
+            Mouse(canvas, "Down", 20, 20, MouseButtons.Right);
+            Assert.Single(canvas.matList);
+            Mouse(canvas, "Down", 20, 20);
+            Assert.Equal(White, canvas.dst.At<Vec4b>(15, 43));
+            Assert.Equal(White, canvas.dst.At<Vec4b>(32, 52));
+            Assert.Equal(Black, canvas.dst.At<Vec4b>(20, 20));
+            Assert.Equal(2, canvas.matList.Count);
+            Assert.True(Same(canvas.restore, canvas.dst));
+        }
+
+        [Fact]
+        public void SmoothOnAnEllipseWorkAreaCleansInsideItOnly()
+        {
+            Canvas canvas = Open("jagged.png", Jagged);
+            Area(canvas, 8, 8, 58, 38, true);
+            Tool("Smooth");
+            Smooth smooth = main.mMenu.smooth;
+            Ui.Get<NumericUpDown>(smooth, "nud_bound").Value = 3;
+
+            foreach (int type in new[] { 1, 0, 2 })
+            {
+                Ui.Get<ComboBox>(smooth, "cmb_type").SelectedIndex = type;
+                Mouse(canvas, "Down", 20, 20);
+                Assert.Equal(Black, canvas.dst.At<Vec4b>(10, 10));
+                Assert.Equal(White, canvas.dst.At<Vec4b>(9, 57));
+            }
+            Assert.Equal(White, canvas.dst.At<Vec4b>(15, 43));
+            Assert.Equal(4, canvas.matList.Count);
+        }
+
+        static void Tile(Graphics g, Bitmap bmp)
+        {
+            g.FillRectangle(Brushes.Red, 0, 0, 10, 10);
+            g.FillRectangle(Brushes.Blue, 10, 0, 10, 10);
+            bmp.SetPixel(0, 0, Color.Lime);
+        }
+
+        [Fact]
+        public void PatternRegularPaintsTheTilePhaseAlignedUnderTheBrushOnly()
+        {
+            Canvas canvas = Open("tile.png", Tile);
+            Mat tile = canvas.dst[new Rect(0, 0, 20, 10)].Clone();
+            Area(canvas, 0, 0, 20, 10);
+            PenManager.gPenSize = 5;
+            Tool("Pattern");
+            Assert.Equal(MainMode.PATTERN, MainMenu.mode);
+            PatternRepeat pattern = main.mMenu.pattern;
+            Ui.Call(pattern, "btn_regular_Click", null, EventArgs.Empty);
+
+            Drag(canvas, 33, 25, 45, 25);
+            for (int x = 36; x <= 44; x++)
+                Assert.Equal(tile.At<Vec4b>((25 + 5) % 10, (x + 13) % 20), canvas.dst.At<Vec4b>(25, x));
+            Assert.Equal(White, canvas.dst.At<Vec4b>(35, 40));
+            Assert.Equal(2, canvas.matList.Count);
+
+            // A second stroke joins nothing to the first.
+            Drag(canvas, 5, 35, 8, 35);
+            Assert.Equal(White, canvas.dst.At<Vec4b>(30, 25));
+
+            // Picking the position paints nothing, at a tile edge too, and keeps the tile whole.
+            Ui.Call(pattern, "btn_position_Click", null, EventArgs.Empty);
+            Mat before = canvas.dst.Clone();
+            Mouse(canvas, "Move", 50, 20, MouseButtons.None);
+            Mouse(canvas, "Down", 1, 1);
+            Mouse(canvas, "Move", 3, 1);
+            Mouse(canvas, "Up", 3, 1);
+            Assert.True(Same(before, canvas.dst));
+            Assert.Equal(new OpenCvSharp.Size(20, 10), pattern.dregular.Size());
+            Assert.Equal(tile.At<Vec4b>(1, 1), pattern.dregular.At<Vec4b>(0, 0));
+            Assert.Equal(Green, pattern.dregular.At<Vec4b>(9, 19));
+
+            Ui.Call(pattern, "btn_position_Click", null, EventArgs.Empty);
+            Mouse(canvas, "Down", 0, 0);
+            Assert.True(Same(tile, pattern.dregular));
+        }
+
+        [Fact]
+        public void PatternIrregularCountsTheAreaColoursAndSprayingStaysOnTheCanvas()
+        {
+            Canvas canvas = Open("tile.png", (g, b) => { Tile(g, b); b.SetPixel(50, 5, Color.Black); });
+            Area(canvas, 0, 0, 60, 40);
+            PenManager.gPenSize = 9;
+            Tool("Pattern");
+            PatternRepeat pattern = main.mMenu.pattern;
+            Ui.Call(pattern, "btn_regular_Click", null, EventArgs.Empty);
+            PictureBox one = Ui.Get<PictureBox>(pattern, "pic_one");
+            one.Refresh();
+            Image shown = one.BackgroundImage;
+            one.Refresh();
+            Assert.Same(shown, one.BackgroundImage);
+
+            Ui.Call(pattern, "btn_irregular_MouseDown", null, null);
+            Ui.Call(pattern, "btn_irregular_Click", null, EventArgs.Empty);
+            Assert.Equal(5, pattern.colList.Count);
+            Assert.Contains(Color.Black.ToArgb(), pattern.colList);
+            Drag(canvas, 50, 30, 59, 39);
+            Assert.Equal(2, canvas.matList.Count);
+
+            Ui.Call(pattern, "btn_spray_Click", null, EventArgs.Empty);
+            Drag(canvas, 40, 30, 59, 39);
+            Assert.Equal(3, canvas.matList.Count);
+            Assert.Null(canvas.direction);
+        }
+
+        [Fact]
+        public void GradientOpensPerCanvasAndHidesOnClose()
+        {
+            Canvas first = Open("a.png", (g, b) => { });
+            Tool("Gradient");
+            SpreadFill spread = main.mMenu.gradient;
+            Assert.True(spread.Visible);
+            Assert.Same(main, spread.Owner);
+            Assert.False(spread.IsMdiChild);
+
+            spread.Close();
+            Assert.False(spread.Visible);
+            Tool("Gradient");
+            Assert.Same(spread, main.mMenu.gradient);
+            Assert.True(spread.Visible);
+
+            Open("b.png", (g, b) => { });
+            Tool("Gradient");
+            Assert.NotSame(spread, main.mMenu.gradient);
+            Assert.Same(main.canvasList.Last(), main.mMenu.gradient.Tag);
+        }
+    }
+}
