@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 
@@ -34,6 +35,12 @@ namespace TexMaster
         public Draw draw;
         public MoveCopy move;
         public FileManager fileManager;
+        public Kmean kmean;
+        public AutoRepeat repeat;
+        public PatternRepeat pattern;
+        public Reflection reverse;
+        public Smooth smooth;
+        public SpreadFill gradient;
         public Assemble assemble;
         public TextDraw textDraw;
         public Stitch stitch;
@@ -55,7 +62,21 @@ namespace TexMaster
             move = new MoveCopy(this);
 
             tsb_work = AddButton("WorkArea", "작업구역", (s, e) => ShowTool(work, MainMode.WORKAREA));
+            AddButton("Kmean", "색정리", (s, e) => OpenTool(ref kmean, c => new Kmean(c), mode, true, k => k.CropMat()));
+            AddButton("Repeat", "자동반복", (s, e) => OpenTool(ref repeat, c =>
+            {
+                AutoRepeat r = new AutoRepeat(c);
+                r.btn_horizontal.Enabled = r.btn_vertical.Enabled = true;
+                return r;
+            }, MainMode.DRAW, true));
+            AddButton("Reverse", "반전그리기", (s, e) => OpenTool(ref reverse, c => new Reflection(c), MainMode.DRAW, false));
             tsb_draw = AddButton("Draw", "도형그리기", (s, e) => ShowTool(draw, MainMode.DRAW));
+            AddButton("Gradient", "그라데이션", (s, e) => OpenTool(ref gradient, c => new SpreadFill(c), mode, false));
+            AddButton("Pattern", "패턴반복", (s, e) => OpenTool(ref pattern, c => new PatternRepeat(c), MainMode.PATTERN, true));
+            tsb_stitch = AddButton("Stitch", "봉제선", (s, e) => OpenTool(ref stitch, c => new Stitch(c), MainMode.STITCH, false));
+            tsb_text = AddButton("Text", "문자", (s, e) => OpenTool(ref textDraw, c => new TextDraw(c), MainMode.TEXT, false));
+            AddButton("Smooth", "선정리", (s, e) => OpenTool(ref smooth, c => new Smooth(c), MainMode.SMOOTH, false));
+            tsb_assemble = AddButton("Assemble", "이미지 맞추기", (s, e) => OpenTool(ref assemble, c => new Assemble(c), MainMode.ASSEM, false));
             tsb_file = AddButton("File", "파일", (s, e) =>
             {
                 if (fileManager == null)
@@ -63,10 +84,7 @@ namespace TexMaster
                 fileManager.Show(mMain);
                 fileManager.BringToFront();
             });
-            tsb_assemble = AddButton("Assemble", "이미지 맞추기", (s, e) => ShowCanvasTool(ref assemble, c => new Assemble(c), MainMode.ASSEM));
-            tsb_stitch = AddButton("Stitch", "봉제선", (s, e) => ShowCanvasTool(ref stitch, c => new Stitch(c), MainMode.STITCH));
-            tsb_text = AddButton("Text", "문자", (s, e) => ShowCanvasTool(ref textDraw, c => new TextDraw(c), MainMode.TEXT));
-            tsb_print = AddButton("Print", "프린터", (s, e) => ShowCanvasTool(ref printForm, c => new PrintForm(c), mode));
+            tsb_print = AddButton("Print", "프린터", (s, e) => OpenTool(ref printForm, c => new PrintForm(c), mode, false));
         }
 
         /// <summary>
@@ -85,24 +103,34 @@ namespace TexMaster
         }
 
         /// <summary>
-        /// Shows the held tool that works on a canvas, made anew for the current canvas when the
-        /// held one was made for another or was closed for good.
+        /// Shows the tool of the current canvas. A tool keeps the canvas it was made for (in Tag),
+        /// so on another canvas a new one replaces it; reopened, it first runs reopen. Tools that
+        /// crop the work area ask for one that lies on the canvas first, and get its mask for this
+        /// canvas.
         /// </summary>
-        private void ShowCanvasTool<T>(ref T tool, Func<Canvas, T> create, MainMode toolMode) where T : Form
+        private void OpenTool<T>(ref T held, Func<Canvas, T> create, MainMode toolMode, bool needsArea, Action<T> reopen = null) where T : Form
         {
             Canvas canvas = mMain.currentCanvas;
-            if (canvas == null)
+            if (canvas == null || canvas.dst == null)
             {
-                MessageBox.Show("열린 캔버스가 없습니다.");
+                MessageBox.Show(mMain, "열린 캔버스가 없습니다.", "확인");
                 return;
             }
-            if (tool == null || tool.IsDisposed || tool.Tag != canvas)
+            if (needsArea && (work.totalPath == null || !new Rectangle(0, 0, canvas.dst.Width, canvas.dst.Height).Contains(Rectangle.Round(work.totalPath.GetBounds()))))
             {
-                tool?.Dispose();
-                tool = create(canvas);
-                tool.Tag = canvas;
+                MessageBox.Show(mMain, "작업구역을 먼저 설정하세요.", "확인");
+                return;
             }
-            ShowTool(tool, toolMode);
+            work.GetHoleMat();
+            if (held == null || held.IsDisposed || held.Tag != canvas)
+            {
+                held?.Dispose();
+                held = create(canvas);
+                held.Tag = canvas;
+            }
+            else
+                reopen?.Invoke(held);
+            ShowTool(held, toolMode);
         }
 
         /// <summary>
