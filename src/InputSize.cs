@@ -14,7 +14,7 @@ namespace TexMaster
         /// </summary>
         /// <param name="vector">矢量对象</param>
         /// <param name="mode">指定窗口显示样式</param>
-        public InputSize(Vector vector, Mode mode)
+        public InputSize(Vector vector, MODE mode)
         {
             this.InitializeComponent();
 
@@ -26,15 +26,17 @@ namespace TexMaster
             {
                 // The rectangle panel is laid out at (1,104), below the 168x98 client area, so
                 // each mode moves its panel to (1,1) to bring it into view.
-                case Mode.Line:
+                case MODE.LINE:
 
                     //将直线控制面板移动到面板左上角
                     pnl_line.Location = new Point(1, 1);
                     pnl_line.Visible = true;
                     pnl_rect.Visible = false;
                     break;
-                case Mode.Rectangle:
-                case Mode.Ellipse:
+                case MODE.RECT:
+                case MODE.SQUARE:
+                case MODE.ELLIPSE:
+                case MODE.CIRCLE:
                     //将矩形控制面板移动到面板左上角
                     pnl_rect.Location = new Point(1, 1);
                     pnl_line.Visible = false;

@@ -1,5 +1,3 @@
-using AForge.Imaging;
-using Cyotek.Windows.Forms;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -8,8 +6,6 @@ using System.Drawing.Imaging;
 using System.Drawing.Printing;
 using System.Linq;
 using System.Windows.Forms;
-using TexMaster.MyClass;
-using TexMaster.OutLine;
 using TexMaster.Source;
 using Brush = System.Drawing.Brush;
 using Color = System.Drawing.Color;
@@ -27,12 +23,12 @@ using Region = System.Drawing.Region;
 namespace TexMaster
 {
     // 벡터
-    public partial class TestVector : Form
+    public partial class Vector : Form
     {
         #region 벡터
         public void pictureBox1_MouseMove(object sender, MouseEventArgs e) // 마우스 이동
         {
-            if (bitCanvas.mDrawObject != BitCanvas.DrawObject.VECTOR)
+            if (bitCanvas.mDrawObject != DrawObject.VECTOR)
                 return;
             if (isMirror && !tsb_lock.Checked)
             {
@@ -141,17 +137,14 @@ namespace TexMaster
                                 m.Translate(e.Location.X - oldPosition.X, 0);
                             else
                                 m.Translate(0, e.Location.Y - oldPosition.Y);
-                            // Both the original and the mirrored copy are shifted by the same base
-                            // line offset; each starts from a clone so the stored path is not
-                            // changed in place before ModifyData.
+                            // The original is shifted by the base line offset, starting from a clone
+                            // so the stored path is not changed in place; ModifyData then mirrors
+                            // it again about the moved base line.
                             for (int i = 0; i < oriData.Count; i++)
                             {
                                 GraphicsPath gp = (GraphicsPath)oriData[i].path.Clone();
                                 gp.Transform(m);
                                 ModifyData(ModifyMode.PATH, i, gp);
-                                GraphicsPath gp2 = (GraphicsPath)refData[i].path.Clone();
-                                gp2.Transform(m);
-                                ModifyData(ModifyMode.PATH, i, gp2);
                             }
                         }
                         // oldPosition is kept every move so the next translation is only the
@@ -305,22 +298,22 @@ namespace TexMaster
                         int yOffset = e.Location.Y - oldPosition.Y;
 
                         // 베지에 연동 기능 추가
-                        if (pathTypes[pathPointIdx] == PATHTYPES.START)
+                        if (pathTypes[pathPointIdx] == PathTypes.S)
                         {
                             // An anchor drags the Bezier control points on either side, so the
                             // curve keeps its tangents while the anchor moves.
-                            if (pathTypes[pathPointIdx + 1] == PATHTYPES.C1)
+                            if (pathTypes[pathPointIdx + 1] == PathTypes.C1)
                                 pathPoints[pathPointIdx + 1] = new PointF(pathPoints[pathPointIdx + 1].X + xOffset, pathPoints[pathPointIdx + 1].Y + yOffset);
                             // The index 0 test keeps pathPointIdx - 1 from going out of range.
-                            if (pathPointIdx != 0 && pathTypes[pathPointIdx - 1] == PATHTYPES.C2)
+                            if (pathPointIdx != 0 && pathTypes[pathPointIdx - 1] == PathTypes.C2)
                                 pathPoints[pathPointIdx - 1] = new PointF(pathPoints[pathPointIdx - 1].X + xOffset, pathPoints[pathPointIdx - 1].Y + yOffset);
-                            else if (pathPointIdx == 0 && pathTypes[pathTypes.Count - 1] == PATHTYPES.CLOSE_C)
+                            else if (pathPointIdx == 0 && pathTypes[pathTypes.Count - 1] == PathTypes.CC)
                             {
                                 pathPoints[pathTypes.Count - 1] = new PointF(pathPoints[pathTypes.Count - 1].X + xOffset, pathPoints[pathTypes.Count - 1].Y + yOffset);
                                 pathPoints[pathTypes.Count - 2] = new PointF(pathPoints[pathTypes.Count - 2].X + xOffset, pathPoints[pathTypes.Count - 2].Y + yOffset);
                             }                                
                         }
-                        else if (pathTypes[pathPointIdx] == PATHTYPES.C1 && pathPointSymIdx != -1)
+                        else if (pathTypes[pathPointIdx] == PathTypes.C1 && pathPointSymIdx != -1)
                         {
                             // The opposite control point keeps its distance from the shared anchor
                             // but is put back on the line through the anchor and the dragged
@@ -330,16 +323,16 @@ namespace TexMaster
                             pathPoints[pathPointSymIdx] = GetIntersectPoint(pathPoints[pathPointIdx - 1].X, pathPoints[pathPointIdx - 1].Y, c2Dist, pathPoints[pathPointIdx - 1].X
                                 , pathPoints[pathPointIdx - 1].Y, pathPoints[pathPointIdx].X, pathPoints[pathPointIdx].Y);
                         }
-                        else if (pathTypes[pathPointIdx] == PATHTYPES.C2 && pathPointSymIdx != -1)
+                        else if (pathTypes[pathPointIdx] == PathTypes.C2 && pathPointSymIdx != -1)
                         {
                             float c1Dist = (float)Math.Sqrt(Math.Pow(pathPoints[pathPointIdx + 1].X - pathPoints[pathPointSymIdx].X, 2) +
                                                             Math.Pow(pathPoints[pathPointIdx + 1].Y - pathPoints[pathPointSymIdx].Y, 2));
                             pathPoints[pathPointSymIdx] = GetIntersectPoint(pathPoints[pathPointIdx + 1].X, pathPoints[pathPointIdx + 1].Y, c1Dist, pathPoints[pathPointIdx + 1].X
                                 , pathPoints[pathPointIdx + 1].Y, pathPoints[pathPointIdx].X, pathPoints[pathPointIdx].Y);
                         }
-                        else if (pathTypes[pathPointIdx] == PATHTYPES.END) // 마지막 점
+                        else if (pathTypes[pathPointIdx] == PathTypes.N) // 마지막 점
                         {
-                            if (pathTypes[pathPointIdx - 1] == PATHTYPES.C2)
+                            if (pathTypes[pathPointIdx - 1] == PathTypes.C2)
                                 pathPoints[pathPointIdx - 1] = new PointF(pathPoints[pathPointIdx - 1].X + xOffset, pathPoints[pathPointIdx - 1].Y + yOffset);
                         }
                             
@@ -384,7 +377,7 @@ namespace TexMaster
 
         public void pictureBox1_MouseUp(object sender, MouseEventArgs e) // 마우스 업
         {
-            if (bitCanvas.mDrawObject != BitCanvas.DrawObject.VECTOR)
+            if (bitCanvas.mDrawObject != DrawObject.VECTOR)
                 return;
             if (drawing)
             {
@@ -410,6 +403,8 @@ namespace TexMaster
                                 currentData.isString = false;
                                 CreateData(-1);
                             }
+                            // The shape now lies in the list, so it is not painted again as a draft.
+                            currentData.path = null;
                             drawing = false;
                             break;
                         }
@@ -543,7 +538,7 @@ namespace TexMaster
 
         public void pictureBox1_Paint(object sender, PaintEventArgs e) // 그림 그림
         {
-            if (bitCanvas.mDrawObject != BitCanvas.DrawObject.VECTOR)
+            if (bitCanvas.mDrawObject != DrawObject.VECTOR)
                 return;
             // Painting only happens while drawing; otherwise the image left in the picture box
             // stays shown.
@@ -661,15 +656,15 @@ namespace TexMaster
                             for (int i = 0; i < pathTypes.Count; i++)
                                 switch (pathTypes[i])
                                 {
-                                    case PATHTYPES.START: case PATHTYPES.END:
+                                    case PathTypes.S: case PathTypes.N:
                                         g.DrawRectangle(Pens.DeepSkyBlue,
                                             dataList[selPathIndex[j]].path.PathPoints[i].X - 3, dataList[selPathIndex[j]].path.PathPoints[i].Y - 3, 6, 6); break;
-                                    case PATHTYPES.C1:
+                                    case PathTypes.C1:
                                         g.DrawRectangle(Pens.Red,
                                             dataList[selPathIndex[j]].path.PathPoints[i].X - 3, dataList[selPathIndex[j]].path.PathPoints[i].Y - 3, 6, 6);
                                         g.DrawLine(Pens.Red, dataList[selPathIndex[j]].path.PathPoints[i], dataList[selPathIndex[j]].path.PathPoints[i - 1]);
                                         break;
-                                    case PATHTYPES.C2:
+                                    case PathTypes.C2:
                                         g.DrawRectangle(Pens.Red,
                                             dataList[selPathIndex[j]].path.PathPoints[i].X - 3, dataList[selPathIndex[j]].path.PathPoints[i].Y - 3, 6, 6);
                                         g.DrawLine(Pens.Red, dataList[selPathIndex[j]].path.PathPoints[i], dataList[selPathIndex[j]].path.PathPoints[i + 1]);
@@ -680,6 +675,8 @@ namespace TexMaster
                     }
                 case MODE.POINTADD: case MODE.POINTDEL: case MODE.KNIFE:
                     {
+                        if (selPathIndex.Count == 0)
+                            break;
                         if (isMirror)
                             DrawSelPoint(oriData[selPathIndex[0]].path, g);
                         else

@@ -13,7 +13,7 @@ namespace TexMaster
     /// <summary>
     /// 벡터 편집 폼 Form
     /// </summary>
-    public partial class TestVector : Form
+    public partial class Vector : Form
     {
         #region Font Method
 
@@ -115,10 +115,15 @@ namespace TexMaster
             }
             else
             {
+                List<VectorData> list = isMirror ? oriData : dataList;
                 for (int i = 0; i < selPathIndex.Count; i++)
                 {
                     ModifyData(ModifyMode.FONT, selPathIndex[i], (Font)currentData.font.Clone());
+                    // A straight baseline is measured again for the new font, as while typing.
+                    if (list[selPathIndex[i]].isString && !list[selPathIndex[i]].isPathText)
+                        ModifyData(ModifyMode.PATH, selPathIndex[i], GetBaseLine(list[selPathIndex[i]].str, currentData.font, list[selPathIndex[i]].path.PathPoints[0]));
                 }
+                Commit();
             }
             // Text is only painted while drawing is true (see DrawTextOnSegment), so the flag is
             // raised just for this repaint.
@@ -179,7 +184,7 @@ namespace TexMaster
                 // The bounds are recomputed on every pass from the current selection, which by
                 // then holds the copies from the previous pass.
                 GraphicsPath gp = new GraphicsPath();
-                System.Windows.Media.Matrix m = new System.Windows.Media.Matrix();
+                System.Windows.Media.Matrix m = System.Windows.Media.Matrix.Identity;
                 for (int j = 0; j < selPathIndex.Count; j++)
                 {
                     gp.AddRectangle(vectorData[selPathIndex[j]].path.GetBounds());
@@ -268,13 +273,14 @@ namespace TexMaster
             Matrix m1 = new Matrix();
             Matrix m2 = new Matrix();
             
-            // The longer side is scaled to 20: a 100 x 50 shape becomes 20 x 10.
-            if(gp.GetBounds().Width >= gp.GetBounds().Height)
+            // The longer side is scaled to 20: a 100 x 50 shape becomes 20 x 10. A shape with no
+            // extent is drawn unscaled.
+            if(gp.GetBounds().Width >= gp.GetBounds().Height && gp.GetBounds().Width > 0)
             {
                 //폭 기준으로 할지 높이기준으로 할지
                 m2.Scale(20 / gp.GetBounds().Width, 20 / gp.GetBounds().Width);
             }
-            else
+            else if (gp.GetBounds().Height > 0)
             {
                 m2.Scale(20 / gp.GetBounds().Height, 20 / gp.GetBounds().Height);
             }
@@ -389,7 +395,7 @@ namespace TexMaster
             PointF basePoint= new PointF();
             // The anchor on the selection that lands on each spray point: 0 is the centre, 1 is
             // the bottom centre, 2 is the top centre.
-            switch (cmb_method.SelectedIndex)
+            switch (cmb_location.SelectedIndex)
             {
                 case 0:
                     basePoint = new PointF(total.GetBounds().Left + total.GetBounds().Width / 2, total.GetBounds().Top + total.GetBounds().Height / 2);
@@ -860,7 +866,7 @@ namespace TexMaster
                         break;
                 }
             }
-            System.Windows.Media.Matrix m = new System.Windows.Media.Matrix();
+            System.Windows.Media.Matrix m = System.Windows.Media.Matrix.Identity;
             // Scaling is about the anchor, so the edge or corner opposite the dragged handle stays
             // in place.
             m.ScaleAt(zoomX, zoomY, zoomPt.X, zoomPt.Y);

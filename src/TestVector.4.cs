@@ -4,20 +4,17 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Drawing.Drawing2D;
-using AForge.Imaging.Filters;
 using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Windows;
 
 using Point = System.Drawing.Point;
-using Cyotek.Windows.Forms;
 using Svg;
 using OpenCvSharp;
-using OpenCvSharp.Extensions;
 
 namespace TexMaster
 {
-    public partial class TestVector : Form
+    public partial class Vector : Form
     {       
         /// <summary>
         /// Returns, for each spray mark, the index of the path segment it falls on, so a segment
@@ -424,7 +421,7 @@ namespace TexMaster
         /// </summary>
         public void SetPathTypes()
         {
-            pathTypes = new List<PATHTYPES>();
+            pathTypes = new List<PathTypes>();
 
             for (int i = 0; i < selPathIndex.Count; i++)
             {
@@ -435,14 +432,14 @@ namespace TexMaster
                     Console.WriteLine((int)dataList[selPathIndex[i]].path.PathTypes[j]);
                     if (dataList[selPathIndex[i]].path.PathTypes[j] == 0)
                     {
-                        pathTypes.Add(PATHTYPES.START);
+                        pathTypes.Add(PathTypes.S);
                     }
                     else if (dataList[selPathIndex[i]].path.PathTypes[j] == 1)
                     {
                         if (j == dataList[selPathIndex[i]].path.PointCount - 1)
-                            pathTypes.Add(PATHTYPES.END);
+                            pathTypes.Add(PathTypes.N);
                         else
-                            pathTypes.Add(PATHTYPES.START);
+                            pathTypes.Add(PathTypes.S);
                     }
                     else if (dataList[selPathIndex[i]].path.PathTypes[j] == 3)
                     {
@@ -451,29 +448,29 @@ namespace TexMaster
                         bezierCnt++;
                         if (bezierCnt % 3 == 1)
                         {
-                            pathTypes.Add(PATHTYPES.C1);
+                            pathTypes.Add(PathTypes.C1);
                         }
                         else if (bezierCnt % 3 == 2)
                         {
-                            pathTypes.Add(PATHTYPES.C2);
+                            pathTypes.Add(PathTypes.C2);
                         }
                         else
                         {
                             if (j == dataList[selPathIndex[i]].path.PointCount - 1)
-                                pathTypes.Add(PATHTYPES.END);
+                                pathTypes.Add(PathTypes.N);
                             else
-                                pathTypes.Add(PATHTYPES.START);
+                                pathTypes.Add(PathTypes.S);
                         }
                     }
                     else if (dataList[selPathIndex[i]].path.PathTypes[j] == 131)
                     {
                         // 131 is a Bezier point with the close flag, the last point of a closed
                         // curve.
-                        pathTypes.Add(PATHTYPES.CLOSE_C);
+                        pathTypes.Add(PathTypes.CC);
                     }
                     else
                     {
-                        pathTypes.Add(PATHTYPES.END);
+                        pathTypes.Add(PathTypes.N);
                     }
                 }
             }
@@ -791,6 +788,8 @@ namespace TexMaster
         private void Undo()
         {
             mode = MODE.UNDO;
+            // The shape last drawn or copied is no longer shown once the list is stepped back.
+            currentData.path = null;
             drawing = true;
             if (!isMirror)
             {
@@ -854,6 +853,7 @@ namespace TexMaster
         private void Redo()
         {
             mode = MODE.REDO;
+            currentData.path = null;
             drawing = true;
             if (!isMirror)
             {
@@ -1026,6 +1026,7 @@ namespace TexMaster
                 {
                     ModifyData(ModifyMode.PEN, selPathIndex[i], (Pen)currentData.pen.Clone());
                 }
+                Commit();
                 RestoreSelMode();
             }
         }
@@ -1102,6 +1103,7 @@ namespace TexMaster
             int height = (int)(selRects.Height) + Convert.ToInt32(txt_Yinvert.Text);
 
             RepeatData(Convert.ToInt32(txt_row.Text), Convert.ToInt32(txt_col.Text), width, height, true);
+            Commit();
             RestoreSelMode();
         }
         
@@ -1145,7 +1147,7 @@ namespace TexMaster
                 ModifyData(ModifyMode.BRUSH, selPathIndex[i], (Brush)currentData.brush.Clone());
 
             Commit();
-            pictureBox1.Refresh();
+            VectorCanvasRefresh();
         }
 
         private void col_start_Click(object sender, EventArgs e)

@@ -10,7 +10,6 @@ using System.Threading;
 using System.Windows.Forms;
 using System.Xml;
 using TexMaster.Source;
-using static TexMaster.Source.BitCanvas;
 using Svg;
 using Svg.Pathing;
 using Svg.Transforms;
@@ -18,7 +17,7 @@ using Svg.Transforms;
 namespace TexMaster
 {
    
-    public partial class TestVector : Form
+    public partial class Vector : Form
     {
         private void btn_gradient_apply_Click(object sender, EventArgs e)
         {
@@ -36,7 +35,7 @@ namespace TexMaster
             }
 
             Commit();
-            pictureBox1.Refresh();
+            VectorCanvasRefresh();
         }
 
         private void btn_texture_apply_Click(object sender, EventArgs e)
@@ -54,7 +53,7 @@ namespace TexMaster
             }
 
             Commit();
-            pictureBox1.Refresh();
+            VectorCanvasRefresh();
         }
 
         private void btn_file_Click(object sender, EventArgs e)
@@ -232,9 +231,10 @@ namespace TexMaster
                                 SvgPathBuilder svgPathBuilder = new SvgPathBuilder();
                                 SvgPathSegmentList svgPathSegments = svgPathBuilder.ConvertFromString(GetSvgPath(dataList[i].path, dataList[i].path.PathTypes[dataList[i].path.PointCount - 1] == 129)) as SvgPathSegmentList;
 
+                                PointF segmentStart = PointF.Empty;
                                 foreach (SvgPathSegment item in svgPathSegments)
                                 {
-                                    item.AddToPath(path);
+                                    segmentStart = item.AddToPath(path, segmentStart, svgPathSegments);
                                 }
 
                                 //채우기 색
@@ -788,12 +788,5 @@ namespace TexMaster
             cms_arrange.Show(Control.MousePosition);
         }
 
-        private void TestVector_FormClosing(object sender, FormClosingEventArgs e)
-        {
-            e.Cancel = true;
-            this.Hide();
-
-            bitCanvas.mDrawObject = DrawObject.BITMAP;
-        }     
     }
 }

@@ -7,9 +7,7 @@ using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using Svg;
-using TexMaster.Properties;
 using TexMaster.Source;
-using TexMaster.Source.DirectorSource;
 using Size = System.Drawing.Size;
 
 #endregion
@@ -17,7 +15,7 @@ using Size = System.Drawing.Size;
 
 namespace TexMaster
 {
-	public partial class TestVector : Form
+	public partial class Vector : Form
 	{
 		/// <summary>
 		/// Combines the selected paths with Clipper. The first selected path is the subject and all
@@ -187,6 +185,7 @@ namespace TexMaster
 				ModifyData(ModifyMode.PEN, selPathIndex[i], pen);
 				ModifyData(ModifyMode.BRUSH, selPathIndex[i], brush);
 			}
+			Commit();
 			// The drawing flag is held only for the length of the repaint.
 			drawing = true;
 			pictureBox1.Refresh();
@@ -215,7 +214,7 @@ namespace TexMaster
 			}
 			NumericUpDown numericUpDown = (NumericUpDown)sender;
 			Matrix matrix = new System.Drawing.Drawing2D.Matrix();
-			System.Windows.Media.Matrix matrix2 = default(System.Windows.Media.Matrix);
+			System.Windows.Media.Matrix matrix2 = System.Windows.Media.Matrix.Identity;
 			List<VectorData> list;
 			if (!isMirror)
 			{
@@ -250,11 +249,12 @@ namespace TexMaster
 							matrix = new System.Drawing.Drawing2D.Matrix((float)matrix2.M11, (float)matrix2.M12, (float)matrix2.M21, (float)matrix2.M22, (float)matrix2.OffsetX, (float)matrix2.OffsetY);
 							for (int j = 0; j < selPathIndex.Count; j++)
 							{
-								// Transforms the stored path in place, then passes a clone to
-								// ModifyData. selTempPath runs parallel to selPathIndex.
-								list[selPathIndex[j]].path.Transform(matrix);
+								// Transforms a clone, so the path kept for undo stays as it was.
+								// selTempPath runs parallel to selPathIndex.
+								GraphicsPath scaled = (GraphicsPath)list[selPathIndex[j]].path.Clone();
+								scaled.Transform(matrix);
 								selTempPath[j].Transform(matrix);
-								ModifyData(ModifyMode.PATH, selPathIndex[j], (GraphicsPath)list[selPathIndex[j]].path.Clone());
+								ModifyData(ModifyMode.PATH, selPathIndex[j], scaled);
 								if (isMirror)
 								{
 									selRefPath[j] = (GraphicsPath)refData[selPathIndex[j]].path.Clone();
@@ -267,9 +267,10 @@ namespace TexMaster
 							matrix = new System.Drawing.Drawing2D.Matrix((float)matrix2.M11, (float)matrix2.M12, (float)matrix2.M21, (float)matrix2.M22, (float)matrix2.OffsetX, (float)matrix2.OffsetY);
 							for (int k = 0; k < selPathIndex.Count; k++)
 							{
-								list[selPathIndex[k]].path.Transform(matrix);
+								GraphicsPath scaled = (GraphicsPath)list[selPathIndex[k]].path.Clone();
+								scaled.Transform(matrix);
 								selTempPath[k].Transform(matrix);
-								ModifyData(ModifyMode.PATH, selPathIndex[k], (GraphicsPath)list[selPathIndex[k]].path.Clone());
+								ModifyData(ModifyMode.PATH, selPathIndex[k], scaled);
 								if (isMirror)
 								{
 									selRefPath[k] = (GraphicsPath)refData[selPathIndex[k]].path.Clone();
@@ -289,6 +290,7 @@ namespace TexMaster
 					MoveData(Convert.ToInt32((int)this.nud_x.Value - this.selRects.X), 0, true);
 				}
 			}
+			Commit();
 			drawing = true;
 			pictureBox1.Refresh();
 			drawing = false;
@@ -307,9 +309,10 @@ namespace TexMaster
 			GraphicsPath graphicsPath = new GraphicsPath();
 			SvgPathBuilder svgPathBuilder = new SvgPathBuilder();
 			Svg.Pathing.SvgPathSegmentList svgPathSegmentList = svgPathBuilder.ConvertFromString(svgString) as Svg.Pathing.SvgPathSegmentList;
+			PointF start = PointF.Empty;
 			foreach (Svg.Pathing.SvgPathSegment item in svgPathSegmentList)
 			{
-				item.AddToPath(graphicsPath);
+				start = item.AddToPath(graphicsPath, start, svgPathSegmentList);
 			}
 			
 			return graphicsPath;

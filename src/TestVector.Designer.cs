@@ -1,11 +1,11 @@
 namespace TexMaster
 {
-    public partial class TestVector
+    public partial class Vector
     {
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(TestVector));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Vector));
             this.btn_solid_apply = new System.Windows.Forms.Button();
             this.col_start = new System.Windows.Forms.Panel();
             this.col_end = new System.Windows.Forms.Panel();
@@ -1663,7 +1663,7 @@ namespace TexMaster
             this.pnl_brush.Size = new System.Drawing.Size(200, 94);
             this.pnl_brush.TabIndex = 29;
             // 
-            // TestVector
+            // Vector
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -1682,11 +1682,11 @@ namespace TexMaster
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
-            this.Name = "TestVector";
+            this.Name = "Vector";
             this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             this.Text = "TexVector";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.TestVector_FormClosing);
-            this.Load += new System.EventHandler(this.TestVector_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Vector_FormClosing);
+            this.Load += new System.EventHandler(this.Vector_Load);
             ((System.ComponentModel.ISupportInitialize)(this.nud_gradient_angle)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.nud_texture_angle)).EndInit();
             this.pnl_repeat.ResumeLayout(false);

@@ -8,15 +8,11 @@ using System.Windows.Forms;
 using Keyboard = System.Windows.Input.Keyboard;
 using Key = System.Windows.Input.Key;
 using KeyStates = System.Windows.Input.KeyStates;
-using MColor = System.Windows.Media.Color;
 
 using static OpenCvSharp.InputArray;
-using static TexMaster.Source.MatInfo;
-using static OpenCvSharp.Flags;
-using static TexMaster.SelectWindow;
 
 namespace TexMaster {
-    public partial class TestVector : Form {
+    public partial class Vector : Form {
 
         /// <summary>
         /// Moves every selected path by the drag offset, locked to one axis when
@@ -246,14 +242,17 @@ namespace TexMaster {
         /// <summary>
         /// Snapshots the current list for undo. ToList copies the list of items, not the paths
         /// inside them. Mirror mode keeps parallel original and reflected histories that share
-        /// refDoIdx.
+        /// refDoIdx. Steps undone before are dropped, so the new step follows the current one.
         /// </summary>
         public void Commit() { //undo,redo용 리스트 저장
             if (!isMirror) {
+                doVector.RemoveRange(doIdx + 1, doVector.Count - 1 - doIdx);
                 doVector.Add(dataList.ToList());
                 doIdx = doVector.Count - 1;
             }
             else {
+                oriDoVector.RemoveRange(refDoIdx + 1, oriDoVector.Count - 1 - refDoIdx);
+                refDoVector.RemoveRange(refDoIdx + 1, refDoVector.Count - 1 - refDoIdx);
                 oriDoVector.Add(oriData.ToList());
                 refDoVector.Add(refData.ToList());
                 refDoIdx = oriDoVector.Count - 1;
@@ -296,8 +295,8 @@ namespace TexMaster {
                 RestoreSelMode();
             }
             if (e.KeyCode == Keys.Delete) {
-                // DeleteData is called with each stored index in turn. Whether earlier removals
-                // shift later indices depends on DeleteData.
+                // Deleting from the highest index down keeps the indices still to be deleted valid.
+                selPathIndex.Sort((x1, x2) => x2.CompareTo(x1));
                 for (int i = 0; i < selPathIndex.Count; i++) {
                     DeleteData(selPathIndex[i]);
                 }
@@ -330,7 +329,7 @@ namespace TexMaster {
                     break;
                 case MODE.SELECT: //텍스트 불러오기
                     for (int i = 0; i < dataList.Count; i++) {
-                        if (dataList[i].path.GetBounds().Contains(e.Location) && dataList[i].isString) {
+                        if (GetDataBound(dataList[i]).Contains(e.Location) && dataList[i].isString) {
                             // The mode here is always SELECT, so this TEXT test never holds and
                             // nTextIndex comes from selPathIndex[0]. That requires an existing
                             // selection, otherwise the indexer throws.
@@ -366,7 +365,7 @@ namespace TexMaster {
             }
         }
         public void pictureBox1_MouseDown(object sender, MouseEventArgs e) {
-            if (bitCanvas.mDrawObject != Source.BitCanvas.DrawObject.VECTOR) return;
+            if (bitCanvas.mDrawObject != DrawObject.VECTOR) return;
             isClicked = true;
             pictureBox1.Focus();
             if (e.Button == MouseButtons.Right) return;
@@ -489,8 +488,10 @@ namespace TexMaster {
                             selOriIdx.Add(selPathIndex[j]);
                             dataList.RemoveAt(selPathIndex[j]);
                             bitCanvas.mVectorList.dgv_vector.Rows.RemoveAt(selPathIndex[j]);
-                            selRefPath.Add((GraphicsPath)refData[selPathIndex[j]].path.Clone());
                         }
+                        // The selection now holds the moved shapes, by their oriData indices.
+                        ClearSelList();
+                        for (int j = 0; j < oriData.Count; j++) AddSelList(j);
                         RestoreSelMode();
                         moveBaseLine = false;
                     }
@@ -513,6 +514,7 @@ namespace TexMaster {
                     else intervalY = -(int)selRects.Height - Convert.ToInt32(txt_Yinvert.Text);
                     RepeatData(nX, nY, intervalX, intervalY, true);
                     currentData.path = null;
+                    Commit();
                     RestoreSelMode();
                     break;
                 case MODE.ZOOM:
@@ -557,12 +559,15 @@ namespace TexMaster {
                         if (nTextIndex >= 0) {
                             ModifyData(ModifyMode.DATA, nTextIndex, currentData);
                             nTextIndex = -1;
+                            // The edited text's brush is not the fill of the shapes drawn next.
+                            currentData.brush = new SolidBrush(tsb_fill.Checked ? currentData.pen.Color : Color.Transparent);
                         }
                         else {
                             CreateData(-1);
                             Brush brush = new SolidBrush(Color.Black);
                             ModifyData(ModifyMode.BRUSH, dataList.Count - 1, brush);
                         }
+                        Commit();
                         currentData.path = null;
                         ClearSelList();
                         RestoreSelMode();
@@ -593,11 +598,11 @@ namespace TexMaster {
                             rectf = new RectangleF(dataList[selPathIndex[0]].path.PathPoints[i].X - 3, dataList[selPathIndex[0]].path.PathPoints[i].Y - 3, 6f, 6f);
                             if (rectf.Contains(e.Location)) {
                                 pathPointIdx = i;
-                                if (pathTypes[i] == PATHTYPES.C1 && (i - 2) > -1) {
-                                    if (pathTypes[i - 2] == PATHTYPES.C2) pathPointSymIdx = i - 2;
+                                if (pathTypes[i] == PathTypes.C1 && (i - 2) > -1) {
+                                    if (pathTypes[i - 2] == PathTypes.C2) pathPointSymIdx = i - 2;
                                 }
-                                else if(pathTypes[i] == PATHTYPES.C2 && (i + 2) < dataList[selPathIndex[0]].path.PointCount) {
-                                    if (pathTypes[i + 2] == PATHTYPES.C1) pathPointSymIdx = i + 2;
+                                else if(pathTypes[i] == PathTypes.C2 && (i + 2) < dataList[selPathIndex[0]].path.PointCount) {
+                                    if (pathTypes[i + 2] == PathTypes.C1) pathPointSymIdx = i + 2;
                                 }
                                 break;
                             }
@@ -652,9 +657,9 @@ namespace TexMaster {
                     // type, value 129 (line with close flag).
                     for (int i = 0; i < selPathPoints.Count - 1; i++) {
                         currentData.path.AddLine(selPathPoints[i], selPathPoints[i + 1]);
-                        if (path.PathTypes[selPathPoints.Count - 1] == 129) {
-                            currentData.path.CloseFigure();
-                        }
+                    }
+                    if (path.PathTypes[path.PointCount - 1] == 129) {
+                        currentData.path.CloseFigure();
                     }
                     ModifyData(ModifyMode.PATH, selPathIndex[0], (GraphicsPath)currentData.path.Clone());
                     Commit();
@@ -752,23 +757,21 @@ namespace TexMaster {
                         }
                     }
 
-                    // The original is removed and the pieces are inserted at its index, so they
-                    // take its place in draw order. When both pieces exist the second insert puts
-                    // subPath before the first piece. subPath is never null here, so it is always
-                    // inserted, even when empty.
+                    // The pieces are inserted at the original's index, so they take its place in
+                    // draw order, and then the original is removed. When both pieces exist the
+                    // second insert puts subPath before the first piece. subPath is never null
+                    // here, so it is always inserted, even when empty.
                     VectorData bu = refList[selPathIndex[0]];
-                    refList.RemoveAt(selPathIndex[0]);
 
                     if (currentData.path != null) {
-                        data = GetModifyData(ref refList, ModifyMode.PATH, selPathIndex[0], (GraphicsPath)currentData.path.Clone());
-                        refList.Insert(selPathIndex[0], data);
-                        SetVectorList(data, true, "", false);
+                        currentData = GetModifyData(ref refList, ModifyMode.PATH, selPathIndex[0], (GraphicsPath)currentData.path.Clone());
+                        CreateData(selPathIndex[0]);
                     }
                     if (subPath != null) {
-                        data = GetModifyData(ref refList, ModifyMode.PATH, selPathIndex[0], (GraphicsPath)subPath.Clone());
-                        refList.Insert(selPathIndex[0], data);
-                        SetVectorList(data, true, "", false);
+                        currentData = GetModifyData(ref refList, ModifyMode.PATH, selPathIndex[0], (GraphicsPath)subPath.Clone());
+                        CreateData(selPathIndex[0]);
                     }
+                    DeleteData(refList.IndexOf(bu));
                     Commit();
                     break;
                 case MODE.SELLASSO:

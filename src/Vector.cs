@@ -3,11 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
-using OpenCvSharp.Extensions;
-using OpenCvSharp.UserInterface;
 using System.Linq;
-using AForge.Imaging;
-using AForge.Imaging.Filters;
 
 using System.Linq.Expressions;
 using System.Drawing.Printing;
@@ -44,7 +40,7 @@ namespace TexMaster
         /// <summary>
         /// 벡터 그리기, 현재 선택된 편집 기능 모드
         /// </summary>
-        public Mode mode;
+        public MODE mode;
         /// <summary>
         /// 벡터 그리기, 드로잉 시작점
         /// </summary>
@@ -66,7 +62,7 @@ namespace TexMaster
         /// </summary>
         public Point oldPosition;
         /// <summary>
-        /// When set, copy, paste and select-all work on oriList and refTypesList instead of vecList
+        /// When set, copy, paste and select-all work on oriData and refTypesList instead of dataList
         /// and pathTypesList.
         /// </summary>
         public bool isMirror;
@@ -77,7 +73,7 @@ namespace TexMaster
         /// <summary>
         /// 벡터 그리기, 벡터 요소를 담은 기본 컨테이너
         /// </summary>
-        public List<VectorData> vecList;
+        public List<VectorData> dataList;
         /// <summary>
         /// 벡터 그리기, vecList에 Do&Undo 횟수 저장하는 인덱스값 기본값은 -1
         /// </summary>
@@ -89,12 +85,12 @@ namespace TexMaster
         /// <summary>
         /// 벡터 그리기, Reference 이미지를 위한 벡터 컨테이너
         /// </summary>
-        public List<VectorData> oriList;
+        public List<VectorData> oriData;
         /// <summary>
-        /// Reference counterpart of vecList, with refDoIdx and refDoVector as its undo index and
+        /// Reference counterpart of dataList, with refDoIdx and refDoVector as its undo index and
         /// history.
         /// </summary>
-        public List<VectorData> refList;
+        public List<VectorData> refData;
         public int refDoIdx;
         public List<List<VectorData>> oriDoVector;
         public List<List<VectorData>> refDoVector;
@@ -125,7 +121,7 @@ namespace TexMaster
         /// </summary>
         public List<GraphicsPath> selRefPath;
         /// <summary>
-        /// 벡터 선택 관련, 선택된 벡터 객체의 원본 vecList 인덱스
+        /// 벡터 선택 관련, 선택된 벡터 객체의 원본 dataList 인덱스
         /// </summary>
         public List<int> selOriIdx;
         /// <summary>
@@ -178,7 +174,7 @@ namespace TexMaster
         /// <summary>
         /// 줌도구 선택 시 MouseDown Point
         /// </summary>
-        public PointF zoomRectPt;
+        public PointF zoomRectSt;
         /// <summary>
         /// Index into zoomPath for the zoom tool. The zoomRef fields below do the same for the
         /// reference list.
@@ -189,7 +185,7 @@ namespace TexMaster
         /// </summary>
         public List<GraphicsPath> zoomPath;
         public RectangleF zoomRefRect;
-        public PointF zoomRefRectPt;
+        public PointF zoomRefRectSt;
         public int zoomRefIdx;
         public List<GraphicsPath> zoomRefPath;
 
@@ -364,7 +360,7 @@ namespace TexMaster
         private TextBox txt_row;
         private Label label1;
         private TextBox txt_col;
-        private Button btn_repeat;
+        private Button btn_apply;
         private CheckBox chk_repeatCnt;
         private Panel pnl_repeat;
         private Label lbl_count;
@@ -389,6 +385,10 @@ namespace TexMaster
         private ToolStripButton tsb_PointAdd;
         private ToolStripButton tsb_PointDel;
         private ToolStripButton tsb_knife;
+        private ToolStripButton tsb_lock;
+        private ToolStripButton tsb_sqare;
+        private ToolStripButton tsb_circle;
+        private ToolStripButton tsb_selColor;
         private ToolStrip toolStrip3;
         private ContextMenuStrip cms_arrange;
         private ToolStripMenuItem tsm_forward;
@@ -409,7 +409,7 @@ namespace TexMaster
         private Label lbl_s_h;
         private Label lbl_s_w;
         private Label tsl_rotAngle;
-        private TextBox txt_rotate;
+        private TextBox tst_rotAngle;
         private TextBox txt_l1;
         private TextBox txt_l2;
         private TextBox txt_i1;
@@ -431,7 +431,7 @@ namespace TexMaster
         public ToolStripButton tsb_region;
         private Panel pnl_foundation;
         private Button btn_union;
-        private Button btn_intersect;
+        private Button btn_overlap;
         private Button btn_xor;
         private Button btn_different;
         private Panel pnl_rotate;
@@ -499,7 +499,7 @@ namespace TexMaster
             clipboard = new List<VectorData>();
             clipPath = new List<List<PathTypes>>();
             // The line tool is the starting mode, matching tsb_line being checked in Vector_Load.
-            mode = Mode.LINE;
+            mode = MODE.LINE;
             start = new Point();
             end = new Point();
             pathColor = Color.Red;
@@ -511,8 +511,12 @@ namespace TexMaster
             currentDataList = new List<VectorData>();
             currentData = new VectorData();
             currentData.pen = new Pen(Color.Black);
-            vecList = new List<VectorData>();
+            // A transparent brush is the fill-off state of tsb_fill.
+            currentData.brush = new SolidBrush(Color.Transparent);
+            dataList = new List<VectorData>();
             doVector = new List<List<VectorData>>();
+            oriData = new List<VectorData>();
+            refData = new List<VectorData>();
             // -1 means no undo state has been stored yet.
             doIdx = -1;
             oriDoVector = new List<List<VectorData>>();
@@ -527,10 +531,10 @@ namespace TexMaster
             selRectRect = new RectangleF[8];
             selRectPoints = new PointF[8];
             zoomRect = new RectangleF();
-            zoomRectPt = new PointF();
+            zoomRectSt = new PointF();
             zoomPath = new List<GraphicsPath>();
             zoomRefRect = new RectangleF();
-            zoomRefRectPt = new PointF();
+            zoomRefRectSt = new PointF();
             zoomRefPath = new List<GraphicsPath>();
             // -1 means no text object is being edited.
             nTextIndex = -1;
@@ -609,9 +613,9 @@ namespace TexMaster
             {
                 cmb_fontName.Items.Add(family.Name);
             }
-            // If the font is not installed IndexOf gives -1, which leaves the box with no
-            // selection instead of failing. The same holds for the size below.
-            cmb_fontName.SelectedIndex = cmb_fontName.Items.IndexOf("굴림");
+            // If the font is not installed the default sans-serif family is chosen instead.
+            int fontIndex = cmb_fontName.Items.IndexOf("굴림");
+            cmb_fontName.SelectedIndex = fontIndex >= 0 ? fontIndex : cmb_fontName.Items.IndexOf(FontFamily.GenericSansSerif.Name);
             // With OwnerDrawVariable the combo raises MeasureItem and DrawItem for every item and
             // draws none of them itself.
             cmb_fontName.DrawMode = DrawMode.OwnerDrawVariable;
@@ -623,14 +627,15 @@ namespace TexMaster
             cmb_startCap.SelectedIndex = 0;
             cmb_endCap.SelectedIndex = 0;
             cmb_lineJoin.SelectedIndex = 0;
-            cmb_repeat.SelectedIndex = 0;
 
             // Tool buttons are registered here after InitializeComponent has created them.
             tsbList.Add(tsb_line);
             tsbList.Add(tsb_curve);
             tsbList.Add(tsb_freedraw);
             tsbList.Add(tsb_rect);
+            tsbList.Add(tsb_sqare);
             tsbList.Add(tsb_ellipse);
+            tsbList.Add(tsb_circle);
             tsbList.Add(tsb_text);
             tsbList.Add(tsb_spray);
             tsbList.Add(tsb_repeat);
@@ -666,7 +671,7 @@ namespace TexMaster
         {
             e.Cancel = true;
             this.Hide();
-            mCanvas.mDrawObject = CanvasType.BITMAP;
+            mCanvas.mDrawObject = DrawObject.BITMAP;
         }
 
         private void Vector_KeyDown(object sender, KeyEventArgs e)
@@ -678,7 +683,7 @@ namespace TexMaster
         {
             // In the text modes every key is left to the text input, so letters typed into a text
             // object never switch tools or trigger shortcuts.
-            if (mode == Mode.TEXT || mode == Mode.PATHTEXT)
+            if (mode == MODE.TEXT || mode == MODE.PATHTEXT)
                 return;
 
             // The modifier is compared for exact equality, so Ctrl+Shift+E or Ctrl+Alt+Z fall
@@ -698,9 +703,9 @@ namespace TexMaster
                         clipboard.Clear();
                         clipPath.Clear();
                         if (!isMirror)
-                            SetClipboardData(vecList, pathTypesList);
+                            SetClipboardData(dataList, pathTypesList);
                         else
-                            SetClipboardData(oriList, refTypesList);
+                            SetClipboardData(oriData, refTypesList);
                         break;
                     case Keys.R:
                         // An empty clipboard makes paste a no-op, so no undo step is committed.
@@ -712,16 +717,16 @@ namespace TexMaster
                         selTempPath.Clear();
                         if (!isMirror)
                         {
-                            GetClipboardData(vecList, pathTypesList);
+                            GetClipboardData(dataList, pathTypesList);
                         }
                         else
                         {
                             selRefPath.Clear();
-                            GetClipboardData(oriList, refTypesList);
+                            GetClipboardData(oriData, refTypesList);
                         }
                         // Commit comes after the paste so one undo step removes the whole paste.
                         Commit();
-                        mode = Mode.SELECT;
+                        mode = MODE.SELECT;
                         tsb_region.Checked = true;
                         // drawing is raised only for this synchronous Refresh and lowered right
                         // after, so the repaint knows it comes from the vector tool.
@@ -735,20 +740,20 @@ namespace TexMaster
                         ClearSelList();
                         if (!isMirror)
                         {
-                            if (vecList.Count == 0)
+                            if (dataList.Count == 0)
                                 return;
                             // Indices are added from last to first, so for 3 elements AddSelList
                             // gets 2, 1, 0.
-                            for (int i = vecList.Count - 1; i >= 0; i--)
+                            for (int i = dataList.Count - 1; i >= 0; i--)
                             {
                                 AddSelList(i);
                             }
                         }
                         else
                         {
-                            if (oriList.Count == 0)
+                            if (oriData.Count == 0)
                                 return;
-                            for (int i = oriList.Count - 1; i >= 0; i--)
+                            for (int i = oriData.Count - 1; i >= 0; i--)
                             {
                                 AddSelList(i);
                             }
@@ -788,7 +793,7 @@ namespace TexMaster
                     case Keys.B:
                         // B steps the pen path back by one stored state. It does nothing outside
                         // pen mode or before any state exists.
-                        if (mode == Mode.PENTOOL && connPathList.Count > 0)
+                        if (mode == MODE.PENTOOL && connPathList.Count > 0)
                         {
                             // With a single state it is reloaded and kept, so B can never go back
                             // past the first stored path.
@@ -812,7 +817,7 @@ namespace TexMaster
                         break;
                     case Keys.C:
                         // C needs at least three pen points. X below needs at least two.
-                        if (mode == Mode.PENTOOL && pathPoints.Count > 2)
+                        if (mode == MODE.PENTOOL && pathPoints.Count > 2)
                         {
                             SetPenToolVector(true);
                             mCanvas.drawing = true;
@@ -821,7 +826,7 @@ namespace TexMaster
                         }
                         break;
                     case Keys.X:
-                        if (mode == Mode.PENTOOL && pathPoints.Count > 1)
+                        if (mode == MODE.PENTOOL && pathPoints.Count > 1)
                         {
                             SetPenToolVector(false);
                             mCanvas.drawing = true;
@@ -830,8 +835,9 @@ namespace TexMaster
                         }
                         break;
                     case Keys.Delete:
-                        // Each selected index is passed to DeleteData in the order it sits in
-                        // selPathIndex.
+                        // Deleting from the highest index down keeps the indices still to be
+                        // deleted valid.
+                        selPathIndex.Sort((x1, x2) => x2.CompareTo(x1));
                         for (int i = 0; i < selPathIndex.Count; i++)
                         {
                             DeleteData(selPathIndex[i]);

@@ -43,7 +43,9 @@ namespace TexMaster
         PATHTEXT,              //23
         FILL,                    //24
         UNDO,                   //25
-        REDO                    //26
+        REDO,                   //26
+        PENTOOL,                //27
+        POINTCHANGE             //28
     }
 
     /// <summary>
