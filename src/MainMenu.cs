@@ -49,6 +49,7 @@ namespace TexMaster
         public ToolStripButton tsb_work;
         public ToolStripButton tsb_draw;
         public ToolStripButton tsb_file;
+        public ToolStripButton tsb_vector;
         public ToolStripButton tsb_assemble;
         public ToolStripButton tsb_stitch;
         public ToolStripButton tsb_text;
@@ -76,6 +77,19 @@ namespace TexMaster
             tsb_stitch = AddButton("Stitch", "봉제선", (s, e) => OpenTool(ref stitch, c => new Stitch(c), MainMode.STITCH, false));
             tsb_text = AddButton("Text", "문자", (s, e) => OpenTool(ref textDraw, c => new TextDraw(c), MainMode.TEXT, false));
             AddButton("Smooth", "선정리", (s, e) => OpenTool(ref smooth, c => new Smooth(c), MainMode.SMOOTH, false));
+            tsb_vector = AddButton("Vector", "벡터", (s, e) =>
+            {
+                Canvas canvas = mMain.currentCanvas;
+                if (canvas == null)
+                {
+                    MessageBox.Show(mMain, "열린 캔버스가 없습니다.", "확인");
+                    return;
+                }
+                canvas.mDrawObject = DrawObject.VECTOR;
+                canvas.mVectorList.Show(mMain);
+                canvas.mVector.Show(mMain);
+                canvas.mVector.BringToFront();
+            });
             tsb_assemble = AddButton("Assemble", "이미지 맞추기", (s, e) => OpenTool(ref assemble, c => new Assemble(c), MainMode.ASSEM, false));
             tsb_file = AddButton("File", "파일", (s, e) =>
             {

@@ -671,6 +671,7 @@ namespace TexMaster
         {
             e.Cancel = true;
             this.Hide();
+            mCanvas.mVectorList.Hide();
             mCanvas.mDrawObject = DrawObject.BITMAP;
         }
 

@@ -10,6 +10,11 @@ namespace TexMaster
         public VectorList()
         {
             InitializeComponent();
+            FormClosing += (s, e) =>
+            {
+                e.Cancel = true;
+                Hide();
+            };
         }
     }
 }

@@ -10,8 +10,8 @@ using Xunit;
 namespace TexMaster.Tests
 {
     /// <summary>
-    /// The vector editor on a canvas: the canvas hands the picture box's mouse events and its keys
-    /// to the Vector window, as it does once the 벡터 button has switched it to VECTOR.
+    /// The vector editor on a canvas, opened by the 벡터 button: the canvas hands the picture box's
+    /// mouse events and its keys to the Vector window.
     /// </summary>
     public class VectorTests : IDisposable
     {
@@ -32,10 +32,11 @@ namespace TexMaster.Tests
             main = new MainForm();
             main.Show();
             canvas = new Canvas(main, main.canvasList.Count);
+            canvas.MdiParent = main;
             canvas.Show();
+            main.currentCanvas = canvas;
+            main.mMenu.tsb_vector.PerformClick();
             vector = canvas.mVector;
-            vector.Show();
-            canvas.mDrawObject = DrawObject.VECTOR;
         }
 
         public void Dispose()
@@ -152,6 +153,20 @@ namespace TexMaster.Tests
                 area += p[i].X * q.Y - q.X * p[i].Y;
             }
             return Math.Abs(area) / 2;
+        }
+
+        [Fact]
+        public void ClosingHidesTheWindowsAndGivesTheCanvasBackItsImage()
+        {
+            Assert.True(canvas.mVectorList.Visible);
+            canvas.dst = new OpenCvSharp.Mat(200, 300, OpenCvSharp.MatType.CV_8UC4, new OpenCvSharp.Scalar(0, 0, 255, 255));
+            Rect(20, 20, 60, 60);
+            vector.Close();
+
+            Assert.False(vector.Visible);
+            Assert.False(canvas.mVectorList.Visible);
+            Assert.Equal(DrawObject.BITMAP, canvas.mDrawObject);
+            Assert.Equal(Color.FromArgb(255, 0, 0).ToArgb(), Pixel(100, 100).ToArgb());
         }
 
         [Fact]
