@@ -52,5 +52,32 @@ namespace TexMaster.Tests
                 // 전체보기 shows the current canvas; without one it says so.
                 "MessageBoxForm" }, opened);
         }
+
+        /// <summary>
+        /// Each mode button shows its own panel alone, right under the buttons, and fits the
+        /// window's height to it.
+        /// </summary>
+        [Theory]
+        [InlineData("Grouping", "pnl_button", "btn_auto:pnl_auto btn_filter:pnl_filter btn_user:pnl_select btn_rearrange:")]
+        [InlineData("ManualRepeat", "pnl_btn", "btn_match:pnl_normal btn_ver:pnl_ver btn_hor:pnl_horz btn_half_ver:pnl_preview btn_normal:pnl_preview")]
+        public void ModeButtonsShowTheirPanelUnderTheButtons(string window, string strip, string modes)
+        {
+            Form form = (Form)Activator.CreateInstance(typeof(MainForm).Assembly.GetType("TexMaster." + window));
+            form.Show();
+            Panel buttons = Ui.Get<Panel>(form, strip);
+            string[] panels = modes.Split(' ').Select(m => m.Split(':')[1]).Where(p => p != "").Distinct().ToArray();
+            foreach (string mode in modes.Split(' '))
+            {
+                string[] pair = mode.Split(':');
+                Ui.Get<Button>(form, pair[0]).PerformClick();
+                foreach (string panel in panels)
+                    Assert.Equal(panel == pair[1], Ui.Get<Panel>(form, panel).Visible);
+                int shown = pair[1] == "" ? 0 : Ui.Get<Panel>(form, pair[1]).Height;
+                Assert.Equal(buttons.Height + shown + 38, form.Height);
+                if (pair[1] != "")
+                    Assert.Equal(buttons.Height, Ui.Get<Panel>(form, pair[1]).Top);
+            }
+            form.Dispose();
+        }
     }
 }
