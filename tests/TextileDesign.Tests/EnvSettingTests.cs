@@ -45,7 +45,7 @@ namespace TexMaster.Tests
         }
 
         [Fact]
-        public void ButtonHiddenOnMenuTabStaysHiddenAfterOkOnAnotherTab()
+        public void ButtonHiddenOnMenuTabStaysHiddenAfterOkOnAnotherTabAndOnTheToolbar()
         {
             string root = Ui.WorkDir();
             EnvSetting env = Open();
@@ -61,6 +61,12 @@ namespace TexMaster.Tests
             string ini = File.ReadAllText(Path.Combine(root, "Configuration.ini"));
             Assert.Contains("Kmean=False", ini);
             Assert.Contains("WorkArea=True", ini);
+
+            // The main toolbar starts without the button the settings hid.
+            MainForm main = new MainForm();
+            Assert.False(main.mMenu.Items["tsb_kmean"].Available);
+            Assert.True(main.mMenu.tsb_work.Available);
+            main.Dispose();
         }
 
         [Fact]
