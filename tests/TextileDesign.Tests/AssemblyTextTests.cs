@@ -48,33 +48,19 @@ namespace TexMaster.Tests
                 }
                 bmp.Save(Path.Combine(dir, "a.png"), ImageFormat.Png);
             }
-            canvas = Open();
-        }
-
-        Canvas Open()
-        {
-            main.mMenu.tsb_file.PerformClick();
-            FileManager files = main.mMenu.fileManager;
-            typeof(FileManager).GetField("path", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(files, dir + Path.DirectorySeparatorChar);
-            Ui.Get<TextBox>(files, "txt_fileName").Text = "a.png";
-            Ui.Call(files, "btn_run_Click", null, EventArgs.Empty);
-            Canvas opened = main.canvasList.Last();
-            opened.Activate();
-            Application.DoEvents();
-            return opened;
+            canvas = Ui.Open(main, dir, "a.png");
         }
 
         public void Dispose()
         {
             FullView.ruler = null;
             FullView.gridX = FullView.gridY = 0;
-            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                f.Dispose();
+            Ui.DisposeForms();
         }
 
         void Mouse(string what, int x, int y)
         {
-            Ui.Call(canvas, "pictureBox1_Mouse" + what, canvas.PictureBox1, new MouseEventArgs(MouseButtons.Left, 1, x, y, 0));
+            Ui.Mouse(canvas, what, x, y);
         }
 
         void Drag(int x0, int y0, int x1, int y1)
@@ -141,7 +127,7 @@ namespace TexMaster.Tests
             main.mMenu.tsb_text.PerformClick();
             Assert.Same(first, main.mMenu.textDraw);
 
-            canvas = Open();
+            canvas = Ui.Open(main, dir, "a.png");
             main.mMenu.tsb_text.PerformClick();
             Assert.NotSame(first, main.mMenu.textDraw);
             Assert.True(first.IsDisposed);

@@ -17,22 +17,18 @@ namespace TexMaster.Tests
     {
         readonly string dir;
         readonly MainForm main;
-        readonly FileManager files;
 
         public CanvasTests()
         {
             dir = Ui.WorkDir();
             main = new MainForm();
             main.Show();
-            main.mMenu.tsb_file.PerformClick();
-            files = main.mMenu.fileManager;
             MainMenu.mode = MainMode.DRAW;
         }
 
         public void Dispose()
         {
-            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                f.Dispose();
+            Ui.DisposeForms();
         }
 
         /// <summary>
@@ -52,34 +48,11 @@ namespace TexMaster.Tests
             return name;
         }
 
-        void Run(int mode, string name)
-        {
-            Ui.Get<ToolStripButton>(files, mode == 0 ? "tsb_read" : mode == 1 ? "tsb_save" : "tsb_delete").PerformClick();
-            typeof(FileManager).GetField("path", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(files, dir + Path.DirectorySeparatorChar);
-            Ui.Get<TextBox>(files, "txt_fileName").Text = name;
-            Ui.Call(files, "btn_run_Click", null, EventArgs.Empty);
-            Application.DoEvents();
-        }
-
-        Canvas Open(string name)
-        {
-            Run(0, name);
-            Canvas canvas = main.canvasList.Last();
-            canvas.Activate();
-            Application.DoEvents();
-            return canvas;
-        }
-
-        static void Mouse(Canvas canvas, string what, int x, int y, MouseButtons button = MouseButtons.Left)
-        {
-            Ui.Call(canvas, "pictureBox1_Mouse" + what, canvas.PictureBox1, new MouseEventArgs(button, 1, x, y, 0));
-        }
-
         [Fact]
         public void OpeningJpgAndPngGivesFourChannelCanvasesWithTheirTabs()
         {
-            Canvas jpg = Open(Image("a.jpg", ImageFormat.Jpeg));
-            Canvas png = Open(Image("b.png", ImageFormat.Png));
+            Canvas jpg = Ui.Open(main, dir, Image("a.jpg", ImageFormat.Jpeg));
+            Canvas png = Ui.Open(main, dir, Image("b.png", ImageFormat.Png));
 
             Assert.Equal(MatType.CV_8UC4, jpg.dst.Type());
             Assert.Equal(MatType.CV_8UC4, png.dst.Type());
@@ -106,18 +79,18 @@ namespace TexMaster.Tests
         public void FilesOfOtherTypesOpenNoCanvas()
         {
             File.WriteAllText(Path.Combine(dir, "notes.txt"), "x");
-            Run(0, "notes.txt");
+            Ui.RunFile(main, dir, "tsb_read", "notes.txt");
             Assert.Empty(main.canvasList);
         }
 
         [Fact]
         public void RectangleWorkAreaGivesItsMask()
         {
-            Canvas canvas = Open(Image("a.png", ImageFormat.Png));
+            Canvas canvas = Ui.Open(main, dir, Image("a.png", ImageFormat.Png));
             main.mMenu.tsb_work.PerformClick();
-            Mouse(canvas, "Down", 5, 5);
-            Mouse(canvas, "Move", 25, 15);
-            Mouse(canvas, "Up", 25, 15);
+            Ui.Mouse(canvas, "Down", 5, 5);
+            Ui.Mouse(canvas, "Move", 25, 15);
+            Ui.Mouse(canvas, "Up", 25, 15);
 
             WorkArea work = main.mMenu.work;
             Assert.Equal(new RectangleF(5, 5, 20, 10), work.totalPath.GetBounds());
@@ -128,8 +101,8 @@ namespace TexMaster.Tests
             Assert.Equal(0, work.holeMat.At<byte>(10, 30));
 
             // A press and release on one point leaves no area.
-            Mouse(canvas, "Down", 30, 30);
-            Mouse(canvas, "Up", 30, 30);
+            Ui.Mouse(canvas, "Down", 30, 30);
+            Ui.Mouse(canvas, "Up", 30, 30);
             Assert.Null(work.totalPath);
             Assert.Null(work.holeMat);
         }
@@ -137,17 +110,17 @@ namespace TexMaster.Tests
         [Fact]
         public void FilledRectangleIsDrawnAndCommittedOnTheSecondPress()
         {
-            Canvas canvas = Open(Image("a.png", ImageFormat.Png));
+            Canvas canvas = Ui.Open(main, dir, Image("a.png", ImageFormat.Png));
             main.mMenu.tsb_draw.PerformClick();
             Draw draw = main.mMenu.draw;
             Ui.Get<ToolStripButton>(draw, "tsb_rect").PerformClick();
             draw.tsb_fill.PerformClick();
             main.palette.color = Color.Blue;
 
-            Mouse(canvas, "Down", 40, 20);
-            Mouse(canvas, "Move", 50, 30);
+            Ui.Mouse(canvas, "Down", 40, 20);
+            Ui.Mouse(canvas, "Move", 50, 30);
             Assert.Single(canvas.matList);
-            Mouse(canvas, "Down", 50, 30);
+            Ui.Mouse(canvas, "Down", 50, 30);
 
             Assert.Equal(2, canvas.matList.Count);
             Assert.Equal(new Vec4b(255, 0, 0, 255), canvas.dst.At<Vec4b>(25, 45));
@@ -158,14 +131,14 @@ namespace TexMaster.Tests
         [Fact]
         public void FreehandStrokeIsCommittedOnRelease()
         {
-            Canvas canvas = Open(Image("a.png", ImageFormat.Png));
+            Canvas canvas = Ui.Open(main, dir, Image("a.png", ImageFormat.Png));
             main.mMenu.tsb_draw.PerformClick();
             Ui.Get<ToolStripButton>(main.mMenu.draw, "tsb_free").PerformClick();
             main.palette.color = Color.Lime;
 
-            Mouse(canvas, "Down", 40, 30);
-            Mouse(canvas, "Move", 55, 30);
-            Mouse(canvas, "Up", 55, 30);
+            Ui.Mouse(canvas, "Down", 40, 30);
+            Ui.Mouse(canvas, "Move", 55, 30);
+            Ui.Mouse(canvas, "Up", 55, 30);
 
             Assert.Equal(2, canvas.matList.Count);
             Assert.Equal(new Vec4b(0, 255, 0, 255), canvas.restore.At<Vec4b>(30, 50));
@@ -174,23 +147,23 @@ namespace TexMaster.Tests
         [Fact]
         public void SavedPngReopensWithTheDrawing()
         {
-            Canvas canvas = Open(Image("a.png", ImageFormat.Png));
+            Canvas canvas = Ui.Open(main, dir, Image("a.png", ImageFormat.Png));
             canvas.dst.Set(35, 50, new Vec4b(0, 255, 0, 255));
             canvas.PictureBox1.ImageIpl = canvas.dst;
 
-            Run(1, "saved.png");
-            Canvas again = Open("saved.png");
+            Ui.RunFile(main, dir, "tsb_save", "saved.png");
+            Canvas again = Ui.Open(main, dir, "saved.png");
             Assert.Equal(new Vec4b(0, 255, 0, 255), again.dst.At<Vec4b>(35, 50));
             Assert.Equal(new Vec4b(0, 0, 255, 255), again.dst.At<Vec4b>(15, 15));
 
-            Run(2, "saved.png");
+            Ui.RunFile(main, dir, "tsb_delete", "saved.png");
             Assert.False(File.Exists(Path.Combine(dir, "saved.png")));
         }
 
         [Fact]
         public void CopyHandedToMoveIsPastedWhereClicked()
         {
-            Canvas canvas = Open(Image("a.png", ImageFormat.Png));
+            Canvas canvas = Ui.Open(main, dir, Image("a.png", ImageFormat.Png));
             Mat piece = new Mat(4, 6, MatType.CV_8UC4, new Scalar(255, 0, 0, 255));
             piece.Set(0, 0, new Vec4b(0, 0, 0, 0));
             MainMenu.mode = MainMode.MOVE;
@@ -198,8 +171,8 @@ namespace TexMaster.Tests
             main.mMenu.move.reverseMat = piece;
             canvas.drawing = true;
 
-            Mouse(canvas, "Move", 45, 30);
-            Mouse(canvas, "Down", 45, 30);
+            Ui.Mouse(canvas, "Move", 45, 30);
+            Ui.Mouse(canvas, "Down", 45, 30);
 
             Assert.Equal(new Vec4b(255, 0, 0, 255), canvas.dst.At<Vec4b>(31, 46));
             Assert.Equal(new Vec4b(255, 255, 255, 255), canvas.dst.At<Vec4b>(28, 42));

@@ -22,23 +22,19 @@ namespace TexMaster.Tests
 
         readonly string dir;
         readonly MainForm main;
-        readonly FileManager files;
 
         public ImageToolTests()
         {
             dir = Ui.WorkDir();
             main = new MainForm();
             main.Show();
-            main.mMenu.tsb_file.PerformClick();
-            files = main.mMenu.fileManager;
             MainMenu.mode = MainMode.DRAW;
         }
 
         public void Dispose()
         {
             PenManager.gPenSize = 1;
-            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                f.Dispose();
+            Ui.DisposeForms();
         }
 
         /// <summary>
@@ -55,26 +51,14 @@ namespace TexMaster.Tests
                 }
                 bmp.Save(Path.Combine(dir, name), ImageFormat.Png);
             }
-            Ui.Get<ToolStripButton>(files, "tsb_read").PerformClick();
-            typeof(FileManager).GetField("path", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(files, dir + Path.DirectorySeparatorChar);
-            Ui.Get<TextBox>(files, "txt_fileName").Text = name;
-            Ui.Call(files, "btn_run_Click", null, EventArgs.Empty);
-            Canvas canvas = main.canvasList.Last();
-            canvas.Activate();
-            Application.DoEvents();
-            return canvas;
-        }
-
-        static void Mouse(Canvas canvas, string what, int x, int y, MouseButtons button = MouseButtons.Left)
-        {
-            Ui.Call(canvas, "pictureBox1_Mouse" + what, canvas.PictureBox1, new MouseEventArgs(button, 1, x, y, 0));
+            return Ui.Open(main, dir, name);
         }
 
         static void Drag(Canvas canvas, int x1, int y1, int x2, int y2)
         {
-            Mouse(canvas, "Down", x1, y1);
-            Mouse(canvas, "Move", x2, y2);
-            Mouse(canvas, "Up", x2, y2);
+            Ui.Mouse(canvas, "Down", x1, y1);
+            Ui.Mouse(canvas, "Move", x2, y2);
+            Ui.Mouse(canvas, "Up", x2, y2);
         }
 
         void Area(Canvas canvas, int x1, int y1, int x2, int y2, bool ellipse = false)
@@ -291,9 +275,9 @@ namespace TexMaster.Tests
             Smooth smooth = main.mMenu.smooth;
             Ui.Get<NumericUpDown>(smooth, "nud_bound").Value = 3;
 
-            Mouse(canvas, "Down", 20, 20, MouseButtons.Right);
+            Ui.Mouse(canvas, "Down", 20, 20, MouseButtons.Right);
             Assert.Single(canvas.matList);
-            Mouse(canvas, "Down", 20, 20);
+            Ui.Mouse(canvas, "Down", 20, 20);
             Assert.Equal(White, canvas.dst.At<Vec4b>(15, 43));
             Assert.Equal(White, canvas.dst.At<Vec4b>(32, 52));
             Assert.Equal(Black, canvas.dst.At<Vec4b>(20, 20));
@@ -313,7 +297,7 @@ namespace TexMaster.Tests
             foreach (int type in new[] { 1, 0, 2 })
             {
                 Ui.Get<ComboBox>(smooth, "cmb_type").SelectedIndex = type;
-                Mouse(canvas, "Down", 20, 20);
+                Ui.Mouse(canvas, "Down", 20, 20);
                 Assert.Equal(Black, canvas.dst.At<Vec4b>(10, 10));
                 Assert.Equal(White, canvas.dst.At<Vec4b>(9, 57));
             }
@@ -353,17 +337,17 @@ namespace TexMaster.Tests
             // Picking the position paints nothing, at a tile edge too, and keeps the tile whole.
             Ui.Call(pattern, "btn_position_Click", null, EventArgs.Empty);
             Mat before = canvas.dst.Clone();
-            Mouse(canvas, "Move", 50, 20, MouseButtons.None);
-            Mouse(canvas, "Down", 1, 1);
-            Mouse(canvas, "Move", 3, 1);
-            Mouse(canvas, "Up", 3, 1);
+            Ui.Mouse(canvas, "Move", 50, 20, MouseButtons.None);
+            Ui.Mouse(canvas, "Down", 1, 1);
+            Ui.Mouse(canvas, "Move", 3, 1);
+            Ui.Mouse(canvas, "Up", 3, 1);
             Assert.True(Same(before, canvas.dst));
             Assert.Equal(new OpenCvSharp.Size(20, 10), pattern.dregular.Size());
             Assert.Equal(tile.At<Vec4b>(1, 1), pattern.dregular.At<Vec4b>(0, 0));
             Assert.Equal(Green, pattern.dregular.At<Vec4b>(9, 19));
 
             Ui.Call(pattern, "btn_position_Click", null, EventArgs.Empty);
-            Mouse(canvas, "Down", 0, 0);
+            Ui.Mouse(canvas, "Down", 0, 0);
             Assert.True(Same(tile, pattern.dregular));
         }
 

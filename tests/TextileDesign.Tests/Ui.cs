@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -36,6 +37,47 @@ namespace TexMaster.Tests
             {
                 throw e.InnerException;
             }
+        }
+
+        /// <summary>
+        /// Runs the file manager of the main toolbar's 파일 button on a file of dir: its open,
+        /// save or delete button (tsb_read, tsb_save, tsb_delete), then 실행.
+        /// </summary>
+        public static void RunFile(MainForm main, string dir, string button, string name)
+        {
+            main.mMenu.tsb_file.PerformClick();
+            FileManager files = main.mMenu.fileManager;
+            Get<ToolStripButton>(files, button).PerformClick();
+            typeof(FileManager).GetField("path", All).SetValue(files, dir + Path.DirectorySeparatorChar);
+            Get<TextBox>(files, "txt_fileName").Text = name;
+            Call(files, "btn_run_Click", null, EventArgs.Empty);
+            Application.DoEvents();
+        }
+
+        /// <summary>
+        /// Opens an image of dir as a new canvas through the file manager and makes it current.
+        /// </summary>
+        public static Canvas Open(MainForm main, string dir, string name)
+        {
+            RunFile(main, dir, "tsb_read", name);
+            Canvas canvas = main.canvasList.Last();
+            canvas.Activate();
+            Application.DoEvents();
+            return canvas;
+        }
+
+        /// <summary>
+        /// A mouse event on the canvas's picture box, handed to the canvas's own routing.
+        /// </summary>
+        public static void Mouse(Canvas canvas, string what, int x, int y, MouseButtons button = MouseButtons.Left)
+        {
+            Call(canvas, "pictureBox1_Mouse" + what, canvas.PictureBox1, new MouseEventArgs(button, 1, x, y, 0));
+        }
+
+        public static void DisposeForms()
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                f.Dispose();
         }
 
         /// <summary>
