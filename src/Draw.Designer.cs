@@ -120,6 +120,7 @@ namespace TexMaster
             this.tsb_conn.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.tsb_conn.Name = "tsb_conn";
             this.tsb_conn.Text = "연결";
+            this.tsb_conn.CheckedChanged += new System.EventHandler(this.tsb_conn_CheckedChanged);
             // 
             // tsb_fill
             // 

@@ -59,6 +59,26 @@ namespace TexMaster
                 gShape = (TShape)Enum.Parse(typeof(TShape), (string)clicked.Tag);
             }
             MainMenu.mode = MainMode.DRAW;
+            EndChain();
+        }
+
+        private void tsb_conn_CheckedChanged(object sender, EventArgs e)
+        {
+            if (!tsb_conn.Checked)
+                EndChain();
+        }
+
+        /// <summary>
+        /// Ends the current canvas's chain of connected lines or curves, so the next press starts
+        /// a new shape.
+        /// </summary>
+        private void EndChain()
+        {
+            Canvas canvas = mMenu.mMain.currentCanvas;
+            if (canvas == null)
+                return;
+            canvas.curCnt = 0;
+            canvas.connPoints.Clear();
         }
 
         private void rdo_curve_CheckedChanged(object sender, EventArgs e)

@@ -343,7 +343,9 @@ namespace TexMaster
                 case 1:
                     //확장자가 없을 경우 콤보 박스에서 선택한 항목으로 만들어줍니다.
                     var ext = cmb_ext.Text.Split(new char[] {'.',')' })[1];
-                    txt_fileName.Text = txt_fileName.Text + "." + ext;
+                    // An empty name stays empty, so FileSave refuses it.
+                    if (txt_fileName.Text.Length > 0)
+                        txt_fileName.Text = txt_fileName.Text + "." + ext;
                     filter = ext;
                     break;
                 default:

@@ -129,6 +129,33 @@ namespace TexMaster.Tests
         }
 
         [Fact]
+        public void ConnectedLinesEndWhenTheConnectionIsTurnedOff()
+        {
+            Canvas canvas = Ui.Open(main, dir, Image("a.png", ImageFormat.Png));
+            ((ToolStripButton)main.mMenu.Items["tsb_draw"]).PerformClick();
+            Draw draw = main.mMenu.draw;
+            main.palette.color = Color.Blue;
+            draw.tsb_conn.PerformClick();
+            foreach (int x in new[] { 5, 25, 45 })
+            {
+                Ui.Mouse(canvas, "Down", x, 30);
+                Ui.Mouse(canvas, "Move", x + 20, 30);
+            }
+            Assert.Equal(new Vec4b(255, 0, 0, 255), canvas.dst.At<Vec4b>(30, 35));
+
+            draw.tsb_conn.PerformClick();
+            Assert.Equal(0, canvas.curCnt);
+            Assert.Empty(canvas.connPoints);
+            Ui.Get<ToolStripButton>(draw, "tsb_curve").PerformClick();
+            Ui.Mouse(canvas, "Down", 5, 5);
+            Ui.Mouse(canvas, "Move", 55, 5);
+            Ui.Mouse(canvas, "Down", 55, 5);
+            Ui.Mouse(canvas, "Move", 30, 5);
+            Ui.Mouse(canvas, "Down", 30, 5);
+            Assert.Equal(new Vec4b(255, 0, 0, 255), canvas.restore.At<Vec4b>(5, 40));
+        }
+
+        [Fact]
         public void FreehandStrokeIsCommittedOnRelease()
         {
             Canvas canvas = Ui.Open(main, dir, Image("a.png", ImageFormat.Png));
@@ -158,6 +185,13 @@ namespace TexMaster.Tests
 
             Ui.RunFile(main, dir, "tsb_delete", "saved.png");
             Assert.False(File.Exists(Path.Combine(dir, "saved.png")));
+
+            // An empty name saves nothing; a name without an extension gets the chosen one.
+            int files = Directory.GetFiles(dir).Length;
+            Ui.RunFile(main, dir, "tsb_save", "");
+            Assert.Equal(files, Directory.GetFiles(dir).Length);
+            Ui.RunFile(main, dir, "tsb_save", "plain");
+            Assert.Single(Directory.GetFiles(dir, "plain.*"));
         }
 
         [Fact]
