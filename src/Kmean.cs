@@ -384,12 +384,13 @@ namespace TexMaster
         }
         public Mat GetBlur(int value)
         {
+            // A zoomed view is source scaled, so source itself is taken then.
+            Mat view = pic_dst.ImageIpl.Width == width && pic_dst.ImageIpl.Height == height ? pic_dst.ImageIpl : source;
             source = null;
             target = null;
-            // Each call starts from whatever pic_dst shows, which may already be blurred or
-            // zoomed, so successive calls stack. source and target both point to this clone
-            // afterwards.
-            source = pic_dst.ImageIpl.Clone();
+            // Each call starts from whatever pic_dst shows, which may already be blurred, so
+            // successive calls stack. source and target both point to this clone afterwards.
+            source = view.Clone();
             target = source;
             Mat blured = new Mat();
             // Box kernel of value×value pixels, anchored at its centre. With value 1 the image

@@ -73,7 +73,7 @@ namespace TexMaster
             AddButton("Reverse", "반전그리기", (s, e) => OpenTool(ref reverse, c => new Reflection(c), MainMode.DRAW, false));
             tsb_draw = AddButton("Draw", "도형그리기", (s, e) => ShowTool(draw, MainMode.DRAW));
             AddButton("Gradient", "그라데이션", (s, e) => OpenTool(ref gradient, c => new SpreadFill(c), mode, false));
-            AddButton("Pattern", "패턴반복", (s, e) => OpenTool(ref pattern, c => new PatternRepeat(c), MainMode.PATTERN, true));
+            AddButton("Pattern", "패턴반복", (s, e) => OpenTool(ref pattern, c => new PatternRepeat(c), MainMode.PATTERN, true, p => p.CropArea()));
             tsb_stitch = AddButton("Stitch", "봉제선", (s, e) => OpenTool(ref stitch, c => new Stitch(c), MainMode.STITCH, false));
             tsb_text = AddButton("Text", "문자", (s, e) => OpenTool(ref textDraw, c => new TextDraw(c), MainMode.TEXT, false));
             AddButton("Smooth", "선정리", (s, e) => OpenTool(ref smooth, c => new Smooth(c), MainMode.SMOOTH, false));

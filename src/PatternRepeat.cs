@@ -665,16 +665,23 @@ namespace TexMaster
             UpdateDisplay(method);
             cmb_method.SelectedIndex = 0;
             cmb_location.SelectedIndex = 0;
+            CropArea();
+        }
 
-            // The crop is made on load so that the previews have an image before any mouse input.
+        /// <summary>
+        /// The crop is made on load, and again when the tool is reopened, so that the previews
+        /// and the regular tile show the current work area before any mouse input.
+        /// </summary>
+        public void CropArea()
+        {
             var r = Rectangle.Round(mMenu.work.totalPath.GetBounds());
             var rr = new Rect(r.X, r.Y, r.Width, r.Height);
-            if (cropMat == null)
-            {
-                cropMat = new Mat();
-            }
+            cropMat = new Mat();
             mCanvas.dst.CopyTo(cropMat, mMenu.work.holeMat);
             cropMat[rr].CopyTo(cropMat);
+            dregular = null;
+            pic_one.Refresh();
+            pic_spray.Refresh();
         }
 
         private void UpdateDisplay(PatternMethod method)

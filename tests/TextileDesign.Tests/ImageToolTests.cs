@@ -149,6 +149,24 @@ namespace TexMaster.Tests
         }
 
         [Fact]
+        public void KmeanAfterAZoomAppliesAtTheCanvasSize()
+        {
+            Canvas canvas = Open("four.png", Quadrants);
+            Area(canvas, 0, 0, 40, 30);
+            Tool("Kmean");
+            Kmean kmean = main.mMenu.kmean;
+            Ui.Get<TrackBar>(kmean, "trb_zoom").Value = 6;
+            Assert.Equal(50, kmean.pic_dst.ImageIpl.Width);
+
+            Ui.Get<NumericUpDown>(kmean, "nud_freq").Value = 2;
+            Ui.Call(kmean, "btn_kmean_Click", null, EventArgs.Empty);
+            Answer(DialogResult.Yes, () => Ui.Call(kmean, "btn_apply_Click", null, EventArgs.Empty));
+            Assert.Equal(new OpenCvSharp.Size(60, 40), canvas.dst.Size());
+            Assert.Equal(2, Colours(canvas.dst[new Rect(0, 0, 40, 30)]));
+            Assert.Equal(Green, canvas.dst.At<Vec4b>(10, 50));
+        }
+
+        [Fact]
         public void KmeanAsksForAWorkAreaKeepsTheCornersOfAnEllipseAndCropsAgainOnReopening()
         {
             Canvas canvas = Open("four.png", Quadrants);
@@ -349,6 +367,14 @@ namespace TexMaster.Tests
             Ui.Call(pattern, "btn_position_Click", null, EventArgs.Empty);
             Ui.Mouse(canvas, "Down", 0, 0);
             Assert.True(Same(tile, pattern.dregular));
+
+            // Reopened after a new work area, the preview and the brush show the new tile.
+            Area(canvas, 20, 0, 30, 10);
+            Tool("Pattern");
+            Assert.Same(pattern, main.mMenu.pattern);
+            Assert.Equal(10, Ui.Get<PictureBox>(pattern, "pic_one").BackgroundImage.Width);
+            Drag(canvas, 33, 5, 45, 5);
+            Assert.Equal(new OpenCvSharp.Size(10, 10), pattern.dregular.Size());
         }
 
         [Fact]
