@@ -86,6 +86,11 @@ namespace TexMaster
 
         public UnitType unit;
 
+        /// <summary>
+        /// The open 전체보기 window of this canvas; its grid is shown while it is not null.
+        /// </summary>
+        public FullView fullView;
+
         private DrawObject drawObject;
 
         public RectangleF mWorkRect;
@@ -427,12 +432,12 @@ namespace TexMaster
         }
 
         /// <summary>
-        /// Once the grid window has set a spacing, lines every FullView.gridX and gridY pixels,
+        /// While this canvas's full view is open, lines every FullView.gridX and gridY pixels,
         /// every Grid.gGroup-th of them in the section colour.
         /// </summary>
         private void DrawGrid(Graphics g)
         {
-            if (FullView.gridX <= 0 || FullView.gridY <= 0)
+            if (fullView == null || FullView.gridX <= 0 || FullView.gridY <= 0)
                 return;
             using (Pen gridPen = new Pen(Grid.gridColor), sectionPen = new Pen(Grid.selColor))
             {

@@ -45,6 +45,14 @@ namespace TexMaster
             type = RulerType.DIAG;
             gridX = 5;
             gridY = 5;
+            // The canvas shows the grid while this window is open.
+            mCanvas.fullView = this;
+            mCanvas.PictureBox1.Refresh();
+            FormClosed += (s, e) =>
+            {
+                mCanvas.fullView = null;
+                mCanvas.PictureBox1.Refresh();
+            };
         }
 
         private void btn_grid_Click(object sender, EventArgs e)

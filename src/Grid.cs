@@ -16,8 +16,8 @@ namespace TexMaster
         public const int SUB = 2;
         public const int MUL = 3;
         public const int DIV = 4;
-        public static Color gridColor;
-        public static Color selColor;
+        public static Color gridColor = Color.Black;
+        public static Color selColor = Color.Black;
         public static int gIntervalX;
         public static int gIntervalY;
         public static int gGroup;

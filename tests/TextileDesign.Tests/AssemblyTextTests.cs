@@ -100,9 +100,12 @@ namespace TexMaster.Tests
         [Fact]
         public void AssembleMovesTheWorkAreaFromTheFirstPointPairOntoTheSecond()
         {
-            main.mMenu.tsb_work.PerformClick();
-            Drag(5, 5, 35, 25);
             Assemble assemble = OpenAssemble();
+            ((ToolStripButton)main.mMenu.Items["tsb_workarea"]).PerformClick();
+            Drag(5, 5, 35, 25);
+            Button add = Ui.Get<Button>(assemble, "btn_add");
+            Assert.True(add.Enabled);
+            OpenAssemble();
             Click(assemble, "btn_point_Click");
             // 0 and 2 span the block's top edge, 1 and 3 the same length 50 pixels right and 30 down.
             foreach (System.Drawing.Point p in new[] { new System.Drawing.Point(10, 10), new System.Drawing.Point(60, 40), new System.Drawing.Point(30, 10), new System.Drawing.Point(80, 40) })
@@ -117,6 +120,7 @@ namespace TexMaster.Tests
             Assert.Equal(2, canvas.matList.Count);
             Assert.Equal(Red, canvas.restore.At<Vec4b>(45, 70));
             Assert.Null(main.mMenu.work.totalPath);
+            Assert.False(add.Enabled);
         }
 
         [Fact]
@@ -368,20 +372,36 @@ namespace TexMaster.Tests
             Click(view, "btn_grid_Click");
         }
 
+        Color Shown(int x, int y)
+        {
+            using (Bitmap shot = new Bitmap(160, 90))
+            {
+                canvas.PictureBox1.DrawToBitmap(shot, new Rectangle(0, 0, 160, 90));
+                return shot.GetPixel(x, y);
+            }
+        }
+
         [Fact]
         public void GridRunSetsTheSpacingAndDefaultResetsItsBoxes()
         {
+            Assert.Equal(Color.White.ToArgb(), Shown(20, 35).ToArgb());
             FullView view = (FullView)OpenFromMenu("전체보기");
             Assert.NotNull(view.pic_stretch_img.BackgroundImage);
+            Assert.NotEqual(Color.White.ToArgb(), Shown(20, 35).ToArgb());
 
             RunGrid(view, "20", "10", false);
             Assert.Equal(20f, FullView.gridX);
             Assert.Equal(10f, FullView.gridY);
             Assert.Equal(4, Grid.gGroup);
+            Assert.Equal(Color.White.ToArgb(), Shown(25, 35).ToArgb());
+            Assert.NotEqual(Color.White.ToArgb(), Shown(20, 35).ToArgb());
 
             RunGrid(view, "3", "7", true);
             Assert.Equal(5f, FullView.gridX);
             Assert.Equal(5f, FullView.gridY);
+
+            view.Close();
+            Assert.Equal(Color.White.ToArgb(), Shown(20, 35).ToArgb());
         }
 
         [Fact]
