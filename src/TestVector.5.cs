@@ -203,7 +203,7 @@ namespace TexMaster
                                 SvgText textPath = new SvgText();
 
                                 textPath.Transforms = new SvgTransformCollection();
-                                textPath.Transforms.Add(new SvgTranslate(dataList[i].path.PathPoints[0].X, dataList[i].path.PathPoints[0].Y));
+                                textPath.Transforms.Add(new SvgMatrix(new List<float> { 1, 0, 0, 1, dataList[i].path.PathPoints[0].X, dataList[i].path.PathPoints[0].Y }));
 
                                 string[] strs = dataList[i].str.Split('\n');
                                 for(int j = 0; j< strs.Length; j++)
@@ -281,6 +281,7 @@ namespace TexMaster
             if (save_path.FileName == "") return;
 
             dataList.Clear();
+            ClearSelList();
             bitCanvas.mVectorList.dgv_vector.Rows.Clear();
             bitCanvas.mVectorList.dgv_vector.Refresh();
             
@@ -386,7 +387,7 @@ namespace TexMaster
                             {
                                 var trans = reader.GetAttribute("transform").Replace("matrix(", "");
                                 trans = trans.Replace(")", "");
-                                string[] t = trans.Split(' ');
+                                string[] t = trans.Split(new char[] { ' ', ',' }, StringSplitOptions.RemoveEmptyEntries);
 
                                 idx = 0;
                                 startPoint = new PointF(Convert.ToSingle(t[4]), Convert.ToSingle(t[5]));
@@ -461,8 +462,8 @@ namespace TexMaster
                                     {
                                         StrokeColor = ColorTranslator.FromHtml(styles[3]);
 
-                                        if (reader.GetAttribute("fill-opacity") != null)
-                                            StrokeColor = Color.FromArgb((int)(255 * Convert.ToSingle(reader.GetAttribute("fill-opacity"))), StrokeColor.R, StrokeColor.G, StrokeColor.B);
+                                        if (reader.GetAttribute("stroke-opacity") != null)
+                                            StrokeColor = Color.FromArgb((int)(255 * Convert.ToSingle(reader.GetAttribute("stroke-opacity"))), StrokeColor.R, StrokeColor.G, StrokeColor.B);
                                     }
                                 }
                             }
@@ -546,12 +547,12 @@ namespace TexMaster
                             text += reader.Value;
 
 
-                            idx++;
-
                             float width = GetCharacterWidths(g, reader.Value, new Font(fontName, fontSize)).ToArray().Sum() + 5;
                             float height = g.MeasureString(reader.Value, new Font(fontName, fontSize)).Height;
 
+                            // The first line lies on the saved position, as the tspans are saved.
                             PointF startP = new PointF(startPoint.X, (int)(startPoint.Y + height * idx));
+                            idx++;
                             path.AddLine(startP, new PointF(startP.X + width, startP.Y));
                             path.CloseFigure();
 
@@ -745,7 +746,9 @@ namespace TexMaster
 
                     case 129:
                         {
-                            if (savePath.PathTypes[i - 1] == 1)
+                            // A closing line point follows a line point, or the start point of a
+                            // one-segment figure such as a text's base line.
+                            if (savePath.PathTypes[i - 1] <= 1)
                             {
                                 resultStr += "L " + savePath.PathPoints[i].X.ToString();
                                 resultStr += "," + savePath.PathPoints[i].Y.ToString();

@@ -223,11 +223,14 @@ namespace TexMaster
                 }
             }
 
-            // A shape or text left from the last tool is dropped; text on a path starts from the
-            // first selected path.
+            // A shape, lasso or text left from the last tool is dropped, and the point types of
+            // the last point-selected path with it; text on a path starts from the first selected
+            // path.
             richTextBox.Visible = false;
             nTextIndex = -1;
             currentData.path = null;
+            isLasso = false;
+            pathTypes = null;
             currentData.isString = false;
             currentData.isPathText = false;
             curveList.Clear();

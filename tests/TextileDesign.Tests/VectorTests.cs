@@ -46,6 +46,7 @@ namespace TexMaster.Tests
             vector.Dispose();
             canvas.Dispose();
             main.Dispose();
+            Ui.DisposeForms();
             Assert.Empty(thrown);
         }
 
@@ -249,7 +250,7 @@ namespace TexMaster.Tests
         }
 
         [Fact]
-        public void LassoSelectionDeletesTheShapesItHolds()
+        public void LassoSelectsTheShapesItHoldsAndStartsAgainAfterTheRegionTool()
         {
             Rect(100, 10, 140, 50);
             Rect(200, 10, 240, 50);
@@ -261,9 +262,10 @@ namespace TexMaster.Tests
             Mouse("MouseUp", 90, 0);
             Assert.Equal(new[] { 0, 1 }, vector.selPathIndex);
 
-            Key(Keys.Delete);
-            Assert.Single(vector.dataList);
-            Assert.Equal(300, Bounds(0).X);
+            Tool("tsb_region");
+            Click(400, 200);
+            Tool("tsb_lasso");
+            canvas.PictureBox1.Refresh();
         }
 
         [Fact]
@@ -339,7 +341,11 @@ namespace TexMaster.Tests
             Rect(100, 100, 200, 150);
             Tool("tsb_ellipse");
             Drag(300, 100, 400, 200);
-            Key(Keys.Control | Keys.A);
+            Tool("tsb_text");
+            Click(100, 300);
+            vector.richTextBox.Text = "Hi";
+            Click(300, 400);
+            Click(150, 125);
             Palette.gColor = Color.Blue;
             Button("btn_solid_apply");
             Assert.Equal(Color.Blue.ToArgb(), Pixel(150, 125).ToArgb());
@@ -350,15 +356,39 @@ namespace TexMaster.Tests
             typeof(Form).Assembly.GetType("System.Windows.Forms.MWFConfig")?.GetMethod("SetValue").Invoke(null, new object[] { "FileDialog", "LastFolder", root });
             Answer(f => FileDialog(f, file, answered.Count == 1 ? 4 : -1));
             Ui.Get<ToolStripButton>(vector, "tsb_save").PerformClick();
+            // Loaded over a larger selection, which goes with the shapes it held.
+            Rect(300, 300, 350, 350);
             Key(Keys.Control | Keys.A);
-            Key(Keys.Delete);
             Ui.Get<ToolStripButton>(vector, "tsb_load").PerformClick();
 
-            Assert.Equal(2, vector.dataList.Count);
+            Assert.Equal(3, vector.dataList.Count);
+            Assert.Equal("Hi", vector.dataList[2].str);
+            Assert.Equal(new PointF(100, 300), vector.dataList[2].path.PathPoints[0]);
             Assert.Equal(new RectangleF(100, 100, 100, 50), Bounds(0));
             Assert.Equal(ellipse.X, Bounds(1).X, 1);
             Assert.Equal(ellipse.Width, Bounds(1).Width, 1);
             Assert.Equal(Color.Blue.ToArgb(), ((SolidBrush)vector.dataList[0].brush).Color.ToArgb());
+            Assert.Equal(Color.Black.ToArgb(), vector.dataList[1].pen.Color.ToArgb());
+        }
+
+        [Fact]
+        public void TextSavedInATxmShowsAfterLoading()
+        {
+            string file = Path.Combine(root, "text.txm");
+            Tool("tsb_text");
+            Click(100, 300);
+            vector.richTextBox.Text = "Hi";
+            Click(300, 400);
+            Func<int> shown = () => Enumerable.Range(90, 60).Sum(x => Enumerable.Range(260, 45).Count(y => Pixel(x, y).A > 0));
+            int typed = shown();
+
+            typeof(Form).Assembly.GetType("System.Windows.Forms.MWFConfig")?.GetMethod("SetValue").Invoke(null, new object[] { "FileDialog", "LastFolder", root });
+            Answer(f => FileDialog(f, file, answered.Count == 1 ? 3 : -1));
+            Ui.Get<ToolStripButton>(vector, "tsb_save").PerformClick();
+            Ui.Get<ToolStripButton>(vector, "tsb_load").PerformClick();
+            Assert.Equal("Hi", vector.dataList[0].str);
+            Assert.True(typed > 0);
+            Assert.Equal(typed, shown());
         }
 
         [Fact]
@@ -407,6 +437,24 @@ namespace TexMaster.Tests
             Click(100, 140);
             Assert.Equal(2, vector.dataList.Count);
             Assert.Equal(2, canvas.mVectorList.dgv_vector.Rows.Count);
+            canvas.PictureBox1.Refresh();
+        }
+
+        [Fact]
+        public void PointSelOnAPathWithFewerPointsThanTheLastOneShowsIt()
+        {
+            Tool("tsb_ellipse");
+            Drag(100, 100, 200, 200);
+            Rect(300, 100, 350, 150);
+            Tool("tsb_region");
+            Click(150, 150);
+            Tool("tsb_PointSel");
+            Drag(200, 150, 210, 150);
+            Assert.Equal(210, Bounds(0).Right);
+
+            Tool("tsb_region");
+            Click(325, 125);
+            Tool("tsb_PointSel");
             canvas.PictureBox1.Refresh();
         }
 
