@@ -25,12 +25,12 @@ namespace TexMaster
         private void InitializeComponent()
         {
             this.mns_main = new System.Windows.Forms.MenuStrip();
-            this.mnu_setting = new System.Windows.Forms.ToolStripMenuItem();
-            this.mnu_color = new System.Windows.Forms.ToolStripMenuItem();
-            this.mnu_repeat = new System.Windows.Forms.ToolStripMenuItem();
-            this.mnu_library = new System.Windows.Forms.ToolStripMenuItem();
-            this.mnu_fabric = new System.Windows.Forms.ToolStripMenuItem();
-            this.mnu_tool = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsm_setting = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsm_color = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsm_repeat = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsm_library = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsm_fabric = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsm_tool = new System.Windows.Forms.ToolStripMenuItem();
             this.tab_canvas = new System.Windows.Forms.TabControl();
             this.mMenu = new TexMaster.MainMenu(this);
             this.palette = new TexMaster.Palette();
@@ -40,46 +40,46 @@ namespace TexMaster
             // mns_main
             // 
             this.mns_main.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.mnu_setting,
-            this.mnu_color,
-            this.mnu_repeat,
-            this.mnu_library,
-            this.mnu_fabric,
-            this.mnu_tool});
+            this.tsm_setting,
+            this.tsm_color,
+            this.tsm_repeat,
+            this.tsm_library,
+            this.tsm_fabric,
+            this.tsm_tool});
             this.mns_main.Location = new System.Drawing.Point(0, 0);
             this.mns_main.Name = "mns_main";
             this.mns_main.Size = new System.Drawing.Size(1200, 24);
             this.mns_main.TabIndex = 0;
             // 
-            // mnu_setting
+            // tsm_setting
             // 
-            this.mnu_setting.Name = "mnu_setting";
-            this.mnu_setting.Text = "설정";
+            this.tsm_setting.Name = "tsm_setting";
+            this.tsm_setting.Text = "설정";
             // 
-            // mnu_color
+            // tsm_color
             // 
-            this.mnu_color.Name = "mnu_color";
-            this.mnu_color.Text = "색상";
+            this.tsm_color.Name = "tsm_color";
+            this.tsm_color.Text = "색상";
             // 
-            // mnu_repeat
+            // tsm_repeat
             // 
-            this.mnu_repeat.Name = "mnu_repeat";
-            this.mnu_repeat.Text = "반복";
+            this.tsm_repeat.Name = "tsm_repeat";
+            this.tsm_repeat.Text = "반복";
             // 
-            // mnu_library
+            // tsm_library
             // 
-            this.mnu_library.Name = "mnu_library";
-            this.mnu_library.Text = "라이브러리";
+            this.tsm_library.Name = "tsm_library";
+            this.tsm_library.Text = "라이브러리";
             // 
-            // mnu_fabric
+            // tsm_fabric
             // 
-            this.mnu_fabric.Name = "mnu_fabric";
-            this.mnu_fabric.Text = "직물";
+            this.tsm_fabric.Name = "tsm_fabric";
+            this.tsm_fabric.Text = "직물";
             // 
-            // mnu_tool
+            // tsm_tool
             // 
-            this.mnu_tool.Name = "mnu_tool";
-            this.mnu_tool.Text = "도구";
+            this.tsm_tool.Name = "tsm_tool";
+            this.tsm_tool.Text = "도구";
             // 
             // tab_canvas
             // 
@@ -129,12 +129,12 @@ namespace TexMaster
         #endregion
 
         private System.Windows.Forms.MenuStrip mns_main;
-        private System.Windows.Forms.ToolStripMenuItem mnu_setting;
-        private System.Windows.Forms.ToolStripMenuItem mnu_color;
-        private System.Windows.Forms.ToolStripMenuItem mnu_repeat;
-        private System.Windows.Forms.ToolStripMenuItem mnu_library;
-        private System.Windows.Forms.ToolStripMenuItem mnu_fabric;
-        private System.Windows.Forms.ToolStripMenuItem mnu_tool;
+        private System.Windows.Forms.ToolStripMenuItem tsm_setting;
+        private System.Windows.Forms.ToolStripMenuItem tsm_color;
+        private System.Windows.Forms.ToolStripMenuItem tsm_repeat;
+        private System.Windows.Forms.ToolStripMenuItem tsm_library;
+        private System.Windows.Forms.ToolStripMenuItem tsm_fabric;
+        private System.Windows.Forms.ToolStripMenuItem tsm_tool;
         public System.Windows.Forms.TabControl tab_canvas;
         public TexMaster.MainMenu mMenu;
         public TexMaster.Palette palette;

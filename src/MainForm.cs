@@ -67,36 +67,36 @@ namespace TexMaster
 
         private void MainForm_Load(object sender, EventArgs e)
         {
-            AddWindow(mnu_setting, "환경설정", () => new EnvSetting(), true);
-            AddWindow(mnu_setting, "단축키", () => new HotKey(), true);
+            AddWindow(tsm_setting, "환경설정", () => new EnvSetting(), true);
+            AddWindow(tsm_setting, "단축키", () => new HotKey(), true);
 
-            AddWindow(mnu_color, "색상 그룹", () => new Grouping(), false);
-            AddWindow(mnu_color, "사용자 색상", () => new UserColor(), false);
-            AddWindow(mnu_color, "사용자 색상 편집", () => new UserColorData(), true);
-            AddWindow(mnu_color, "팔레트 파일", () => new PaletteFileManager(), false);
-            AddWindow(mnu_color, "필터", () => new Filter(), false);
+            AddWindow(tsm_color, "색상 그룹", () => new Grouping(), false);
+            AddWindow(tsm_color, "사용자 색상", () => new UserColor(), false);
+            AddWindow(tsm_color, "사용자 색상 편집", () => new UserColorData(), true);
+            AddWindow(tsm_color, "팔레트 파일", () => new PaletteFileManager(), false);
+            AddWindow(tsm_color, "필터", () => new Filter(), false);
 
-            AddWindow(mnu_repeat, "수동 반복", () => new ManualRepeat(), false);
-            AddWindow(mnu_repeat, "패턴 보기", () => new ViewPattern(), false);
+            AddWindow(tsm_repeat, "수동 반복", () => new ManualRepeat(), false);
+            AddWindow(tsm_repeat, "패턴 보기", () => new ViewPattern(), false);
 
-            AddWindow(mnu_library, "모티브 라이브러리", () => new MotiveLibrary(), false);
-            AddWindow(mnu_library, "모티브 관리", () => new MotiveManager(), false);
-            AddWindow(mnu_library, "작업구역 라이브러리", () => new WorkAreaLib(), false);
-            AddWindow(mnu_library, "후처리 관리", () => new PostProcessingManager(), false);
-            AddWindow(mnu_library, "조직", () => new Texture(), false);
+            AddWindow(tsm_library, "모티브 라이브러리", () => new MotiveLibrary(), false);
+            AddWindow(tsm_library, "모티브 관리", () => new MotiveManager(), false);
+            AddWindow(tsm_library, "작업구역 라이브러리", () => new WorkAreaLib(), false);
+            AddWindow(tsm_library, "후처리 관리", () => new PostProcessingManager(), false);
+            AddWindow(tsm_library, "조직", () => new Texture(), false);
 
-            AddWindow(mnu_fabric, "자카드", () => new Jacquard(), false);
-            AddWindow(mnu_fabric, "자카드 인쇄", () => new JacquardPrint(), true);
-            AddWindow(mnu_fabric, "작업지시서", () => new TexWork(), false);
-            AddWindow(mnu_fabric, "작업지시서 인쇄", () => new TexWorkPrint(), true);
-            AddWindow(mnu_fabric, "3D", () => new Menu3D(), false);
+            AddWindow(tsm_fabric, "자카드", () => new Jacquard(), false);
+            AddWindow(tsm_fabric, "자카드 인쇄", () => new JacquardPrint(), true);
+            AddWindow(tsm_fabric, "작업지시서", () => new TexWork(), false);
+            AddWindow(tsm_fabric, "작업지시서 인쇄", () => new TexWorkPrint(), true);
+            AddWindow(tsm_fabric, "3D", () => new Menu3D(), false);
 
-            AddWindow(mnu_tool, "캔버스 크기", () => new EnlargeCanvas(), true);
-            AddWindow(mnu_tool, "벡터화", () => new Vectorizer(), false);
-            AddWindow(mnu_tool, "인쇄 설정", () => new PrintSet(), true);
-            AddWindow(mnu_tool, "입력", () => new Dialog(), true);
-            AddWindow(mnu_tool, "진행", () => new Progress(), false);
-            AddWindow(mnu_tool, "전체보기", () =>
+            AddWindow(tsm_tool, "캔버스 크기", () => new EnlargeCanvas(), true);
+            AddWindow(tsm_tool, "벡터화", () => new Vectorizer(), false);
+            AddWindow(tsm_tool, "인쇄 설정", () => new PrintSet(), true);
+            AddWindow(tsm_tool, "입력", () => new Dialog(), true);
+            AddWindow(tsm_tool, "진행", () => new Progress(), false);
+            AddWindow(tsm_tool, "전체보기", () =>
             {
                 if (currentCanvas != null)
                     return new FullView(this);
