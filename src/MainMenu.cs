@@ -46,15 +46,6 @@ namespace TexMaster
         public Stitch stitch;
         public PrintForm printForm;
 
-        public ToolStripButton tsb_work;
-        public ToolStripButton tsb_draw;
-        public ToolStripButton tsb_file;
-        public ToolStripButton tsb_vector;
-        public ToolStripButton tsb_assemble;
-        public ToolStripButton tsb_stitch;
-        public ToolStripButton tsb_text;
-        public ToolStripButton tsb_print;
-
         public MainMenu(MainForm main)
         {
             mMain = main;
@@ -62,7 +53,7 @@ namespace TexMaster
             draw = new Draw(this);
             move = new MoveCopy(this);
 
-            tsb_work = AddButton("WorkArea", "작업구역", (s, e) => ShowTool(work, MainMode.WORKAREA));
+            AddButton("WorkArea", "작업구역", (s, e) => ShowTool(work, MainMode.WORKAREA));
             AddButton("Kmean", "색정리", (s, e) => OpenTool(ref kmean, c => new Kmean(c), mode, true, k => k.CropMat()));
             AddButton("Repeat", "자동반복", (s, e) => OpenTool(ref repeat, c =>
             {
@@ -71,13 +62,13 @@ namespace TexMaster
                 return r;
             }, MainMode.DRAW, true));
             AddButton("Reverse", "반전그리기", (s, e) => OpenTool(ref reverse, c => new Reflection(c), MainMode.DRAW, false));
-            tsb_draw = AddButton("Draw", "도형그리기", (s, e) => ShowTool(draw, MainMode.DRAW));
+            AddButton("Draw", "도형그리기", (s, e) => ShowTool(draw, MainMode.DRAW));
             AddButton("Gradient", "그라데이션", (s, e) => OpenTool(ref gradient, c => new SpreadFill(c), mode, false));
             AddButton("Pattern", "패턴반복", (s, e) => OpenTool(ref pattern, c => new PatternRepeat(c), MainMode.PATTERN, true, p => p.CropArea()));
-            tsb_stitch = AddButton("Stitch", "봉제선", (s, e) => OpenTool(ref stitch, c => new Stitch(c), MainMode.STITCH, false));
-            tsb_text = AddButton("Text", "문자", (s, e) => OpenTool(ref textDraw, c => new TextDraw(c), MainMode.TEXT, false));
+            AddButton("Stitch", "봉제선", (s, e) => OpenTool(ref stitch, c => new Stitch(c), MainMode.STITCH, false));
+            AddButton("Text", "문자", (s, e) => OpenTool(ref textDraw, c => new TextDraw(c), MainMode.TEXT, false));
             AddButton("Smooth", "선정리", (s, e) => OpenTool(ref smooth, c => new Smooth(c), MainMode.SMOOTH, false));
-            tsb_vector = AddButton("Vector", "벡터", (s, e) =>
+            AddButton("Vector", "벡터", (s, e) =>
             {
                 Canvas canvas = mMain.currentCanvas;
                 if (canvas == null)
@@ -90,22 +81,22 @@ namespace TexMaster
                 canvas.mVector.Show(mMain);
                 canvas.mVector.BringToFront();
             });
-            tsb_assemble = AddButton("Assemble", "이미지 맞추기", (s, e) => OpenTool(ref assemble, c => new Assemble(c), MainMode.ASSEM, false));
-            tsb_file = AddButton("File", "파일", (s, e) =>
+            AddButton("Assemble", "이미지 맞추기", (s, e) => OpenTool(ref assemble, c => new Assemble(c), MainMode.ASSEM, false));
+            AddButton("File", "파일", (s, e) =>
             {
                 if (fileManager == null)
                     fileManager = new FileManager(mMain);
                 fileManager.Show(mMain);
                 fileManager.BringToFront();
             });
-            tsb_print = AddButton("Print", "프린터", (s, e) => OpenTool(ref printForm, c => new PrintForm(c), mode, false));
+            AddButton("Print", "프린터", (s, e) => OpenTool(ref printForm, c => new PrintForm(c), mode, false));
         }
 
         /// <summary>
         /// Adds a button that starts as the Menu section of Configuration.ini, written by the
         /// settings window, leaves it: only a stored False hides it.
         /// </summary>
-        private ToolStripButton AddButton(string key, string text, EventHandler click)
+        private void AddButton(string key, string text, EventHandler click)
         {
             string path = Path.GetFullPath(Path.Combine(Directory.GetCurrentDirectory(), "..\\..\\Configuration.ini"));
             ToolStripButton button = new ToolStripButton(text);
@@ -113,7 +104,6 @@ namespace TexMaster
             button.Visible = !string.Equals(Stream.ReadString("Menu", key, path), "False", StringComparison.OrdinalIgnoreCase);
             button.Click += click;
             Items.Add(button);
-            return button;
         }
 
         /// <summary>

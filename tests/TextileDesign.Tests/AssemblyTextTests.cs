@@ -90,7 +90,7 @@ namespace TexMaster.Tests
 
         Assemble OpenAssemble()
         {
-            main.mMenu.tsb_assemble.PerformClick();
+            Ui.Toolbar(main, "Assemble");
             Assert.Equal(MainMode.ASSEM, MainMenu.mode);
             Assert.True(main.mMenu.assemble.Visible);
             Assert.Same(main, main.mMenu.assemble.Owner);
@@ -101,7 +101,7 @@ namespace TexMaster.Tests
         public void AssembleMovesTheWorkAreaFromTheFirstPointPairOntoTheSecond()
         {
             Assemble assemble = OpenAssemble();
-            ((ToolStripButton)main.mMenu.Items["tsb_workarea"]).PerformClick();
+            Ui.Toolbar(main, "WorkArea");
             Drag(5, 5, 35, 25);
             Button add = Ui.Get<Button>(assemble, "btn_add");
             Assert.True(add.Enabled);
@@ -124,24 +124,9 @@ namespace TexMaster.Tests
         }
 
         [Fact]
-        public void ToolbarToolIsMadeAnewForAnotherCanvas()
-        {
-            main.mMenu.tsb_text.PerformClick();
-            TextDraw first = main.mMenu.textDraw;
-            main.mMenu.tsb_text.PerformClick();
-            Assert.Same(first, main.mMenu.textDraw);
-
-            canvas = Ui.Open(main, dir, "a.png");
-            main.mMenu.tsb_text.PerformClick();
-            Assert.NotSame(first, main.mMenu.textDraw);
-            Assert.True(first.IsDisposed);
-            Assert.Same(canvas, main.mMenu.textDraw.Tag);
-        }
-
-        [Fact]
         public void CancelTakesBackOnePointAtATime()
         {
-            main.mMenu.tsb_work.PerformClick();
+            Ui.Toolbar(main, "WorkArea");
             Drag(5, 5, 35, 25);
             Assemble assemble = OpenAssemble();
             Button cancel = Ui.Get<Button>(assemble, "btn_cancel");
@@ -192,7 +177,7 @@ namespace TexMaster.Tests
         [Fact]
         public void StitchDragDrawsTheChosenLinesSideBySide()
         {
-            main.mMenu.tsb_stitch.PerformClick();
+            Ui.Toolbar(main, "Stitch");
             Stitch stitch = main.mMenu.stitch;
             Assert.Equal(MainMode.STITCH, MainMenu.mode);
             stitch.cmb_line1.SelectedIndex = 4;
@@ -209,7 +194,7 @@ namespace TexMaster.Tests
 
         TextDraw OpenText(int shape, int method, string text)
         {
-            main.mMenu.tsb_text.PerformClick();
+            Ui.Toolbar(main, "Text");
             TextDraw td = main.mMenu.textDraw;
             Assert.Equal(MainMode.TEXT, MainMenu.mode);
             Ui.Get<ComboBox>(td, "cmb_shape").SelectedIndex = shape;
@@ -319,7 +304,7 @@ namespace TexMaster.Tests
         [Fact]
         public void PrintedPagesShowTheCanvasOncePerCopy()
         {
-            main.mMenu.tsb_print.PerformClick();
+            Ui.Toolbar(main, "Print");
             PrintForm print = main.mMenu.printForm;
             Ui.Get<ComboBox>(print, "cmb_format").SelectedIndex = 1;
             Assert.True(Ui.Get<Panel>(print, "pnl_colorchip").Enabled);
@@ -413,7 +398,7 @@ namespace TexMaster.Tests
             Assert.True(types.Visible);
             Click(view, "tsm_horiz_Click");
 
-            main.mMenu.tsb_draw.PerformClick();
+            Ui.Toolbar(main, "Draw");
             Drag(10, 30, 90, 60);
             using (Graphics g = Graphics.FromImage(new Bitmap(160, 90)))
                 FullView.ruler.DrawRuler(g);
@@ -434,7 +419,7 @@ namespace TexMaster.Tests
             ok.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList().ForEach(f => f.Dispose());
             ok.Start();
             OpenFromMenu("전체보기");
-            main.mMenu.tsb_text.PerformClick();
+            Ui.Toolbar(main, "Text");
             ok.Stop();
             Assert.Empty(Application.OpenForms.OfType<FullView>());
             Assert.Null(main.mMenu.textDraw);

@@ -87,7 +87,7 @@ namespace TexMaster.Tests
         public void RectangleWorkAreaGivesItsMask()
         {
             Canvas canvas = Ui.Open(main, dir, Image("a.png", ImageFormat.Png));
-            main.mMenu.tsb_work.PerformClick();
+            Ui.Toolbar(main, "WorkArea");
             Ui.Mouse(canvas, "Down", 5, 5);
             Ui.Mouse(canvas, "Move", 25, 15);
             Ui.Mouse(canvas, "Up", 25, 15);
@@ -111,7 +111,7 @@ namespace TexMaster.Tests
         public void FilledRectangleIsDrawnAndCommittedOnTheSecondPress()
         {
             Canvas canvas = Ui.Open(main, dir, Image("a.png", ImageFormat.Png));
-            main.mMenu.tsb_draw.PerformClick();
+            Ui.Toolbar(main, "Draw");
             Draw draw = main.mMenu.draw;
             Ui.Get<ToolStripButton>(draw, "tsb_rect").PerformClick();
             draw.tsb_fill.PerformClick();
@@ -132,7 +132,7 @@ namespace TexMaster.Tests
         public void ConnectedLinesEndWhenTheConnectionIsTurnedOff()
         {
             Canvas canvas = Ui.Open(main, dir, Image("a.png", ImageFormat.Png));
-            ((ToolStripButton)main.mMenu.Items["tsb_draw"]).PerformClick();
+            Ui.Toolbar(main, "Draw");
             Draw draw = main.mMenu.draw;
             main.palette.color = Color.Blue;
             draw.tsb_conn.PerformClick();
@@ -159,7 +159,7 @@ namespace TexMaster.Tests
         public void FreehandStrokeIsCommittedOnRelease()
         {
             Canvas canvas = Ui.Open(main, dir, Image("a.png", ImageFormat.Png));
-            main.mMenu.tsb_draw.PerformClick();
+            Ui.Toolbar(main, "Draw");
             Ui.Get<ToolStripButton>(main.mMenu.draw, "tsb_free").PerformClick();
             main.palette.color = Color.Lime;
 

@@ -65,7 +65,7 @@ namespace TexMaster.Tests
             // The main toolbar starts without the button the settings hid.
             MainForm main = new MainForm();
             Assert.False(main.mMenu.Items["tsb_kmean"].Available);
-            Assert.True(main.mMenu.tsb_work.Available);
+            Assert.True(main.mMenu.Items["tsb_workarea"].Available);
             main.Dispose();
         }
 

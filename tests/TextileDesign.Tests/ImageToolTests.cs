@@ -63,19 +63,14 @@ namespace TexMaster.Tests
 
         void Area(Canvas canvas, int x1, int y1, int x2, int y2, bool ellipse = false)
         {
-            main.mMenu.tsb_work.PerformClick();
+            Ui.Toolbar(main, "WorkArea");
             main.mMenu.work.wShape = ellipse ? WShape.ELLIPSE : WShape.RECT;
             Drag(canvas, x1, y1, x2, y2);
         }
 
-        void Tool(string key)
-        {
-            ((ToolStripButton)main.mMenu.Items["tsb_" + key.ToLower()]).PerformClick();
-        }
-
         void Freehand(Color color)
         {
-            main.mMenu.tsb_draw.PerformClick();
+            Ui.Toolbar(main, "Draw");
             Ui.Get<ToolStripButton>(main.mMenu.draw, "tsb_free").PerformClick();
             main.palette.color = color;
         }
@@ -131,7 +126,7 @@ namespace TexMaster.Tests
         {
             Canvas canvas = Open("four.png", Quadrants);
             Area(canvas, 0, 0, 60, 40);
-            Tool("Kmean");
+            Ui.Toolbar(main, "Kmean");
             Kmean kmean = main.mMenu.kmean;
             Assert.Same(main, kmean.Owner);
             Assert.Equal(6, Colours(kmean.pic_dst.ImageIpl));
@@ -153,7 +148,7 @@ namespace TexMaster.Tests
         {
             Canvas canvas = Open("four.png", Quadrants);
             Area(canvas, 0, 0, 40, 30);
-            Tool("Kmean");
+            Ui.Toolbar(main, "Kmean");
             Kmean kmean = main.mMenu.kmean;
             Ui.Get<TrackBar>(kmean, "trb_zoom").Value = 6;
             Assert.Equal(50, kmean.pic_dst.ImageIpl.Width);
@@ -170,11 +165,11 @@ namespace TexMaster.Tests
         public void KmeanAsksForAWorkAreaKeepsTheCornersOfAnEllipseAndCropsAgainOnReopening()
         {
             Canvas canvas = Open("four.png", Quadrants);
-            Assert.Equal("작업구역을 먼저 설정하세요.", Answer(DialogResult.OK, () => Tool("Kmean")));
+            Assert.Equal("작업구역을 먼저 설정하세요.", Answer(DialogResult.OK, () => Ui.Toolbar(main, "Kmean")));
             Assert.Null(main.mMenu.kmean);
 
             Area(canvas, 0, 0, 60, 40, true);
-            Tool("Kmean");
+            Ui.Toolbar(main, "Kmean");
             Kmean kmean = main.mMenu.kmean;
             Answer(DialogResult.Yes, () => Ui.Call(kmean, "btn_apply_Click", null, EventArgs.Empty));
             Assert.Equal(Red, canvas.dst.At<Vec4b>(1, 1));
@@ -184,7 +179,7 @@ namespace TexMaster.Tests
             Assert.False(kmean.Visible);
             Assert.False(kmean.IsDisposed);
             canvas.dst.Set(20, 30, Black);
-            Tool("Kmean");
+            Ui.Toolbar(main, "Kmean");
             Assert.Same(kmean, main.mMenu.kmean);
             Assert.Equal(Black, kmean.pic_dst.ImageIpl.At<Vec4b>(20, 30));
         }
@@ -196,7 +191,7 @@ namespace TexMaster.Tests
             Mat design = canvas.dst.Clone();
             Area(canvas, 0, 0, 40, 30);
             Freehand(Color.Lime);
-            Tool("Repeat");
+            Ui.Toolbar(main, "Repeat");
             AutoRepeat repeat = main.mMenu.repeat;
             Assert.True(repeat.btn_horizontal.Enabled && repeat.btn_vertical.Enabled);
 
@@ -218,7 +213,7 @@ namespace TexMaster.Tests
             Assert.True(Same(canvas.restore, canvas.dst));
             Assert.Equal(MainMode.DRAW, MainMenu.mode);
 
-            Tool("Repeat");
+            Ui.Toolbar(main, "Repeat");
             repeat.btn_horizontal.PerformClick();
             Assert.Equal("40", Ui.Get<Label>(repeat, "lbl_max_value").Text);
         }
@@ -228,7 +223,7 @@ namespace TexMaster.Tests
         {
             Canvas canvas = Open("block.png", (g, b) => g.FillRectangle(Brushes.Red, 10, 10, 10, 10));
             Freehand(Color.Lime);
-            Tool("Reverse");
+            Ui.Toolbar(main, "Reverse");
             Reflection reverse = main.mMenu.reverse;
             Ui.Call(reverse, "btn_run_Click", null, EventArgs.Empty);
             Assert.Equal(new OpenCvSharp.Size(30, 40), canvas.dst.Size());
@@ -244,7 +239,7 @@ namespace TexMaster.Tests
             Assert.True(Same(canvas.restore, canvas.dst));
 
             Mat design = canvas.dst.Clone();
-            Tool("Reverse");
+            Ui.Toolbar(main, "Reverse");
             Ui.Get<RadioButton>(reverse, "rdo_r_left").Checked = true;
             Ui.Call(reverse, "btn_run_Click", null, EventArgs.Empty);
             Assert.Equal(30, canvas.PictureBox1.Location.X);
@@ -258,7 +253,7 @@ namespace TexMaster.Tests
         public void ReflectionRoundsFractionalBoundsAndHandsAFullMirrorToMoveCopy()
         {
             Canvas canvas = Open("block.png", (g, b) => g.FillRectangle(Brushes.Red, 10, 10, 10, 10));
-            Tool("Reverse");
+            Ui.Toolbar(main, "Reverse");
             Reflection reverse = main.mMenu.reverse;
             main.mMenu.work.totalPath = new GraphicsPath();
             main.mMenu.work.totalPath.AddRectangle(new RectangleF(4, 6, 30.6f, 10.6f));
@@ -267,7 +262,7 @@ namespace TexMaster.Tests
             Assert.Equal(Red, canvas.dst.At<Vec4b>(12, 24));
             Assert.Equal(White, canvas.dst.At<Vec4b>(12, 30));
 
-            Tool("Reverse");
+            Ui.Toolbar(main, "Reverse");
             Ui.Get<RadioButton>(reverse, "rdo_image").Checked = true;
             Ui.Call(reverse, "btn_run_Click", null, EventArgs.Empty);
             Ui.Call(reverse, "btn_apply_Click", null, EventArgs.Empty);
@@ -288,7 +283,7 @@ namespace TexMaster.Tests
         public void SmoothByColourTakesTheSpurAndSpeckOffAJaggedEdge()
         {
             Canvas canvas = Open("jagged.png", Jagged);
-            Tool("Smooth");
+            Ui.Toolbar(main, "Smooth");
             Assert.Equal(MainMode.SMOOTH, MainMenu.mode);
             Smooth smooth = main.mMenu.smooth;
             Ui.Get<NumericUpDown>(smooth, "nud_bound").Value = 3;
@@ -308,7 +303,7 @@ namespace TexMaster.Tests
         {
             Canvas canvas = Open("jagged.png", Jagged);
             Area(canvas, 8, 8, 58, 38, true);
-            Tool("Smooth");
+            Ui.Toolbar(main, "Smooth");
             Smooth smooth = main.mMenu.smooth;
             Ui.Get<NumericUpDown>(smooth, "nud_bound").Value = 3;
 
@@ -337,7 +332,7 @@ namespace TexMaster.Tests
             Mat tile = canvas.dst[new Rect(0, 0, 20, 10)].Clone();
             Area(canvas, 0, 0, 20, 10);
             PenManager.gPenSize = 5;
-            Tool("Pattern");
+            Ui.Toolbar(main, "Pattern");
             Assert.Equal(MainMode.PATTERN, MainMenu.mode);
             PatternRepeat pattern = main.mMenu.pattern;
             Ui.Call(pattern, "btn_regular_Click", null, EventArgs.Empty);
@@ -370,7 +365,7 @@ namespace TexMaster.Tests
 
             // Reopened after a new work area, the preview and the brush show the new tile.
             Area(canvas, 20, 0, 30, 10);
-            Tool("Pattern");
+            Ui.Toolbar(main, "Pattern");
             Assert.Same(pattern, main.mMenu.pattern);
             Assert.Equal(10, Ui.Get<PictureBox>(pattern, "pic_one").BackgroundImage.Width);
             Drag(canvas, 33, 5, 45, 5);
@@ -383,7 +378,7 @@ namespace TexMaster.Tests
             Canvas canvas = Open("tile.png", (g, b) => { Tile(g, b); b.SetPixel(50, 5, Color.Black); });
             Area(canvas, 0, 0, 60, 40);
             PenManager.gPenSize = 9;
-            Tool("Pattern");
+            Ui.Toolbar(main, "Pattern");
             PatternRepeat pattern = main.mMenu.pattern;
             Ui.Call(pattern, "btn_regular_Click", null, EventArgs.Empty);
             PictureBox one = Ui.Get<PictureBox>(pattern, "pic_one");
@@ -409,7 +404,7 @@ namespace TexMaster.Tests
         public void GradientOpensPerCanvasAndHidesOnClose()
         {
             Canvas first = Open("a.png", (g, b) => { });
-            Tool("Gradient");
+            Ui.Toolbar(main, "Gradient");
             SpreadFill spread = main.mMenu.gradient;
             Assert.True(spread.Visible);
             Assert.Same(main, spread.Owner);
@@ -417,12 +412,12 @@ namespace TexMaster.Tests
 
             spread.Close();
             Assert.False(spread.Visible);
-            Tool("Gradient");
+            Ui.Toolbar(main, "Gradient");
             Assert.Same(spread, main.mMenu.gradient);
             Assert.True(spread.Visible);
 
             Open("b.png", (g, b) => { });
-            Tool("Gradient");
+            Ui.Toolbar(main, "Gradient");
             Assert.NotSame(spread, main.mMenu.gradient);
             Assert.Same(main.canvasList.Last(), main.mMenu.gradient.Tag);
         }

@@ -40,12 +40,20 @@ namespace TexMaster.Tests
         }
 
         /// <summary>
+        /// Presses the main toolbar's button of a key of the Menu section of Configuration.ini.
+        /// </summary>
+        public static void Toolbar(MainForm main, string key)
+        {
+            ((ToolStripButton)main.mMenu.Items["tsb_" + key.ToLower()]).PerformClick();
+        }
+
+        /// <summary>
         /// Runs the file manager of the main toolbar's 파일 button on a file of dir: its open,
         /// save or delete button (tsb_read, tsb_save, tsb_delete), then 실행.
         /// </summary>
         public static void RunFile(MainForm main, string dir, string button, string name)
         {
-            main.mMenu.tsb_file.PerformClick();
+            Ui.Toolbar(main, "File");
             FileManager files = main.mMenu.fileManager;
             Get<ToolStripButton>(files, button).PerformClick();
             typeof(FileManager).GetField("path", All).SetValue(files, dir + Path.DirectorySeparatorChar);

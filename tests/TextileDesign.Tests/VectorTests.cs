@@ -35,7 +35,7 @@ namespace TexMaster.Tests
             canvas.MdiParent = main;
             canvas.Show();
             main.currentCanvas = canvas;
-            main.mMenu.tsb_vector.PerformClick();
+            Ui.Toolbar(main, "Vector");
             vector = canvas.mVector;
         }
 
