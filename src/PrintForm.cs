@@ -43,6 +43,7 @@ namespace TexMaster
 
         private void pri_doc_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
         {
+            System.Drawing.Font font = new System.Drawing.Font("궁서", 20, System.Drawing.FontStyle.Regular);
             // One page per copy, each the canvas image fitted into the margins.
             Image image = mCanvas.PictureBox1.Image;
             float scale = Math.Min((float)e.MarginBounds.Width / image.Width, (float)e.MarginBounds.Height / image.Height);

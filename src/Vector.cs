@@ -75,7 +75,7 @@ namespace TexMaster
         /// </summary>
         public List<VectorData> dataList;
         /// <summary>
-        /// 벡터 그리기, vecList에 Do&Undo 횟수 저장하는 인덱스값 기본값은 -1
+        /// 벡터 그리기, dataList에 Do&Undo 횟수 저장하는 인덱스값 기본값은 -1
         /// </summary>
         public int doIdx;
         /// <summary>
