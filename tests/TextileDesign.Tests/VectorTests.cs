@@ -144,6 +144,30 @@ namespace TexMaster.Tests
             f.Controls.OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
         }
 
+        /// <summary>
+        /// Types a text placed by a click at x, y and commits it with a click elsewhere.
+        /// </summary>
+        void Type(int x, int y, string text)
+        {
+            Tool("tsb_text");
+            Click(x, y);
+            vector.richTextBox.Text = text;
+            Click(300, 400);
+        }
+
+        /// <summary>
+        /// Saves the drawing through the Save button's file dialog as the given type; the dialogs
+        /// that follow answer with the file alone.
+        /// </summary>
+        void Save(string file, int type)
+        {
+            // Mono's file dialogs open in the folder any program of this user used last; one since
+            // removed makes them refuse to save, so they start in the test's folder.
+            typeof(Form).Assembly.GetType("System.Windows.Forms.MWFConfig")?.GetMethod("SetValue").Invoke(null, new object[] { "FileDialog", "LastFolder", root });
+            Answer(f => FileDialog(f, file, answered.Count == 1 ? type : -1));
+            Ui.Get<ToolStripButton>(vector, "tsb_save").PerformClick();
+        }
+
         static double Area(GraphicsPath path)
         {
             double area = 0;
@@ -341,21 +365,14 @@ namespace TexMaster.Tests
             Rect(100, 100, 200, 150);
             Tool("tsb_ellipse");
             Drag(300, 100, 400, 200);
-            Tool("tsb_text");
-            Click(100, 300);
-            vector.richTextBox.Text = "Hi";
-            Click(300, 400);
+            Type(100, 300, "Hi");
             Click(150, 125);
             Palette.gColor = Color.Blue;
             Button("btn_solid_apply");
             Assert.Equal(Color.Blue.ToArgb(), Pixel(150, 125).ToArgb());
             RectangleF ellipse = Bounds(1);
 
-            // Mono's file dialogs open in the folder any program of this user used last; one since
-            // removed makes them refuse to save, so they start in the test's folder.
-            typeof(Form).Assembly.GetType("System.Windows.Forms.MWFConfig")?.GetMethod("SetValue").Invoke(null, new object[] { "FileDialog", "LastFolder", root });
-            Answer(f => FileDialog(f, file, answered.Count == 1 ? 4 : -1));
-            Ui.Get<ToolStripButton>(vector, "tsb_save").PerformClick();
+            Save(file, 4);
             // Loaded over a larger selection, which goes with the shapes it held.
             Rect(300, 300, 350, 350);
             Key(Keys.Control | Keys.A);
@@ -375,16 +392,11 @@ namespace TexMaster.Tests
         public void TextSavedInATxmShowsAfterLoading()
         {
             string file = Path.Combine(root, "text.txm");
-            Tool("tsb_text");
-            Click(100, 300);
-            vector.richTextBox.Text = "Hi";
-            Click(300, 400);
+            Type(100, 300, "Hi");
             Func<int> shown = () => Enumerable.Range(90, 60).Sum(x => Enumerable.Range(260, 45).Count(y => Pixel(x, y).A > 0));
             int typed = shown();
 
-            typeof(Form).Assembly.GetType("System.Windows.Forms.MWFConfig")?.GetMethod("SetValue").Invoke(null, new object[] { "FileDialog", "LastFolder", root });
-            Answer(f => FileDialog(f, file, answered.Count == 1 ? 3 : -1));
-            Ui.Get<ToolStripButton>(vector, "tsb_save").PerformClick();
+            Save(file, 3);
             Ui.Get<ToolStripButton>(vector, "tsb_load").PerformClick();
             Assert.Equal("Hi", vector.dataList[0].str);
             Assert.True(typed > 0);
@@ -395,10 +407,7 @@ namespace TexMaster.Tests
         public void TextIsTypedEditedAndRefitsToItsFont()
         {
             RichTextBox box = vector.richTextBox;
-            Tool("tsb_text");
-            Click(100, 100);
-            box.Text = "Hi";
-            Click(300, 300);
+            Type(100, 100, "Hi");
             Assert.True(vector.dataList[0].isString);
 
             Mouse("MouseDown", 105, 95);
