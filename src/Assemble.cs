@@ -342,7 +342,7 @@ namespace TexMaster
             assemPoints = new PointF[4];
             // Clearing totalPath means a new work area must be drawn before the next paste.
             mMenu.work.totalPath = null;
-            btn_add.Enabled = false;
+            btn_add.Enabled = btn_modify.Enabled = btn_warp.Enabled = false;
 
             mCanvas.PictureBox1.Refresh();
             mCanvas.drawing = false;

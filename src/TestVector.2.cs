@@ -866,9 +866,6 @@ namespace TexMaster
         private void rtb_text_TextChanged(object sender, EventArgs e)
         {
             currentData.str = richTextBox.Text;
-            // Carriage returns become CR LF for measuring the base line, then line feeds are
-            // removed so the stored string keeps only the carriage returns.
-            currentData.str = currentData.str.Replace("\r", "\r\n");
             if (!currentData.isPathText)
             {
                 // A new text starts at the click point; with a selection it starts at the first
@@ -878,7 +875,6 @@ namespace TexMaster
                 else
                     currentData.path = (GraphicsPath)GetBaseLine(currentData.str, currentData.font, dataList[selPathIndex[0]].path.PathPoints[0]).Clone();
             }
-            currentData.str = currentData.str.Replace("\n", "");
 
             // Setting drawing lets the paint handler show the text preview.
             drawing = true;

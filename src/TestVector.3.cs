@@ -27,12 +27,12 @@ namespace TexMaster
         /// <returns></returns>
         private GraphicsPath GetBaseLine(string str, Font font, PointF start)
         {
-            // Each line of text separated by '\r' gets its own horizontal segment, and all
+            // Each line of text separated by '\n' gets its own horizontal segment, and all
             // segments are collected into one path that DrawTextOnPath later follows.
             Graphics gr = pictureBox1.CreateGraphics();
 
             GraphicsPath gp_total = new GraphicsPath();
-            string[] str_split = str.Split('\r');
+            string[] str_split = str.Split('\n');
             for (int i = 0; i < str_split.Length; i++)
             {
                 GraphicsPath gp = new GraphicsPath();

@@ -105,6 +105,7 @@ namespace TexMaster.Tests
             Drag(5, 5, 35, 25);
             Button add = Ui.Get<Button>(assemble, "btn_add");
             Assert.True(add.Enabled);
+            Click(assemble, "btn_add_Click");
             OpenAssemble();
             Click(assemble, "btn_point_Click");
             // 0 and 2 span the block's top edge, 1 and 3 the same length 50 pixels right and 30 down.
@@ -120,7 +121,7 @@ namespace TexMaster.Tests
             Assert.Equal(2, canvas.matList.Count);
             Assert.Equal(Red, canvas.restore.At<Vec4b>(45, 70));
             Assert.Null(main.mMenu.work.totalPath);
-            Assert.False(add.Enabled);
+            Assert.False(add.Enabled || assemble.btn_modify.Enabled || assemble.btn_warp.Enabled);
         }
 
         [Fact]

@@ -365,7 +365,8 @@ namespace TexMaster.Tests
             Rect(100, 100, 200, 150);
             Tool("tsb_ellipse");
             Drag(300, 100, 400, 200);
-            Type(100, 300, "Hi");
+            Type(100, 300, "Hi\nyou");
+            PointF[] typed = vector.dataList[2].path.PathPoints;
             Click(150, 125);
             Palette.gColor = Color.Blue;
             Button("btn_solid_apply");
@@ -379,8 +380,8 @@ namespace TexMaster.Tests
             Ui.Get<ToolStripButton>(vector, "tsb_load").PerformClick();
 
             Assert.Equal(3, vector.dataList.Count);
-            Assert.Equal("Hi", vector.dataList[2].str);
-            Assert.Equal(new PointF(100, 300), vector.dataList[2].path.PathPoints[0]);
+            Assert.Equal("Hi\nyou", vector.dataList[2].str);
+            Assert.Equal(typed, vector.dataList[2].path.PathPoints);
             Assert.Equal(new RectangleF(100, 100, 100, 50), Bounds(0));
             Assert.Equal(ellipse.X, Bounds(1).X, 1);
             Assert.Equal(ellipse.Width, Bounds(1).Width, 1);
@@ -392,13 +393,13 @@ namespace TexMaster.Tests
         public void TextSavedInATxmShowsAfterLoading()
         {
             string file = Path.Combine(root, "text.txm");
-            Type(100, 300, "Hi");
-            Func<int> shown = () => Enumerable.Range(90, 60).Sum(x => Enumerable.Range(260, 45).Count(y => Pixel(x, y).A > 0));
+            Type(100, 300, "Hi\nyou");
+            Func<int> shown = () => Enumerable.Range(90, 60).Sum(x => Enumerable.Range(260, 80).Count(y => Pixel(x, y).A > 0));
             int typed = shown();
 
             Save(file, 3);
             Ui.Get<ToolStripButton>(vector, "tsb_load").PerformClick();
-            Assert.Equal("Hi", vector.dataList[0].str);
+            Assert.Equal("Hi\nyou", vector.dataList[0].str);
             Assert.True(typed > 0);
             Assert.Equal(typed, shown());
         }
@@ -414,10 +415,15 @@ namespace TexMaster.Tests
             Mouse("MouseUp", 105, 95);
             Mouse("MouseDoubleClick", 105, 95, 2);
             Assert.True(box.Visible);
-            box.Text = "Hi there";
+            box.Text = "Hi\nthere";
             Click(300, 300);
             Assert.Single(vector.dataList);
-            Assert.Equal("Hi there", vector.dataList[0].str);
+            Assert.Equal("Hi\nthere", vector.dataList[0].str);
+            // Both lines show again on the next edit.
+            Click(105, 95);
+            Mouse("MouseDoubleClick", 105, 95, 2);
+            Assert.Equal("Hi\nthere", box.Text);
+            Click(300, 300);
             Assert.Equal(Color.Transparent.ToArgb(), ((SolidBrush)vector.currentData.brush).Color.ToArgb());
 
             float width = Bounds(0).Width;
