@@ -65,10 +65,7 @@ namespace TexMaster.Tests
 
         void Drag(int x0, int y0, int x1, int y1)
         {
-            Mouse("Down", x0, y0);
-            Mouse("Move", (x0 + x1) / 2, (y0 + y1) / 2);
-            Mouse("Move", x1, y1);
-            Mouse("Up", x1, y1);
+            Ui.Drag(canvas, x0, y0, x1, y1);
         }
 
         int Dark(Rect r)

@@ -54,18 +54,11 @@ namespace TexMaster.Tests
             return Ui.Open(main, dir, name);
         }
 
-        static void Drag(Canvas canvas, int x1, int y1, int x2, int y2)
-        {
-            Ui.Mouse(canvas, "Down", x1, y1);
-            Ui.Mouse(canvas, "Move", x2, y2);
-            Ui.Mouse(canvas, "Up", x2, y2);
-        }
-
         void Area(Canvas canvas, int x1, int y1, int x2, int y2, bool ellipse = false)
         {
             Ui.Toolbar(main, "WorkArea");
             main.mMenu.work.wShape = ellipse ? WShape.ELLIPSE : WShape.RECT;
-            Drag(canvas, x1, y1, x2, y2);
+            Ui.Drag(canvas, x1, y1, x2, y2);
         }
 
         void Freehand(Color color)
@@ -201,7 +194,7 @@ namespace TexMaster.Tests
             Assert.True(Same(design, canvas.restore));
 
             // (3..8, 5) on the copy at the top left is (23..28, 20) of the tile.
-            Drag(canvas, 3, 5, 8, 5);
+            Ui.Drag(canvas, 3, 5, 8, 5);
             Assert.Equal(Green, canvas.dst.At<Vec4b>(35, 45));
             Assert.Equal(Green, canvas.restore.At<Vec4b>(20, 25));
 
@@ -228,7 +221,7 @@ namespace TexMaster.Tests
             Ui.Call(reverse, "btn_run_Click", null, EventArgs.Empty);
             Assert.Equal(new OpenCvSharp.Size(30, 40), canvas.dst.Size());
 
-            Drag(canvas, 2, 35, 6, 35);
+            Ui.Drag(canvas, 2, 35, 6, 35);
             Assert.Equal(Green, reverse.flipPic.ImageIpl.At<Vec4b>(35, 25));
 
             Ui.Call(reverse, "btn_apply_Click", null, EventArgs.Empty);
@@ -337,14 +330,14 @@ namespace TexMaster.Tests
             PatternRepeat pattern = main.mMenu.pattern;
             Ui.Call(pattern, "btn_regular_Click", null, EventArgs.Empty);
 
-            Drag(canvas, 33, 25, 45, 25);
+            Ui.Drag(canvas, 33, 25, 45, 25);
             for (int x = 36; x <= 44; x++)
                 Assert.Equal(tile.At<Vec4b>((25 + 5) % 10, (x + 13) % 20), canvas.dst.At<Vec4b>(25, x));
             Assert.Equal(White, canvas.dst.At<Vec4b>(35, 40));
             Assert.Equal(2, canvas.matList.Count);
 
             // A second stroke joins nothing to the first.
-            Drag(canvas, 5, 35, 8, 35);
+            Ui.Drag(canvas, 5, 35, 8, 35);
             Assert.Equal(White, canvas.dst.At<Vec4b>(30, 25));
 
             // Picking the position paints nothing, at a tile edge too, and keeps the tile whole.
@@ -368,7 +361,7 @@ namespace TexMaster.Tests
             Ui.Toolbar(main, "Pattern");
             Assert.Same(pattern, main.mMenu.pattern);
             Assert.Equal(10, Ui.Get<PictureBox>(pattern, "pic_one").BackgroundImage.Width);
-            Drag(canvas, 33, 5, 45, 5);
+            Ui.Drag(canvas, 33, 5, 45, 5);
             Assert.Equal(new OpenCvSharp.Size(10, 10), pattern.dregular.Size());
         }
 
@@ -391,11 +384,11 @@ namespace TexMaster.Tests
             Ui.Call(pattern, "btn_irregular_Click", null, EventArgs.Empty);
             Assert.Equal(5, pattern.colList.Count);
             Assert.Contains(Color.Black.ToArgb(), pattern.colList);
-            Drag(canvas, 50, 30, 59, 39);
+            Ui.Drag(canvas, 50, 30, 59, 39);
             Assert.Equal(2, canvas.matList.Count);
 
             Ui.Call(pattern, "btn_spray_Click", null, EventArgs.Empty);
-            Drag(canvas, 40, 30, 59, 39);
+            Ui.Drag(canvas, 40, 30, 59, 39);
             Assert.Equal(3, canvas.matList.Count);
             Assert.Null(canvas.direction);
         }

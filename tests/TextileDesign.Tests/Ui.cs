@@ -82,6 +82,17 @@ namespace TexMaster.Tests
             Call(canvas, "pictureBox1_Mouse" + what, canvas.PictureBox1, new MouseEventArgs(button, 1, x, y, 0));
         }
 
+        /// <summary>
+        /// Presses at the first point, moves through the midpoint to the second and lets go there.
+        /// </summary>
+        public static void Drag(Canvas canvas, int x1, int y1, int x2, int y2)
+        {
+            Mouse(canvas, "Down", x1, y1);
+            Mouse(canvas, "Move", (x1 + x2) / 2, (y1 + y2) / 2);
+            Mouse(canvas, "Move", x2, y2);
+            Mouse(canvas, "Up", x2, y2);
+        }
+
         public static void DisposeForms()
         {
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
