@@ -339,7 +339,7 @@ namespace TexMaster
         }
 
         /// <summary>
-        /// After the plain layout, the bands above and below the centre row (height repRectY) are
+        /// After the plain layout, the bands above and below the centre row (repRectY high above, the rest below) are
         /// rolled left by inter, wrapping at repSrc.Width. Each band repeats every W across exactly
         /// 2W, so the wrap stays continuous. Copies read from the tmp clone so no source pixel is
         /// overwritten before it is read. For example, W=200 at 1/4 gives inter=50: tmp column 50
@@ -391,15 +391,15 @@ namespace TexMaster
 
 
             //이동구간 옮기기
-            repSrc[new Rect(0, repSrc.Height - repRectY, repSrc.Width - inter, repRectY)] = tmp[new Rect(inter, repSrc.Height - repRectY, repSrc.Width - inter, repRectY)];
+            repSrc[new Rect(0, repRectY + work.Rows, repSrc.Width - inter, repSrc.Height - repRectY - work.Rows)] = tmp[new Rect(inter, repRectY + work.Rows, repSrc.Width - inter, repSrc.Height - repRectY - work.Rows)];
             // The first inter columns of tmp wrap around to the right end of the band.
-            repSrc[new Rect(repSrc.Width - inter, repSrc.Height - repRectY, inter, repRectY)] = tmp[new Rect(0, repSrc.Height - repRectY, inter, repRectY)];
+            repSrc[new Rect(repSrc.Width - inter, repRectY + work.Rows, inter, repSrc.Height - repRectY - work.Rows)] = tmp[new Rect(0, repRectY + work.Rows, inter, repSrc.Height - repRectY - work.Rows)];
 
         }
 
         /// <summary>
         /// Same as SetHorzRepeat turned on its side. The columns left and right of the centre
-        /// (width repRectX) are rolled up by inter rows, wrapping at repSrc.Height, and read from
+        /// (repRectX wide on the left, the rest on the right) are rolled up by inter rows, wrapping at repSrc.Height, and read from
         /// the tmp clone.
         /// </summary>
         private void SetVertRepeat(Mat work, int repRectX, int repRectY, int inter)
@@ -449,9 +449,9 @@ namespace TexMaster
 
 
             //이동구간 옮기기
-            repSrc[new Rect(repSrc.Width - repRectX, 0, repRectX, repSrc.Height - inter)] = tmp[new Rect(repSrc.Width - repRectX, inter, repRectX, repSrc.Height - inter)];
+            repSrc[new Rect(repRectX + work.Cols, 0, repSrc.Width - repRectX - work.Cols, repSrc.Height - inter)] = tmp[new Rect(repRectX + work.Cols, inter, repSrc.Width - repRectX - work.Cols, repSrc.Height - inter)];
             // The top inter rows of tmp wrap around to the bottom of the column.
-            repSrc[new Rect(repSrc.Width - repRectX, repSrc.Height - inter, repRectX, inter)] = tmp[new Rect(repSrc.Width - repRectX, 0, repRectX, inter)];
+            repSrc[new Rect(repRectX + work.Cols, repSrc.Height - inter, repSrc.Width - repRectX - work.Cols, inter)] = tmp[new Rect(repRectX + work.Cols, 0, repSrc.Width - repRectX - work.Cols, inter)];
 
         }
 

@@ -212,6 +212,21 @@ namespace TexMaster.Tests
         }
 
         [Fact]
+        public void HorizontalRepeatShiftsTheWholeBandUnderATileOfOddHeight()
+        {
+            // A stripe down the whole design makes every row of the tile alike.
+            Canvas canvas = Open("stripe.png", (g, b) => g.FillRectangle(Brushes.Red, 10, 0, 10, 40));
+            Area(canvas, 0, 0, 40, 31);
+            Ui.Toolbar(main, "Repeat");
+            main.mMenu.repeat.btn_horizontal.PerformClick();
+
+            // The tile takes rows 15 to 45; the band under it, rows 46 to 61, is shifted alike.
+            Assert.Equal(new OpenCvSharp.Size(80, 62), canvas.dst.Size());
+            Assert.True(Same(canvas.dst.Row(46), canvas.dst.Row(61)));
+            Assert.False(Same(canvas.dst.Row(46), canvas.dst.Row(30)));
+        }
+
+        [Fact]
         public void ReflectionMirrorsAHalfWithItsStrokesAndCancelRestoresTheDesign()
         {
             Canvas canvas = Open("block.png", (g, b) => g.FillRectangle(Brushes.Red, 10, 10, 10, 10));
