@@ -47,9 +47,9 @@ namespace TexMaster
         {
             Init();
             this.Height = pnl_menu.Height + 38;
-            // A null field opens a new window; otherwise the window is closed and the field
-            // cleared.
-            if(fabric3D==null)
+            // A null field or a closed window opens a new window; otherwise the window is closed
+            // and the field cleared.
+            if(fabric3D==null || fabric3D.IsDisposed)
             {
                 fabric3D = new Fabric3D();
                 fabric3D.Show();
@@ -81,7 +81,7 @@ namespace TexMaster
         {
             Init();
             this.Height = pnl_menu.Height + 38;
-            if(fileManager==null)
+            if(fileManager==null || !fileManager.Visible)
             {
                 fileManager = new FileManager((MainForm)Owner);
                 fileManager.Show();

@@ -443,6 +443,16 @@ namespace TexMaster.Tests
             Assert.True(files.Visible);
             Click(menu, "btn_file_Click");
             Assert.False(files.Visible);
+
+            // A window closed by its own close box opens again on the first click.
+            Click(menu, "btn_fabric_Click");
+            Application.OpenForms.OfType<Fabric3D>().Single().Close();
+            Click(menu, "btn_fabric_Click");
+            Assert.Single(Application.OpenForms.OfType<Fabric3D>());
+            Click(menu, "btn_file_Click");
+            Ui.Get<FileManager>(menu, "fileManager").Close();
+            Click(menu, "btn_file_Click");
+            Assert.True(Ui.Get<FileManager>(menu, "fileManager").Visible);
         }
     }
 }
