@@ -52,10 +52,14 @@ namespace TexMaster
                 // Scalar takes channels in B, G, R, A order to match the Mat made by
                 // BitmapConverter. Blue (A=255, R=0, G=0, B=255) gives Scalar(255, 0, 0, 255).
                 Scalar color = new Scalar(temp.B, temp.G, temp.R, temp.A);
-                g.FillPath(new SolidBrush(temp), workPath);
+                using (SolidBrush brush = new SolidBrush(temp))
+                    g.FillPath(brush, workPath);
+                g.Dispose();
                 Mat workMat = BitmapConverter.ToMat(workbmp);
+                workbmp.Dispose();
                 Cv2.CvtColor(workMat, returnMat, ColorConversionCodes.BGR2HSV);
                 Cv2.InRange(workMat, color, color, returnMat);
+                workMat.Dispose();
             }
 
             return returnMat;
@@ -95,6 +99,7 @@ namespace TexMaster
         {
             if (GetWorkMat(totalMat, workPath) == null) return;
             Mat selectMat = GetWorkMat(totalMat, workPath).Clone();
+            lastList = new List<int>(colList);
             colList.Clear();
             for (int i = 0; i < selectMat.Height - 1; i++)
             {
@@ -106,7 +111,6 @@ namespace TexMaster
                     }
                 }
             }
-            lastList = colList;
             parentPanel.Controls.Clear();
             for (int i = 0; i < colList.Count; i++)
             {
@@ -126,14 +130,14 @@ namespace TexMaster
 
         public void SelectClear(Panel parentPanel)
         {
+            lastList = new List<int>(colList);
             colList.Clear();
-            lastList = colList;
             parentPanel.Controls.Clear();
         }
 
         public void SelectRestore(Panel parentPanel)
         {
-            colList = lastList;
+            colList = new List<int>(lastList);
             parentPanel.Controls.Clear();
             for (int i = 0; i < colList.Count; i++)
             {
@@ -184,34 +188,41 @@ namespace TexMaster
         }
 
         /// <summary>
-        /// Only the middle button acts. e.Y and e.X index row and column, so the mouse position is
-        /// used directly as a pixel position in the mat.
+        /// Only the middle button acts. The mouse position is a pixel of the whole image, so it is
+        /// moved by the work area's corner to index the cropped mat.
         /// </summary>
         public void MouseDown(Mat totalMat, GraphicsPath workPath, Panel parentPanel, MouseEventArgs e)
         {
             Mat mat = GetWorkMat(totalMat, workPath);
+            System.Drawing.Point p = e.Location;
+            if (workPath != null)
+            {
+                Rectangle workRectangle = Rectangle.Round(workPath.GetBounds());
+                p.Offset(-workRectangle.X, -workRectangle.Y);
+            }
             if (e.Button == MouseButtons.Middle)
             {
                 if (isSelect)
                 {
+                    if (p.X < 0 || p.Y < 0 || p.X >= mat.Width || p.Y >= mat.Height) return;
                     if (!isDelete)
                     {
                         // Adds check Contains first, so colList holds each colour at most once and
                         // Remove drops the only copy.
-                        if (colList.Contains(mat.At<int>(e.Y, e.X))) return;
+                        if (colList.Contains(mat.At<int>(p.Y, p.X))) return;
                         Panel pan = new Panel();
                         pan.Click += PanelClick;
                         pan.Width = 17;
                         pan.Height = 17;
-                        pan.BackColor = Color.FromArgb(mat.At<int>(e.Y, e.X));
-                        colList.Add(mat.At<int>(e.Y, e.X));
+                        pan.BackColor = Color.FromArgb(mat.At<int>(p.Y, p.X));
+                        colList.Add(mat.At<int>(p.Y, p.X));
                         pan.BorderStyle = BorderStyle.FixedSingle;
                         parentPanel.Controls.Add(pan);
                     }
                     else
                     {
-                        if (!colList.Contains(mat.At<int>(e.Y, e.X))) return;
-                        colList.Remove(mat.At<int>(e.Y, e.X));
+                        if (!colList.Contains(mat.At<int>(p.Y, p.X))) return;
+                        colList.Remove(mat.At<int>(p.Y, p.X));
                         // Swatches are not tracked per colour, so a removal rebuilds them all from
                         // colList.
                         parentPanel.Controls.Clear();
@@ -264,6 +275,7 @@ namespace TexMaster
                     int dragH = Math.Abs(end.Y - start.Y);
 
                     Rectangle dragRect = new Rectangle(dragX, dragY, dragW, dragH);
+                    dragRect.Intersect(new Rectangle(0, 0, totalMat.Width, totalMat.Height));
                     // The box reads totalMat directly, using the same mouse-to-pixel mapping as
                     // single clicks.
                     for (int y = dragRect.Top; y < dragRect.Top + dragRect.Height - 1; y++)
