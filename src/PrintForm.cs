@@ -14,6 +14,7 @@ namespace TexMaster
             InitializeComponent();
             mCanvas = canvas;
             pri_setting = new PrintDialog();
+            pri_setting.UseEXDialog = true;
             lbl_printer.Text = pri_setting.PrinterSettings.PrinterName;
             // The handler is already attached, so this runs cmb_format_SelectedIndexChanged and
             // disables the colour-chip panel for Image.
@@ -24,6 +25,7 @@ namespace TexMaster
         {
             InitializeComponent();
             pri_setting = new PrintDialog();
+            pri_setting.UseEXDialog = true;
             lbl_printer.Text = pri_setting.PrinterSettings.PrinterName;
             cmb_format.SelectedIndex = 0;            
         }
