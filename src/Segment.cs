@@ -129,7 +129,7 @@ namespace TexMaster
         {
             if (sWhole)
             {
-                Rectangle rect = new Rectangle(sStart.X, sStart.Y, Math.Abs(sEnd.X - sStart.X), Math.Abs(sEnd.Y - sStart.Y));
+                Rectangle rect = new Rectangle(Math.Min(sStart.X, sEnd.X), Math.Min(sStart.Y, sEnd.Y), Math.Abs(sEnd.X - sStart.X), Math.Abs(sEnd.Y - sStart.Y));
                 gr.FillRectangle(sBrush, rect);
             }
             else
