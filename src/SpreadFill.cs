@@ -24,8 +24,11 @@ namespace TexMaster
         {
             // Cancelling keeps the form from being disposed, so this same instance and its
             // controls can be shown again later; showing a disposed form would throw.
-            e.Cancel = true;
-            this.Hide();
+            if (e.CloseReason == CloseReason.UserClosing)
+            {
+                e.Cancel = true;
+                this.Hide();
+            }
         }
 
         private System.ComponentModel.IContainer components = null;
