@@ -100,10 +100,10 @@ namespace TexMaster
 			int sX = e.Bounds.X + 5;
 			int sY = e.Bounds.Y + e.Bounds.Height / 2;
 			int width = e.Bounds.Width - 10;
-			// Previews use a fixed 8-pixel cell and 4-pixel half-height. These are written into
-			// the same fields the Line2 spin boxes set.
-			hori = 8;
-			vert = 4;
+			// Previews use a fixed 8-pixel cell and 4-pixel half-height. These are locals that
+			// hide the fields the Line2 spin boxes set.
+			int hori = 8;
+			int vert = 4;
 			e.Graphics.SmoothingMode = SmoothingMode.AntiAlias;
 			e.Graphics.FillRectangle(new SolidBrush(Color.White), bounds);
 			Pen pen = new Pen(Color.Black, 2f);
@@ -202,9 +202,10 @@ namespace TexMaster
 			int step = (int)Math.Sqrt(Math.Pow(x1 + x2, 2) + Math.Pow(y1 + y2, 2));
 			OpenCvSharp.Point old = start;
 			OpenCvSharp.Point now;
-			// This runs for every style, so penSize * hori must reach 1 (after ZigZag halves hori)
-			// or it divides by zero, even for a solid line.
-			int n = diff / (int)Math.Sqrt(x1 * x1 + y1 * y1);
+			// Number of whole dot lengths in the segment. It is 0 when penSize * hori (after ZigZag
+			// halves hori) is under 1.
+			int n = (int)Math.Sqrt(x1 * x1 + y1 * y1);
+			n = n > 0 ? diff / n : 0;
 			switch (idx)
 			{
 				case 0:
@@ -223,10 +224,9 @@ namespace TexMaster
 					}
 					break;
 				case 1:
-					for (int j = 0; j < diff / step; j++)
+					for (int j = 0; j < n; j++)
 					{
-						// This cuts the run short when n equals diff / step, as with vert 0; the
-						// last stitch is then dropped.
+						// This stops the run one pass before n, so the last stitch is dropped.
 						if (j == n - 1)	break;
 						now = new OpenCvSharp.Point((old.X + x1), (old.Y - y1));
 						int _x2 = (int)(mCanvas.penSize * vert * Math.Sin(angle * Math.PI / 180));

@@ -181,6 +181,8 @@ namespace TexMaster.Tests
             stitch.cmb_line1.SelectedIndex = 4;
             stitch.cmb_line2.SelectedIndex = 4;
             stitch.cmb_line3.SelectedIndex = 5;
+            // A dot of 0 leaves the solid line as it is.
+            stitch.nud_dot1.Value = 0;
 
             Drag(10, 40, 110, 40);
 
