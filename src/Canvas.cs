@@ -479,7 +479,7 @@ namespace TexMaster
             {
                 // Stamp mode: the stamp is burned into a copy of the latest history image, centred
                 // on the cursor, and committed at once. Clearing currentBmp makes the next press
-                // draw normally. The rectangle must lie wholly inside dst. currentMat acts as the
+                // draw normally. Only the part of the rectangle inside dst is drawn. currentMat acts as the
                 // mask, so only its non-zero pixels take the pen colour.
                 dst = LastList(matList).Clone();
                 var tmpPoint = new System.Drawing.Point(
@@ -488,7 +488,10 @@ namespace TexMaster
                 // Mats from ToMat keep channels in B, G, R, A order, so the pen colour is built in
                 // that order.
                 var tmpColor = new Scalar(PenManager.gPenColor.B, PenManager.gPenColor.G, PenManager.gPenColor.R, PenManager.gPenColor.A);
-                dst[new Rect(tmpPoint.X, tmpPoint.Y, mDraw.currentBmp.Width, mDraw.currentBmp.Height)].SetTo(tmpColor, mDraw.currentMat);
+                var tmpRect = new Rect(tmpPoint.X, tmpPoint.Y, mDraw.currentBmp.Width, mDraw.currentBmp.Height);
+                var clipRect = tmpRect.Intersect(new Rect(0, 0, dst.Width, dst.Height));
+                if (clipRect.Width > 0 && clipRect.Height > 0)
+                    dst[clipRect].SetTo(tmpColor, mDraw.currentMat[new Rect(clipRect.X - tmpRect.X, clipRect.Y - tmpRect.Y, clipRect.Width, clipRect.Height)]);
                 matList.Add(dst);
                 PictureBox1.Image = dst.ToBitmap();
                 mDraw.currentBmp = null;
@@ -633,7 +636,13 @@ namespace TexMaster
 
             end = new OpenCvSharp.Point(e.X, e.Y);
 
+            var oldImage = PictureBox1.Image;
+            var oldDst = dst;
             DrawShape(e, ref src, ref dst, matList);
+            if (oldDst != null && !ReferenceEquals(oldDst, dst) && !ReferenceEquals(oldDst, src) && !matList.Exists(m => ReferenceEquals(m, oldDst)))
+                oldDst.Dispose();
+            if (oldImage != null && !ReferenceEquals(oldImage, PictureBox1.Image))
+                oldImage.Dispose();
         }
         private void bitmap_MouseUp(object sender, MouseEventArgs e, ref Mat src, ref Mat dst, List<Mat> matList)
         {
@@ -907,11 +916,11 @@ namespace TexMaster
                 return new OpenCvSharp.Rect(start.X, end.Y, Math.Abs(end.Y - start.Y), Math.Abs(end.Y - start.Y));
             else if (end.X - start.X < 0 && end.Y - start.Y > 0)
             {
-                if (end.X >= end.Y)
+                if (Math.Abs(end.Y - start.Y) >= Math.Abs(end.X - start.X))
                     return new OpenCvSharp.Rect(end.X, start.Y, Math.Abs(end.Y - start.Y), Math.Abs(end.Y - start.Y));
                 return new OpenCvSharp.Rect(end.X, start.Y, Math.Abs(end.X - start.X), Math.Abs(end.X - start.X));
             }
-            if (end.X >= end.Y)
+            if (Math.Abs(end.X - start.X) >= Math.Abs(end.Y - start.Y))
                 return new OpenCvSharp.Rect(end.X, start.Y - (start.X - end.X), Math.Abs(end.X - start.X), Math.Abs(end.X - start.X));
             return new OpenCvSharp.Rect(start.X - (start.Y - end.Y), end.Y, Math.Abs(end.Y - start.Y), Math.Abs(end.Y - start.Y));
         }
@@ -937,7 +946,7 @@ namespace TexMaster
             else if (endX - startX < 0 && endY - startY > 0)
             {
                 //사각형을 세로로 넓히고 정사각형으로 만드는 경우
-                if (endX >= endY)
+                if (Math.Abs(endY - startY) >= Math.Abs(endX - startX))
                     rect = new System.Drawing.Rectangle(endX, startY, Math.Abs(endY - startY), Math.Abs(endY - startY));
                 //사각형을 가로로 넓히고 정사각형으로 만드는 경우
                 else
@@ -947,7 +956,7 @@ namespace TexMaster
             else
             {
                 //사각형을 세로로 좁히고 정사각형으로 만드는 경우
-                if (endX >= endY)
+                if (Math.Abs(endX - startX) >= Math.Abs(endY - startY))
                     rect = new System.Drawing.Rectangle(endX, startY - (startX - endX), Math.Abs(endX - startX), Math.Abs(endX - startX));
                 //사각형을 가로로 좁히고 정사각형으로 만드는 경우
                 else

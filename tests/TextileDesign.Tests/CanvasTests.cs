@@ -126,6 +126,13 @@ namespace TexMaster.Tests
             Assert.Equal(new Vec4b(255, 0, 0, 255), canvas.dst.At<Vec4b>(25, 45));
             Assert.Equal(new Vec4b(255, 0, 0, 255), canvas.restore.At<Vec4b>(25, 45));
             Assert.Equal(new Vec4b(255, 255, 255, 255), canvas.dst.At<Vec4b>(35, 45));
+
+            // A square dragged to the lower left takes its side from the longer drag, 10 across.
+            Ui.Get<ToolStripButton>(draw, "tsb_square").PerformClick();
+            Ui.Mouse(canvas, "Down", 55, 5);
+            Ui.Mouse(canvas, "Move", 45, 8);
+            Ui.Mouse(canvas, "Down", 45, 8);
+            Assert.Equal(new Vec4b(255, 0, 0, 255), canvas.dst.At<Vec4b>(13, 50));
         }
 
         [Fact]
