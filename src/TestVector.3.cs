@@ -65,6 +65,7 @@ namespace TexMaster
         {
             // The combo items are expected in the same order as FontFamily.Families, because the
             // index picks the family.
+            if (e.Index < 0) return;
             FontFamily fm = FontFamily.Families[e.Index];
             Font f = new Font(fm, 10);
             Rectangle rect = new Rectangle(2, e.Bounds.Top + 2, e.Bounds.Height, e.Bounds.Height - 4);
@@ -171,6 +172,7 @@ namespace TexMaster
             //Take Variable
             int outline = CheckValue(txt_outline_cnt, 0, 100);
             int ratio = CheckValue(txt_ratio, 0, 10000);
+            if (ratio == 0) return;
             List<VectorData> vectorData;
             // In mirror mode the original half is edited instead of the main list.
             if (!isMirror) vectorData = dataList; else vectorData = oriData;
@@ -461,7 +463,7 @@ namespace TexMaster
                         //이동변환
                         m2.Translate(path.PathPoints[sprayPoints[i]].X - basePoint.X, path.PathPoints[sprayPoints[i]].Y - basePoint.Y);
                         //회전변환
-                        m2.RotateAt(-(float)(180 * sprayAngles[i] / Math.PI), basePoint);
+                        m2.RotateAt(-sprayAngles[i], basePoint);
                         currentData.path = (GraphicsPath)vectorData[selPathIndex[k]].path.Clone();
                         currentData.path.Transform(m2);
                         currentData = GetModifyData(ref vectorData, ModifyMode.PATH, selPathIndex[k], (GraphicsPath)currentData.path.Clone());
