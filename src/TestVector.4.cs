@@ -47,9 +47,9 @@ namespace TexMaster
                 float y = path.PathPoints[i + 1].Y - path.PathPoints[i].Y;
                 totalDist += (float)Math.Sqrt(x * x + y * y);
 
-                // Because of the "> 10.0f" test, any leftover above 10 keeps emitting marks even
-                // when it is below the interval, so short intervals or long leftovers can add more
-                // marks than the requested count.
+                // The "> 10.0f" test puts the first mark once the running length passes 10, and
+                // each later one an interval further on, so an interval over 10 gives as many marks
+                // as the count asks for.
                 while (totalDist > interval || totalDist > 10.0f)
                 {
                     totalDist -= interval;
@@ -141,6 +141,7 @@ namespace TexMaster
                 // length.
                 if (totalDist <= interval)
                 {
+                    dist = totalDist;
                 }
                 else
                 {
@@ -174,10 +175,13 @@ namespace TexMaster
                     }
                     // Length left over after the last mark is carried into the next segment.
                     dist = totalDist % interval;
+                }
 
-                    // Forces the list to exactly the requested count: missing marks are padded
-                    // with the path's first point, extras are dropped from the end. This runs
-                    // after every segment that holds marks, not only once at the end.
+                // Forces the list to exactly the requested count: missing marks are padded
+                // with the path's first point, extras are dropped from the end. This runs
+                // once, after the last segment of the path.
+                if (i == path.PointCount - 1 || (i == path.PointCount - 2 && path.PathTypes[i + 1] != 129))
+                {
                     while (pointList.Count != Convert.ToInt32(txt_spray_cnt.Text))
                     {
                         if (pointList.Count < Convert.ToInt32(txt_spray_cnt.Text))
@@ -283,8 +287,8 @@ namespace TexMaster
             }
             else
             {
-                // Up-left drag; both sides come from one axis, and endX >= endY picks which one.
-                if(endX >= endY)
+                // Up-left drag; both sides come from one axis, and the shorter drag distance picks which one.
+                if(startX - endX <= startY - endY)
                     rt = new RectangleF(endX, startY - (startX - endX), Math.Abs(endX - startX), Math.Abs(endX - startX));
                 else
                     rt = new RectangleF(startX - (startY - endY), endY, Math.Abs(endY - startY), Math.Abs(endY - startY));
@@ -530,16 +534,16 @@ namespace TexMaster
                 bitCanvas.mVectorList.dgv_vector.Rows[i2].Cells[i].Value = objBuf[i];
             }
 
-            // Group membership follows the moved shape. A group holding both indexes has only i1
-            // moved to i2 by this branch.
+            // Group membership follows the moved shape. A group holding both indexes is left as
+            // it is.
             for (int i = 0; i < groupList.Count; i++)
             {
-                if (groupList[i].Contains(i1))
+                if (groupList[i].Contains(i1) && !groupList[i].Contains(i2))
                 {
                     groupList[i].Remove(i1);
                     groupList[i].Add(i2);
                 }
-                else if (groupList[i].Contains(i2))
+                else if (groupList[i].Contains(i2) && !groupList[i].Contains(i1))
                 {
                     groupList[i].Remove(i2);
                     groupList[i].Add(i1);
@@ -581,11 +585,14 @@ namespace TexMaster
             {
                 for (int j = 0; j < selPathIndex.Count; j++)
                 {
-                    // In mirror mode only oriData is swapped, so refData is not reordered here.
+                    // In mirror mode oriData and refData are swapped together.
                     if (selPathIndex[j] == oriData.Count - 1)
                         continue;
                     if (selPathIndex.Contains(selPathIndex[j] + 1)) continue;
                     Swap<VectorData>(oriData, selPathIndex[j], selPathIndex[j] + 1);
+                    VectorData refBuf = refData[selPathIndex[j]];
+                    refData[selPathIndex[j]] = refData[selPathIndex[j] + 1];
+                    refData[selPathIndex[j] + 1] = refBuf;
                     selPathIndex[j] = selPathIndex[j] + 1;
                 }
             }
@@ -626,6 +633,9 @@ namespace TexMaster
                         continue;
                     if (selPathIndex.Contains(selPathIndex[j] - 1)) continue;
                     Swap<VectorData>(oriData, selPathIndex[j], selPathIndex[j] - 1);
+                    VectorData refBuf = refData[selPathIndex[j]];
+                    refData[selPathIndex[j]] = refData[selPathIndex[j] - 1];
+                    refData[selPathIndex[j] - 1] = refBuf;
                     selPathIndex[j] = selPathIndex[j] - 1;
                 }
             }
@@ -740,6 +750,7 @@ namespace TexMaster
                     // The descending sort, together with inserting at 0, leaves the moved shapes
                     // in their original relative order.
                     dataList.Insert(0, dataList[selPathIndex[j] + k]);
+                    bitCanvas.mVectorList.dgv_vector.Rows.Insert(0, bitCanvas.mVectorList.dgv_vector.Rows[selPathIndex[j] + k].Cells.Cast<DataGridViewCell>().Select(c => c.Value).ToArray());
                     k++;
                 }
 
@@ -748,6 +759,12 @@ namespace TexMaster
                     // After the inserts every original sits selPathIndex.Count places further on.
                     // Removing in descending order keeps those places valid.
                     dataList.RemoveAt(selPathIndex[j] + selPathIndex.Count);
+                    bitCanvas.mVectorList.dgv_vector.Rows.RemoveAt(selPathIndex[j] + selPathIndex.Count);
+                }
+
+                for (int i = 0; i < bitCanvas.mVectorList.dgv_vector.Rows.Count; i++)
+                {
+                    bitCanvas.mVectorList.dgv_vector.Rows[i].Cells[0].Value = i.ToString();
                 }
 
                 for (int j = 0; j < selPathIndex.Count; j++)

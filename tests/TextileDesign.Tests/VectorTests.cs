@@ -271,6 +271,17 @@ namespace TexMaster.Tests
             Key(Keys.Delete);
             Assert.Equal(new RectangleF(200, 10, 40, 40), Bounds(0));
             Assert.Single(vector.dataList);
+
+            // Sent to the back, a shape takes its row of the object list with it.
+            Rect(100, 10, 140, 50);
+            Tool("tsb_region");
+            Click(120, 30);
+            DataGridView grid = canvas.mVectorList.dgv_vector;
+            object thumbnail = grid.Rows[1].Cells[2].Value;
+            Ui.Call(vector, "tsm_back_Click", null, EventArgs.Empty);
+            Assert.Equal(new RectangleF(100, 10, 40, 40), Bounds(0));
+            Assert.Same(thumbnail, grid.Rows[0].Cells[2].Value);
+            Assert.Equal(new object[] { "0", "1" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value));
         }
 
         [Fact]
@@ -497,6 +508,12 @@ namespace TexMaster.Tests
             Assert.Equal(6, vector.dataList.Count);
             for (int i = 1; i < 6; i++)
                 Assert.Equal(200, Bounds(i).Y + Bounds(i).Height / 2, 0);
+
+            // Along a rectangle the copies spread over its sides instead of gathering at its start.
+            Ui.Get<ComboBox>(vector, "cmb_method").SelectedIndex = 3;
+            Drag(100, 250, 300, 350);
+            Assert.Equal(11, vector.dataList.Count);
+            Assert.Equal(5, Enumerable.Range(6, 5).Select(i => Bounds(i).Location).Distinct().Count());
         }
 
         [Fact]
