@@ -42,7 +42,9 @@ namespace TexMaster
         {            
             if (isMirror) return;
 
-            Bitmap setPattern = new Bitmap(patternImg, new Size(Convert.ToInt32(txt_width.Text.ToString()), Convert.ToInt32(txt_height.Text.ToString())));
+            if (patternImg == null || !int.TryParse(txt_width.Text, out int patternW) || !int.TryParse(txt_height.Text, out int patternH)) return;
+
+            Bitmap setPattern = new Bitmap(patternImg, new Size(patternW, patternH));
             TextureBrush currentTexture = new TextureBrush(setPattern);
             currentTexture.RotateTransform(Convert.ToSingle(nud_texture_angle.Value));
             currentData.brush = currentTexture;
@@ -285,7 +287,7 @@ namespace TexMaster
             bitCanvas.mVectorList.dgv_vector.Rows.Clear();
             bitCanvas.mVectorList.dgv_vector.Refresh();
             
-            if (save_path.SafeFileName.Split(new char[] { '.' })[1] == "svg")
+            if (string.Equals(System.IO.Path.GetExtension(save_path.FileName), ".svg", StringComparison.OrdinalIgnoreCase))
             {
                 XmlTextReader reader = null;
 
@@ -318,10 +320,9 @@ namespace TexMaster
 
                             if (reader.Name == "svg")
                             {
-                                int width = Convert.ToInt32(reader.GetAttribute("width").Replace("px", ""));
-                                int height = Convert.ToInt32(reader.GetAttribute("height").Replace("px", ""));
-
-                                pictureBox1.Size = new Size(width, height);
+                                if (int.TryParse(reader.GetAttribute("width")?.Replace("px", ""), out int width) &&
+                                    int.TryParse(reader.GetAttribute("height")?.Replace("px", ""), out int height))
+                                    pictureBox1.Size = new Size(width, height);
                                 continue;
                             }
 
@@ -385,12 +386,12 @@ namespace TexMaster
             
                             else if (reader.Name == "text")
                             {
-                                var trans = reader.GetAttribute("transform").Replace("matrix(", "");
+                                var trans = (reader.GetAttribute("transform") ?? "").Replace("matrix(", "");
                                 trans = trans.Replace(")", "");
                                 string[] t = trans.Split(new char[] { ' ', ',' }, StringSplitOptions.RemoveEmptyEntries);
 
                                 idx = 0;
-                                startPoint = new PointF(Convert.ToSingle(t[4]), Convert.ToSingle(t[5]));
+                                startPoint = t.Length > 5 ? new PointF(Convert.ToSingle(t[4]), Convert.ToSingle(t[5])) : new PointF();
                                 textPath = new GraphicsPath();
                                 text = "";
                                 fontName = "굴림";
@@ -571,7 +572,7 @@ namespace TexMaster
                 }              
             }
 
-            else if (save_path.SafeFileName.Split(new char[] { '.' })[1] == "txm")
+            else if (string.Equals(System.IO.Path.GetExtension(save_path.FileName), ".txm", StringComparison.OrdinalIgnoreCase))
             {
                 List<FileData> allpath = new List<FileData>();
                 System.IO.FileStream fs = new System.IO.FileStream(save_path.FileName, FileMode.Open);
@@ -660,6 +661,16 @@ namespace TexMaster
 
                 P4.X = (float)-(B - Math.Sqrt(D)) / A;
                 P4.Y = k * P4.X + m;
+            }
+            else
+            {
+                float dy = (float)Math.Sqrt(r * r - (p1_x - centerX) * (p1_x - centerX));
+
+                P3.X = p1_x;
+                P3.Y = centerY - dy;
+
+                P4.X = p1_x;
+                P4.Y = centerY + dy;
             }
 
             float l1 = (float)Math.Sqrt(Math.Pow(P3.X - pathPoints[pathPointIdx].X, 2) + Math.Pow(P3.Y - pathPoints[pathPointIdx].Y, 2));
@@ -757,7 +768,7 @@ namespace TexMaster
                             else if (savePath.PathTypes[i - 1] == 3)
                             {
                                 resultStr += savePath.PathPoints[i].X.ToString();
-                                resultStr += savePath.PathPoints[i].Y.ToString();
+                                resultStr += "," + savePath.PathPoints[i].Y.ToString();
 
                                 cCounter++;
                             }
