@@ -19,6 +19,7 @@ namespace TexMaster
         bool drag, select;
         int Xoffset, Yoffset;
         Segment newSegment;
+        Segment selSegment;
         CursorType cursor;
         /// <summary>
         /// Being static, the mode is shared by every VectorCanvas instance.
@@ -40,8 +41,7 @@ namespace TexMaster
             // Every paint starts from a new white bitmap sized to the box, so shapes are redrawn
             // from segList each time.
             Bitmap flag = new Bitmap(pictureBox1.Width, pictureBox1.Height);
-            pictureBox1.Image = flag;
-            Graphics f = Graphics.FromImage(pictureBox1.Image);
+            Graphics f = Graphics.FromImage(flag);
             f.Clear(Color.White);
 
             for (int i = 0; i < segList.Count; i++)
@@ -69,6 +69,10 @@ namespace TexMaster
                 drawHandle(f, rect);
             }
 
+            f.Dispose();
+            e.Graphics.DrawImage(flag, 0, 0);
+            flag.Dispose();
+
         }
 
         private void pictureBox1_MouseDown(object sender, MouseEventArgs e)
@@ -85,6 +89,27 @@ namespace TexMaster
                     newSegment.sPen = TexMaster.PenManager.PenSetting();
                     break;
                 case DrawMode.NONE:
+                    // The shape whose handles are showing is the one a press edits. A press off
+                    // its handles and body picks the topmost shape under the cursor instead.
+                    if (!select || selSegment == null)
+                    {
+                        selSegment = segList.Count > 0 ? segList[segList.Count - 1] : null;
+                    }
+                    if (selSegment != null)
+                    {
+                        rect = CreateRect(selSegment.sStart.X, selSegment.sStart.Y, selSegment.sEnd.X, selSegment.sEnd.Y);
+                        if (!OnHandle(e.Location) && !rect.Contains(e.Location))
+                        {
+                            Segment hit = segList.LastOrDefault(s => CreateRect(s.sStart.X, s.sStart.Y, s.sEnd.X, s.sEnd.Y).Contains(e.Location));
+                            if (hit != null)
+                            {
+                                selSegment = hit;
+                                rect = CreateRect(hit.sStart.X, hit.sStart.Y, hit.sEnd.X, hit.sEnd.Y);
+                            }
+                        }
+                        start = rect.Location;
+                        end = new Point(rect.Right, rect.Bottom);
+                    }
                     break;
             }
             
@@ -153,6 +178,11 @@ namespace TexMaster
             pictureBox1.Refresh();
         }
 
+        private bool OnHandle(Point p)
+        {
+            return new[] { LT, CT, RT, LC, RC, LB, CB, RB }.Any(r => r.Contains(p));
+        }
+
         /// <summary>
         /// This turns two drag corners into a rectangle with non-negative size, whichever way the
         /// drag went. Example: start (50,40), end (20,90) gives X 20, Y 40, width 30, height 50.
@@ -210,7 +240,7 @@ namespace TexMaster
 
         private void pictureBox1_MouseMove(object sender, MouseEventArgs e)
         {
-            if (newSegment == null) return;
+            if (newSegment == null && mode != DrawMode.NONE) return;
             switch (mode)
             {
                 case DrawMode.RECT:
@@ -260,6 +290,12 @@ namespace TexMaster
                             break;
                         case CursorType.NONE:
                             break;
+                    }
+                    if (selSegment != null && cursor != CursorType.NONE)
+                    {
+                        selSegment.sStart = start;
+                        selSegment.sEnd = end;
+                        rect = CreateRect(start.X, start.Y, end.X, end.Y);
                     }
                     break;
             }
