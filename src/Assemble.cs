@@ -517,6 +517,7 @@ namespace TexMaster
         {
             // Closing only hides the form, so the instance registered in mMenu.assemble stays
             // usable.
+            if (e.CloseReason != CloseReason.UserClosing) return;
             e.Cancel = true;
             this.Hide();
         }

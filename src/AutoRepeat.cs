@@ -573,6 +573,7 @@ namespace TexMaster
         {
             // The window is only hidden, so mMenu.repeat keeps pointing to a live form and its
             // mode and lists survive.
+            if (e.CloseReason != CloseReason.UserClosing) return;
             e.Cancel = true;
             this.Hide();
         }

@@ -94,6 +94,7 @@ namespace TexMaster
 
         private void Draw_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (e.CloseReason != CloseReason.UserClosing) return;
             e.Cancel = true;
             Hide();
         }

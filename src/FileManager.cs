@@ -497,6 +497,7 @@ namespace TexMaster
         {
             // Closing only hides the window, so the same instance and its loaded tree are reused,
             // and VisibleChanged refills the type list each time it reappears.
+            if (e.CloseReason != CloseReason.UserClosing) return;
             e.Cancel = true;
             Hide();
         }

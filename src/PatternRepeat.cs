@@ -829,6 +829,7 @@ namespace TexMaster
         {
             // The form is hidden and not disposed, so the same instance and its state are reused
             // next time it is shown.
+            if (e.CloseReason != CloseReason.UserClosing) return;
             e.Cancel = true;
             this.Hide();
         }

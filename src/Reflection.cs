@@ -401,6 +401,7 @@ namespace TexMaster
         /// </summary>
         private void Reflection_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (e.CloseReason != CloseReason.UserClosing) return;
             e.Cancel = true;
             this.Hide();
         }

@@ -131,6 +131,7 @@ namespace TexMaster
         {
             // Cancel and hide so the instance held by the menu stays usable and can be shown
             // again.
+            if (e.CloseReason != CloseReason.UserClosing) return;
             e.Cancel = true;
             this.Hide();
         }

@@ -277,6 +277,7 @@ namespace TexMaster
 		/// </summary>
 		private void Stitch_FormClosing(object sender, FormClosingEventArgs e)
 		{
+			if (e.CloseReason != CloseReason.UserClosing) return;
 			e.Cancel = true;
 			Hide();
 		}

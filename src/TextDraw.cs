@@ -804,6 +804,7 @@ namespace TexMaster
         private void TextDraw_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Closing only hides the form, so the same instance and its state can be shown again.
+            if (e.CloseReason != CloseReason.UserClosing) return;
             e.Cancel = true;
             Hide();
         }

@@ -669,6 +669,7 @@ namespace TexMaster
         /// </summary>
         void Vector_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (e.CloseReason != CloseReason.UserClosing) return;
             e.Cancel = true;
             this.Hide();
             mCanvas.mVectorList.Hide();

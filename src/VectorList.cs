@@ -12,6 +12,7 @@ namespace TexMaster
             InitializeComponent();
             FormClosing += (s, e) =>
             {
+                if (e.CloseReason != CloseReason.UserClosing) return;
                 e.Cancel = true;
                 Hide();
             };
