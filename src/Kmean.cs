@@ -246,7 +246,7 @@ namespace TexMaster
                 drawing = false;
                 pic_dst.Refresh();
 
-                int R = 0, G = 0, B = 0;
+                int red = 0, green = 0, blue = 0;
                 Rectangle rect = mCanvas.CreateRect(start.X, start.Y, end.X, end.Y);
                 if (rect.Width <= 0 || rect.Height <= 0)
                 {
@@ -260,12 +260,11 @@ namespace TexMaster
                 // The indexer returns a view on pic_dst's own buffer, so the sampled area is
                 // repainted with its mean in the displayed image.
                 m.SetTo(s);
-                B = (int)s.Val2;
-                G = (int)s.Val1;
-                R = (int)s.Val0;
-                // Val0 is blue in a BGR Mat, so the variable named B actually holds red. FromArgb
-                // takes (red, green, blue), so the channels still arrive in the right order.
-                Color color = Color.FromArgb(B, G, R);
+                red = (int)s.Val2;
+                green = (int)s.Val1;
+                blue = (int)s.Val0;
+                // Val0 is blue and Val2 red in a BGR Mat.
+                Color color = Color.FromArgb(red, green, blue);
                 if (pnl_manual.Visible)
                 {
                     colList.Add(color);
