@@ -286,10 +286,10 @@ namespace TexMaster
 
             // Points 0 and 2 form the reference segment and points 1 and 3 the target segment. If
             // |0-2| = 100 and |1-3| = 150, then rate = 1.5.
-            double height = Math.Sqrt(Math.Pow(assemPoints[0].X - assemPoints[2].X, 2) + Math.Pow(assemPoints[0].Y - assemPoints[2].Y, 2));
-            double width = Math.Sqrt(Math.Pow(assemPoints[1].X - assemPoints[3].X, 2) + Math.Pow(assemPoints[1].Y - assemPoints[3].Y, 2));
+            double referenceLength = Math.Sqrt(Math.Pow(assemPoints[0].X - assemPoints[2].X, 2) + Math.Pow(assemPoints[0].Y - assemPoints[2].Y, 2));
+            double targetLength = Math.Sqrt(Math.Pow(assemPoints[1].X - assemPoints[3].X, 2) + Math.Pow(assemPoints[1].Y - assemPoints[3].Y, 2));
 
-            double rate = width / height;
+            double rate = targetLength / referenceLength;
             int maxLen = bounds.Width > bounds.Height ? bounds.Width : bounds.Height;
             // The canvas is a square with side maxLen * rate * sqrt(2), so the scaled crop still
             // fits after any rotation. For bounds of 200x100 and rate 1.5, dSize is 424x424 and

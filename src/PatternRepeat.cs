@@ -508,17 +508,17 @@ namespace TexMaster
                 Cv2.Repeat(mat, 2, 2, big);
                 return big[new Rect(center.X, center.Y, mat.Width, mat.Height)].Clone();
             }
-            Mat RT = mat[new Rect(0, 0, center.X, center.Y)];
-            Mat RP = mat[new Rect(center.X, 0, mat.Width - center.X, center.Y)];
-            Mat LT = mat[new Rect(0, center.Y, center.X, mat.Height - center.Y)];
-            Mat LP = mat[new Rect(center.X, center.Y, mat.Width - center.X, mat.Height - center.Y)];
-            Mat R = new Mat();
-            Mat L = new Mat();
-            Cv2.HConcat(LP, LT, R);
-            Cv2.HConcat(RP, RT, L);
-            Mat T = new Mat();
-            Cv2.VConcat(R, L, T);
-            return T;
+            Mat topLeft = mat[new Rect(0, 0, center.X, center.Y)];
+            Mat topRight = mat[new Rect(center.X, 0, mat.Width - center.X, center.Y)];
+            Mat bottomLeft = mat[new Rect(0, center.Y, center.X, mat.Height - center.Y)];
+            Mat bottomRight = mat[new Rect(center.X, center.Y, mat.Width - center.X, mat.Height - center.Y)];
+            Mat newTop = new Mat();
+            Mat newBottom = new Mat();
+            Cv2.HConcat(bottomRight, bottomLeft, newTop);
+            Cv2.HConcat(topRight, topLeft, newBottom);
+            Mat result = new Mat();
+            Cv2.VConcat(newTop, newBottom, result);
+            return result;
         }
 
         private List<int> GetSprayIndex(GraphicsPath path)

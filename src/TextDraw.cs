@@ -239,15 +239,15 @@ namespace TexMaster
             // Works on a copy so that Flatten leaves the caller's path intact.
             path = (GraphicsPath)path.Clone();
 
-            bool isCurve = false;
+            bool isStraight = false;
             int tempCount = path.PointCount;
             path.Flatten();
             int tempCount1 = path.PointCount;
-            // isCurve is set when Flatten added no points, meaning the path already consisted of
+            // isStraight is set when Flatten added no points, meaning the path already consisted of
             // straight segments.
             if (tempCount == tempCount1)
             {
-                isCurve = true;
+                isStraight = true;
             }
 
             int first_ch = 0;           // start point of orientation
@@ -263,7 +263,7 @@ namespace TexMaster
                 {
                     if (path.PathTypes[i] == 129)       // 끝점일때
                     {
-                        if (isCurve)
+                        if (isStraight)
                             start_point = path.PathPoints[i];
                         end_point = path.PathPoints[0];
                     }
@@ -271,18 +271,18 @@ namespace TexMaster
                 else
                 {
                     end_point = path.PathPoints[i + 1];
-                    // When isCurve is false, start_point is not reset at ordinary vertices, so
+                    // When isStraight is false, start_point is not reset at ordinary vertices, so
                     // text continues from where the previous segment's text ended.
                     if (path.PathTypes[i] == 129)
                     {
-                        if (!isCurve)
+                        if (!isStraight)
                             start_point = end_point;
                         else
                             start_point = path.PathPoints[i + 1];
                     }
                     else
                     {
-                        if (isCurve)
+                        if (isStraight)
                             start_point = path.PathPoints[i];
                     }
                 }

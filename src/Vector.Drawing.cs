@@ -597,7 +597,7 @@ namespace TexMaster
             // Flatten below changes the path, so it works on a clone and leaves the caller's path
             // as it was.
             path = (GraphicsPath)path.Clone();//선택중인 객체가 테두리 텍스트면 ctrl+c ctrl+v가 동작하지 않는 문제 해결(테두리텍스트를 ctrl+c+v 할때 시작포인트빼고 같은 위치로 복사됨.)
-            bool all_points_closed = false;
+            bool all_segments_straight = false;
             int num_points = path.PointCount;
             path.Flatten();
             int num_new_points = path.PointCount;
@@ -605,7 +605,7 @@ namespace TexMaster
             // segment then starts at its own vertex instead of where the previous text ended.
             if (num_points == num_new_points)
             {
-                all_points_closed = true;
+                all_segments_straight = true;
             }
 
             // Start to draw the segments.
@@ -621,7 +621,7 @@ namespace TexMaster
                     // closing edge also carries text.
                     if (path.PathTypes[i] == (byte)(PathPointType.CloseSubpath | PathPointType.Line))
                     {
-                        if (all_points_closed)
+                        if (all_segments_straight)
                         {
                             start_point = path.PathPoints[i];
                         }
@@ -635,7 +635,7 @@ namespace TexMaster
                     // instead of following a joining edge.
                     if (path.PathTypes[i] == (byte)(PathPointType.CloseSubpath | PathPointType.Line))
                     {
-                        if (!all_points_closed)
+                        if (!all_segments_straight)
                         {
                             start_point = end_point;
                         }
@@ -646,7 +646,7 @@ namespace TexMaster
                     }
                     else
                     {
-                        if (all_points_closed)
+                        if (all_segments_straight)
                         {
                             start_point = path.PathPoints[i];
                         }

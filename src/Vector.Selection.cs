@@ -701,7 +701,7 @@ namespace TexMaster {
                     GraphicsPath subPath = new GraphicsPath();
                     selPathPoints = new List<Point>();
 
-                    bool startIdx = false;
+                    bool pastCut = false;
                     path = (GraphicsPath)refList[selPathIndex[0]].path.Clone();
                     path.Flatten();
 
@@ -725,7 +725,7 @@ namespace TexMaster {
                             if (Math.Abs(e.Y - path.PathPoints[i].Y) < 10) {
                                 temp.Y = path.PathPoints[i].Y;
                             }
-                            if (!startIdx) {
+                            if (!pastCut) {
                                 currentData.path.AddLine(path.PathPoints[i], temp);
                             }
                             if (i == path.PointCount - 1) {
@@ -734,10 +734,10 @@ namespace TexMaster {
                                 }
                             }
                             else subPath.AddLine(temp, path.PathPoints[i + 1]);
-                            startIdx = true;
+                            pastCut = true;
                         }
 
-                        else if (startIdx) {
+                        else if (pastCut) {
                             if (i == path.PointCount - 1) {
                                 if (path.PathTypes[i] == 129) {
                                     subPath.AddLine(path.PathPoints[i], path.PathPoints[0]);
@@ -761,7 +761,7 @@ namespace TexMaster {
                     // draw order, and then the original is removed. When both pieces exist the
                     // second insert puts subPath before the first piece. subPath is never null
                     // here, so it is always inserted, even when empty.
-                    VectorData bu = refList[selPathIndex[0]];
+                    VectorData original = refList[selPathIndex[0]];
 
                     if (currentData.path != null) {
                         currentData = GetModifyData(ref refList, ModifyMode.PATH, selPathIndex[0], (GraphicsPath)currentData.path.Clone());
@@ -771,7 +771,7 @@ namespace TexMaster {
                         currentData = GetModifyData(ref refList, ModifyMode.PATH, selPathIndex[0], (GraphicsPath)subPath.Clone());
                         CreateData(selPathIndex[0]);
                     }
-                    DeleteData(refList.IndexOf(bu));
+                    DeleteData(refList.IndexOf(original));
                     Commit();
                     break;
                 case MODE.SELLASSO:
