@@ -313,7 +313,7 @@ namespace TexMaster
         int selStartIdx;
         int selEndIdx;
 
-        #region DRP_150
+        #region Stroke mode and bezier point editing
         public bool isStroke;
 
         /// <summary>
@@ -556,7 +556,7 @@ namespace TexMaster
             handleSize = 5;
             isRectLasso = false;
 
-            #region DRP_150
+            #region Stroke mode and bezier point editing
             isStroke = true;
             addedPt = new PointF();
             newC1C2 = new List<PointF>();
