@@ -442,8 +442,7 @@ namespace TexMaster
             polygon.Add(new PointF[] { new PointF(left, top), new PointF(right, top), new PointF(right, bottom), new PointF(left, bottom) });
 
             polyMat.Clear();
-            System.Drawing.Rectangle tempRect = System.Drawing.Rectangle.Round(new RectangleF(
-                        rect.X, rect.Y, rect.Width, rect.Height ));
+            System.Drawing.Rectangle tempRect = System.Drawing.Rectangle.Round(rect);
             polyMat.Add(mCanvas.restore.SubMat(tempRect.Y, tempRect.Y + tempRect.Height, tempRect.X, tempRect.X + tempRect.Width));
 
             warpMat.Clear();

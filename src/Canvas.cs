@@ -775,14 +775,14 @@ namespace TexMaster
                     break;
 
                 case BShape.RECT:
-                    // In the fill branch, a thickness of -1 makes OpenCV fill the rectangle
+                    // In the fill branch, a thickness of Cv2.FILLED makes OpenCV fill the rectangle
                     // instead of outlining it.
                     dst = src.Clone();
                     //사각형 그리기
                     if (!mDraw.tsb_fill.Checked)
                         Cv2.Rectangle(dst, CreateCvRect(start, end), penColor, penSize, LineTypes.Link8, 0);
                     else
-                        Cv2.Rectangle(dst, CreateCvRect(start, end), penColor, -1, LineTypes.Link8, 0);
+                        Cv2.Rectangle(dst, CreateCvRect(start, end), penColor, Cv2.FILLED, LineTypes.Link8, 0);
 
                     PictureBox1.Image = dst.ToBitmap();
                     break;
@@ -792,7 +792,7 @@ namespace TexMaster
                     if (!mDraw.tsb_fill.Checked)
                         Cv2.Rectangle(dst, CreateCvSquare(start, end), penColor, penSize, LineTypes.Link8, 0);
                     else
-                        Cv2.Rectangle(dst, CreateCvSquare(start, end), penColor, -1, LineTypes.Link8, 0);
+                        Cv2.Rectangle(dst, CreateCvSquare(start, end), penColor, Cv2.FILLED, LineTypes.Link8, 0);
 
                     PictureBox1.Image = dst.ToBitmap();
                     break;
@@ -804,7 +804,7 @@ namespace TexMaster
                     if (!mDraw.tsb_fill.Checked)
                         Cv2.Circle(dst, start.X, start.Y, Math.Abs(end.X - start.X), penColor, penSize, LineTypes.Link8);
                     else
-                        Cv2.Circle(dst, start.X, start.Y, Math.Abs(end.X - start.X), penColor, -1, LineTypes.Link8);
+                        Cv2.Circle(dst, start.X, start.Y, Math.Abs(end.X - start.X), penColor, Cv2.FILLED, LineTypes.Link8);
 
                     PictureBox1.Image = dst.ToBitmap();
                     break;
@@ -817,7 +817,7 @@ namespace TexMaster
                     if (!mDraw.tsb_fill.Checked)
                         Cv2.Ellipse(dst, start, new OpenCvSharp.Size(Math.Abs(end.X - start.X), Math.Abs(e.Location.Y - start.Y)), 0, 0, 360, penColor, penSize, LineTypes.Link8, 0);
                     else
-                        Cv2.Ellipse(dst, start, new OpenCvSharp.Size(Math.Abs(end.X - start.X), Math.Abs(e.Location.Y - start.Y)), 0, 0, 360, penColor, -1, LineTypes.Link8, 0);
+                        Cv2.Ellipse(dst, start, new OpenCvSharp.Size(Math.Abs(end.X - start.X), Math.Abs(e.Location.Y - start.Y)), 0, 0, 360, penColor, Cv2.FILLED, LineTypes.Link8, 0);
 
                     PictureBox1.Image = dst.ToBitmap();
                     break;

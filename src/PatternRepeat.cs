@@ -291,7 +291,7 @@ namespace TexMaster
                 // are painted.
                 int sizecheck = mCanvas.penSize;
                 Mat brush = new Mat(new OpenCvSharp.Size(sizecheck, sizecheck), MatType.CV_8UC4, Scalar.All(0));
-                Cv2.Circle(brush, sizecheck / 2, sizecheck / 2, sizecheck / 2, Scalar.White, -1);
+                Cv2.Circle(brush, sizecheck / 2, sizecheck / 2, sizecheck / 2, Scalar.White, Cv2.FILLED);
 
                 Random rnd = new Random();
                 end = e.Location;

@@ -125,8 +125,7 @@ namespace TexMaster
                 txt_context.Focus();
             }
 
-            Color backColor = new Color();
-            backColor = mCanvas.backColor;
+            Color backColor = mCanvas.backColor;
 
             Bitmap bmp = new Bitmap(mCanvas.dst.Width, mCanvas.dst.Height);
             gr = Graphics.FromImage(bmp);
@@ -195,7 +194,7 @@ namespace TexMaster
                 float ratio = (lineLength / strWidth);
                 // This assumes width scales linearly with font size. Example: 150 px measured at
                 // size 24 on a 300 px guide gives ratio 2 and size 48. The measurement uses the
-                // unstyled font from 117; style is applied at 173.
+                // unstyled font built above; the style is applied below.
                 size = (float)nud_size.Value * ratio;
             }
 

@@ -195,7 +195,7 @@ namespace TexMaster
                 PointF center_pt = new PointF(gp.GetBounds().Right - (gp.GetBounds().Width / 2), gp.GetBounds().Bottom - (gp.GetBounds().Height / 2));
                 // Scale factor is ratio / 100, about the centre of the combined bounds: ratio 80
                 // gives 0.8, so each pass shrinks the last copy by another 20%.
-                m.ScaleAt(Convert.ToSingle(ratio / 100f), Convert.ToSingle(ratio / 100f), center_pt.X, center_pt.Y);
+                m.ScaleAt(ratio / 100f, ratio / 100f, center_pt.X, center_pt.Y);
                 // The WPF matrix is used only to build ScaleAt; its six elements are copied into a
                 // GDI+ Matrix.
                 Matrix result_m = new Matrix((float)m.M11, (float)m.M12, (float)m.M21, (float)m.M22, (float)m.OffsetX, (float)m.OffsetY);
@@ -789,8 +789,8 @@ namespace TexMaster
 
             // Scale is the new size over the original bounds: dragging a 100-wide box to 150 gives
             // 1.5.
-            double zoomX = Convert.ToSingle(zoomRect.Width) / Convert.ToSingle(rect.Width);
-            double zoomY = Convert.ToSingle(zoomRect.Height) / Convert.ToSingle(rect.Height);
+            double zoomX = zoomRect.Width / rect.Width;
+            double zoomY = zoomRect.Height / rect.Height;
 
             for (int i = 0; i < selTempPath.Count; i++)
             {

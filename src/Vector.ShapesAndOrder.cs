@@ -36,7 +36,7 @@ namespace TexMaster
             }
 
             // Example: a path 200 long with a count of 4 gives an interval of 50.
-            float interval = (float)totalDist / Convert.ToSingle(txt_spray_cnt.Text);
+            float interval = totalDist / Convert.ToSingle(txt_spray_cnt.Text);
 
             // Second pass walks the same segments again and spends the running length one interval
             // at a time.
@@ -108,7 +108,7 @@ namespace TexMaster
 
             // Same spacing rule as GetSprayIndex: total length divided by the count typed in
             // txt_spray_cnt.
-            float interval = (float)totalDist / Convert.ToSingle(txt_spray_cnt.Text);
+            float interval = totalDist / Convert.ToSingle(txt_spray_cnt.Text);
 
             totalDist = 0.0f;
             float dist = 0.0f;
@@ -511,9 +511,9 @@ namespace TexMaster
         /// Swaps two entries in the data list and keeps the layer grid and the group indexes in
         /// step with it. Column 0 is not swapped, so the row number stays with its position.
         /// </summary>
-        private void Swap<VectorData>(IList<VectorData> vector, int i1, int i2)
+        private void Swap<T>(IList<T> vector, int i1, int i2)
         {
-            VectorData buf = vector[i1];
+            T buf = vector[i1];
             vector[i1] = vector[i2];
             vector[i2] = buf;
 
