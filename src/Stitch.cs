@@ -204,8 +204,8 @@ namespace TexMaster
 			OpenCvSharp.Point now;
 			// Number of whole dot lengths in the segment. It is 0 when penSize * hori (after ZigZag
 			// halves hori) is under 1.
-			int n = (int)Math.Sqrt(x1 * x1 + y1 * y1);
-			n = n > 0 ? diff / n : 0;
+			int dotLength = (int)Math.Sqrt(x1 * x1 + y1 * y1);
+			int n = dotLength > 0 ? diff / dotLength : 0;
 			switch (idx)
 			{
 				case 0:
