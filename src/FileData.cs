@@ -1,4 +1,8 @@
+using System;
+using System.Collections.Generic;
 using System.Drawing;
+using System.Drawing.Drawing2D;
+using System.Runtime.Serialization;
 
 namespace TexMaster
 {
@@ -32,5 +36,22 @@ namespace TexMaster
         /// Two-dimensional pixel array; stays null unless isImage is set.
         /// </summary>
         public int[,] bitmap;
+    }
+
+    /// <summary>
+    /// Lets a .txm file name only the types that a saved list of FileData holds, so that reading
+    /// a file made elsewhere creates no other object.
+    /// </summary>
+    public class FileDataBinder : SerializationBinder
+    {
+        private static readonly Type[] allowed = { typeof(List<FileData>), typeof(FileData), typeof(Bitmap), typeof(DashStyle), typeof(LineCap), typeof(LineJoin), typeof(FontStyle) };
+
+        public override Type BindToType(string assemblyName, string typeName)
+        {
+            Type type = Type.GetType(typeName + ", " + assemblyName);
+            if (Array.IndexOf(allowed, type) < 0)
+                throw new SerializationException(typeName + " is not part of a .txm file.");
+            return type;
+        }
     }
 }

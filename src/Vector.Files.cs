@@ -577,6 +577,7 @@ namespace TexMaster
                 List<FileData> allpath = new List<FileData>();
                 System.IO.FileStream fs = new System.IO.FileStream(save_path.FileName, FileMode.Open);
                 BinaryFormatter bf = new BinaryFormatter();
+                bf.Binder = new FileDataBinder();
                 dataList = new List<VectorData>();
 
                 try
