@@ -67,14 +67,14 @@ namespace TexMaster
 
         private void button5_Click(object sender, EventArgs e)
         {
-            cld_grid_color.ShowDialog();
-            pnl_grid_color.BackColor = cld_grid_color.Color;
+            if (cld_grid_color.ShowDialog() == DialogResult.OK)
+                pnl_grid_color.BackColor = cld_grid_color.Color;
         }
 
         private void button6_Click(object sender, EventArgs e)
         {
-            cld_grid_color.ShowDialog();
-            pnl_section_color.BackColor = cld_grid_color.Color;
+            if (cld_grid_color.ShowDialog() == DialogResult.OK)
+                pnl_section_color.BackColor = cld_grid_color.Color;
         }
 
         public string ReadString(string section, string key, string path)
@@ -233,6 +233,10 @@ namespace TexMaster
             tsb_file.Visible = Convert.ToBoolean(ReadString("Menu", "File", path));
             tsb_print.Visible = Convert.ToBoolean(ReadString("Menu", "Print", path));
             tsb_scan.Visible = Convert.ToBoolean(ReadString("Menu", "Scan", path));
+            // Each button the file hides gets its row, so it can be restored as after a click.
+            foreach (ToolStrip strip in new ToolStrip[] { tlp_1, tlp_2, tlp_3, tlp_4 })
+                foreach (ToolStripButton btn in strip.Items)
+                    ToolDelete(btn);
 
         }
 
@@ -381,7 +385,8 @@ namespace TexMaster
         {
             // Each row is a 175x25 panel holding the 24x24 icon and a label with the button's
             // text. Only the label has a click handler, so clicking the icon restores nothing.
-            if (!btn.Visible)
+            // Available, unlike Visible, stays true for a shown button on a tab not in view.
+            if (!btn.Available)
             {
                 PictureBox img = new PictureBox();
                 img.Size = new Size(24, 24);

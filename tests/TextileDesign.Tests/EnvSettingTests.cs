@@ -62,11 +62,37 @@ namespace TexMaster.Tests
             Assert.Contains("Kmean=False", ini);
             Assert.Contains("WorkArea=True", ini);
 
+            // Opened again, the window lists the hidden button for restoring.
+            env = Open();
+            Control row = Assert.Single(Ui.Get<Panel>(env, "pnl_tool_del").Controls.Cast<Control>());
+            Assert.Equal(Ui.Get<ToolStripButton>(env, "tsb_kmean").Text, row.Controls.OfType<Label>().Single().Text);
+            env.Dispose();
+
             // The main toolbar starts without the button the settings hid.
             MainForm main = new MainForm();
             Assert.False(main.mMenu.Items["tsb_kmean"].Available);
             Assert.True(main.mMenu.Items["tsb_workarea"].Available);
             main.Dispose();
+        }
+
+        [Fact]
+        public void CancelledColourDialogKeepsThePanelColour()
+        {
+            Ui.WorkDir();
+            EnvSetting env = Open();
+            Timer cancel = new Timer { Interval = 50 };
+            cancel.Tick += (s, e) =>
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible);
+                if (dialog == null)
+                    return;
+                cancel.Stop();
+                dialog.DialogResult = DialogResult.Cancel;
+            };
+            cancel.Start();
+            Ui.Call(env, "button5_Click", null, EventArgs.Empty);
+            Assert.Equal(System.Drawing.Color.FromArgb(128, 128, 128), Ui.Get<Panel>(env, "pnl_grid_color").BackColor);
+            env.Dispose();
         }
 
         [Fact]
