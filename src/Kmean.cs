@@ -22,6 +22,7 @@ namespace TexMaster
         private Mat source;
         private Mat target;
         private Mat resMat;
+        private Mat blurView;
         public System.Drawing.Point start;
         public System.Drawing.Point end;
         public bool drawing;
@@ -255,10 +256,10 @@ namespace TexMaster
                     rect.Height = 1;
                 }
                 Rect r = new Rect(rect.X, rect.Y, rect.Width, rect.Height);
-                Mat m = pic_dst.ImageIpl[r];
+                // The indexer returns a view on pic_dst's own buffer, which is also the stored
+                // state, so the area is copied before it is painted with its mean.
+                Mat m = pic_dst.ImageIpl[r].Clone();
                 var s = Cv2.Mean(m);
-                // The indexer returns a view on pic_dst's own buffer, so the sampled area is
-                // repainted with its mean in the displayed image.
                 m.SetTo(s);
                 red = (int)s.Val2;
                 green = (int)s.Val1;
@@ -383,15 +384,15 @@ namespace TexMaster
         }
         public Mat GetBlur(int value)
         {
-            // A zoomed view is source scaled, so source itself is taken then.
-            Mat view = pic_dst.ImageIpl.Width == width && pic_dst.ImageIpl.Height == height ? pic_dst.ImageIpl : source;
+            // A zoomed or blurred view is source changed for display, so source itself is taken
+            // then.
+            Mat view = pic_dst.ImageIpl.Width == width && pic_dst.ImageIpl.Height == height && pic_dst.ImageIpl != blurView ? pic_dst.ImageIpl : source;
             source = null;
             target = null;
-            // Each call starts from whatever pic_dst shows, which may already be blurred, so
-            // successive calls stack. source and target both point to this clone afterwards.
+            // source and target both point to this clone afterwards.
             source = view.Clone();
             target = source;
-            Mat blured = new Mat();
+            Mat blured = blurView = new Mat();
             // Box kernel of value×value pixels, anchored at its centre. With value 1 the image
             // comes out unchanged. The value ranges over 1..10 through nud_blur.
             Cv2.Blur(source, blured, new OpenCvSharp.Size(value, value), new Point(-1, -1), BorderTypes.Default);
@@ -673,7 +674,7 @@ namespace TexMaster
             // Moves the newest state onto the redo stack and shows the one beneath it.
             redoList.Add(matList[matList.Count - 1]);
             matList.RemoveAt(matList.Count - 1);
-            pic_dst.ImageIpl = matList[matList.Count - 1];
+            pic_dst.ImageIpl = source = matList[matList.Count - 1];
             pic_dst.Refresh();
             tsp_func.Refresh();
         }
@@ -683,7 +684,7 @@ namespace TexMaster
             InitPanel();
             matList.Add(redoList[redoList.Count - 1]);
             redoList.RemoveAt(redoList.Count - 1);
-            pic_dst.ImageIpl = matList[matList.Count-1];
+            pic_dst.ImageIpl = source = matList[matList.Count-1];
             pic_dst.Refresh();
             tsp_func.Refresh();
         }

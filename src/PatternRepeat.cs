@@ -617,7 +617,7 @@ namespace TexMaster
                 // negated when stepping along the segment, and SprayData converts the angle to
                 // degrees.
                 float angle = (float)(2 * Math.PI - Math.Atan2(tmpy, tmpx));
-                if (dist > setinv)
+                if (dist >= setinv)
                 {
                     tmpx = 0;
                     tmpy = 0;

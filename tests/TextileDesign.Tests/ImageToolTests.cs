@@ -129,11 +129,41 @@ namespace TexMaster.Tests
             Assert.Equal(4, Colours(kmean.pic_dst.ImageIpl));
             Assert.Equal(4, kmean.colList.Count);
 
+            // A second run taken back with undo leaves the first result to apply.
+            Ui.Get<NumericUpDown>(kmean, "nud_freq").Value = 2;
+            Ui.Call(kmean, "btn_kmean_Click", null, EventArgs.Empty);
+            Ui.Call(kmean, "tsb_undo_Click", null, EventArgs.Empty);
+
             Assert.Equal("적용하시겠습니까?", Answer(DialogResult.Yes, () => Ui.Call(kmean, "btn_apply_Click", null, EventArgs.Empty)));
             Assert.Equal(4, Colours(canvas.dst));
             Assert.Equal(2, canvas.matList.Count);
             Assert.True(Same(canvas.restore, canvas.dst));
             Assert.False(kmean.Visible);
+        }
+
+        [Fact]
+        public void KmeanBlursTheUnblurredImageAndSamplingLeavesItAsItIs()
+        {
+            Canvas canvas = Open("four.png", Quadrants);
+            Area(canvas, 0, 0, 60, 40);
+            Ui.Toolbar(main, "Kmean");
+            Kmean kmean = main.mMenu.kmean;
+            Mat crop = kmean.pic_dst.ImageIpl.Clone();
+            NumericUpDown blur = Ui.Get<NumericUpDown>(kmean, "nud_blur");
+            blur.Value = 3;
+            blur.Value = 5;
+            Mat expected = new Mat();
+            Cv2.Blur(crop, expected, new OpenCvSharp.Size(5, 5));
+            Assert.True(Same(expected, kmean.pic_dst.ImageIpl));
+
+            // A colour sampled by a middle drag over two quadrants changes no pixel.
+            blur.Value = 1;
+            Ui.Call(kmean, "tsm_color_Click", null, EventArgs.Empty);
+            Mat shown = kmean.pic_dst.ImageIpl.Clone();
+            Ui.Call(kmean, "kmean_MouseDown", null, new MouseEventArgs(MouseButtons.Middle, 1, 20, 10, 0));
+            Ui.Call(kmean, "kmean_MouseUp", null, new MouseEventArgs(MouseButtons.Middle, 1, 40, 14, 0));
+            Assert.Single(kmean.colList);
+            Assert.True(Same(shown, kmean.pic_dst.ImageIpl));
         }
 
         [Fact]
@@ -406,6 +436,12 @@ namespace TexMaster.Tests
             Ui.Drag(canvas, 40, 30, 59, 39);
             Assert.Equal(3, canvas.matList.Count);
             Assert.Null(canvas.direction);
+
+            // A line with a count of 1 gets its one stamp.
+            Ui.Get<ComboBox>(pattern, "cmb_method").SelectedIndex = 1;
+            Ui.Get<NumericUpDown>(pattern, "nud_cnt").Value = 1;
+            Ui.Drag(canvas, 5, 5, 30, 5);
+            Assert.Equal(4, canvas.matList.Count);
         }
 
         [Fact]
