@@ -102,7 +102,7 @@ namespace TexMaster
                         PointF start = new PointF(rect.Left, e.Y);
                         PointF end = new PointF(rect.Right, e.Y);
 
-                        if (horiLine.Contains(new PointF[] { start, end })) return;
+                        if (horiLine.Any(a => a[0] == start && a[1] == end)) return;
                         horiLine.Add(new PointF[] { start, end });
 
                         // Each crossing with an existing perpendicular line becomes a new grid
@@ -123,7 +123,7 @@ namespace TexMaster
                         PointF start = new PointF(e.X, rect.Top);
                         PointF end = new PointF(e.X, rect.Bottom);
 
-                        if (vertLine.Contains(new PointF[] { start, end })) return;
+                        if (vertLine.Any(a => a[0] == start && a[1] == end)) return;
                         vertLine.Add(new PointF[] { start, end });
 
                         for (int i = 0; i < horiLine.Count; i++)
@@ -443,7 +443,7 @@ namespace TexMaster
 
             polyMat.Clear();
             System.Drawing.Rectangle tempRect = System.Drawing.Rectangle.Round(rect);
-            polyMat.Add(mCanvas.restore.SubMat(tempRect.Y, tempRect.Y + tempRect.Height, tempRect.X, tempRect.X + tempRect.Width));
+            polyMat.Add(mCanvas.restore.SubMat(tempRect.Y, tempRect.Y + tempRect.Height, tempRect.X, tempRect.X + tempRect.Width).Clone());
 
             warpMat.Clear();
             warpMat.Add(polyMat[polyMat.Count - 1].Clone());

@@ -95,9 +95,10 @@ namespace TexMaster
 
         private void btn_grid_color_Click( object sender, EventArgs e )
         {
-            // The ShowDialog result is not checked, so Cancel applies the dialog's current Color.
-            // Both color buttons share this dialog, so it opens on the last color picked.
-            cld_grid_color.ShowDialog();
+            // Cancel keeps the colour. Both color buttons share this dialog, so it opens on the last
+            // color picked.
+            if( cld_grid_color.ShowDialog() != DialogResult.OK )
+            { return; }
             pnl_grid_color.BackColor = cld_grid_color.Color;
             gridColor = cld_grid_color.Color;
             pic_grid.Refresh();
@@ -105,7 +106,8 @@ namespace TexMaster
 
         private void btn_section_color_Click( object sender, EventArgs e )
         {
-            cld_grid_color.ShowDialog();
+            if( cld_grid_color.ShowDialog() != DialogResult.OK )
+            { return; }
             pnl_section_color.BackColor = cld_grid_color.Color;
             selColor = cld_grid_color.Color;
             pic_grid.Refresh();
@@ -118,10 +120,12 @@ namespace TexMaster
 
         private void btn_run_Click( object sender, EventArgs e )
         {
-            // Convert.ToInt32 throws FormatException on empty or non-numeric text. If only
-            // txt_gap_y fails, gIntervalX has already changed.
-            gIntervalX = Convert.ToInt32( txt_gap_x.Text );
-            gIntervalY = Convert.ToInt32(txt_gap_y.Text);
+            // Empty or non-numeric text in either box leaves the grid and the window as they are.
+            int gapX, gapY;
+            if( !int.TryParse( txt_gap_x.Text, out gapX ) || !int.TryParse( txt_gap_y.Text, out gapY ) )
+            { return; }
+            gIntervalX = gapX;
+            gIntervalY = gapY;
 
             int pictureWidth = 160;
 

@@ -530,8 +530,9 @@ namespace TexMaster
                 switch (cmb_shape.SelectedIndex)
                 {
                     case 0:
-                        // The angle from the previous move decides the snap: within 45° of
-                        // vertical the line stays vertical, otherwise it stays horizontal.
+                        // The angle of the drag decides the snap: within 45° of vertical the line
+                        // stays vertical, otherwise it stays horizontal.
+                        angle = 360 - GetAngle(start, end);
                         if ((angle >= 45 && angle < 135) || (angle >= 225 && angle < 315))
                         {
                             gp.AddLine(start, new Point(start.X, end.Y));

@@ -170,6 +170,20 @@ namespace TexMaster.Tests
             Assert.Equal(Blue, canvas.dst.At<Vec4b>(48, 68));
             Assert.Equal(White, canvas.dst.At<Vec4b>(25, 45));
             Assert.Equal(2, canvas.matList.Count);
+
+            // Warping again starts from the cell as it was, so the same corners give the same picture.
+            Mat warped = canvas.dst.Clone();
+            Click(assemble, "btn_warp_Click");
+            Assert.Equal(0, Cv2.Norm(warped, canvas.dst, NormTypes.L1));
+
+            // A second press on the same column adds no second line.
+            Click(assemble, "btn_add_Click");
+            Mouse("Down", 60, 40);
+            Mouse("Up", 60, 40);
+            Mouse("Down", 60, 40);
+            Mouse("Up", 60, 40);
+            Assert.Equal(3, Ui.Get<List<PointF[]>>(assemble, "vertLine").Count);
+            Assert.Equal(6, Ui.Get<List<PointF>>(assemble, "warpPoints").Count);
         }
 
         [Fact]
@@ -266,6 +280,24 @@ namespace TexMaster.Tests
         }
 
         [Fact]
+        public void MostlyVerticalDragSetsTheTextOnAVerticalLine()
+        {
+            TextDraw td = OpenText(0, 1, "WWW");
+            Mouse("Down", 40, 5);
+            Mouse("Up", 40, 5);
+            Mouse("Move", 45, 85);
+            Mouse("Move", 45, 85);
+            typeof(TextDraw).GetField("isFlicker", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(td, true);
+            Mouse("Down", 45, 85);
+            Mouse("Up", 45, 85);
+            Click(td, "timer1_Tick");
+
+            // The letters run down the column under the first press, far below its row.
+            Assert.True(Dark(new Rect(40, 40, 35, 30)) > 0);
+            Assert.Equal(0, Dark(new Rect(80, 0, 80, 90)));
+        }
+
+        [Fact]
         public void TunnelWarpMovesTheTextToTheDraggedPoints()
         {
             TextDraw td = OpenText(3, 0, "TTTT");
@@ -340,6 +372,7 @@ namespace TexMaster.Tests
 
         void RunGrid(FullView view, string x, string y, bool byDefault)
         {
+            Exception error = null;
             Timer driver = new Timer { Interval = 50 };
             driver.Tick += (s, e) =>
             {
@@ -351,10 +384,22 @@ namespace TexMaster.Tests
                 Ui.Get<NumericUpDown>(grid, "nud_line_section").Value = 4;
                 if (byDefault)
                     Click(grid, "btn_default_Click");
-                Click(grid, "btn_run_Click");
+                try
+                {
+                    Click(grid, "btn_run_Click");
+                }
+                catch (FormatException thrown)
+                {
+                    error = thrown;
+                }
+                // Text that is no number leaves the window open.
+                if (grid.Visible)
+                    Click(grid, "btn_cancel_Click");
             };
             driver.Start();
             Click(view, "btn_grid_Click");
+            if (error != null)
+                throw error;
         }
 
         Color Shown(int x, int y)
@@ -382,6 +427,11 @@ namespace TexMaster.Tests
             Assert.NotEqual(Color.White.ToArgb(), Shown(20, 35).ToArgb());
 
             RunGrid(view, "3", "7", true);
+            Assert.Equal(5f, FullView.gridX);
+            Assert.Equal(5f, FullView.gridY);
+
+            // An empty box leaves the spacing as it was.
+            RunGrid(view, "", "7", false);
             Assert.Equal(5f, FullView.gridX);
             Assert.Equal(5f, FullView.gridY);
 
