@@ -242,7 +242,12 @@ namespace TexMaster
 							}
 							// Scales about the centre of the selection. For example, height 50 and
 							// nud_h 100 give a factor of 2, and the top and bottom each move out
-							// by 25. A zero height gives an infinite factor.
+							// by 25. A zero height, as of a horizontal line, has no factor, and the
+							// shape is left as it is.
+							if (this.selRects.Height == 0)
+							{
+								return;
+							}
 							matrix2.ScaleAt(1.0, Convert.ToDouble(nud_h.Value) / this.selRects.Height, this.selRects.X + this.selRects.Width / 2f, this.selRects.Y + this.selRects.Height / 2f);
 							// Copies the WPF matrix into a GDI+ Matrix, which uses the same
 							// six-element layout.
@@ -263,6 +268,10 @@ namespace TexMaster
 						}
 						else
 						{
+							if (this.selRects.Width == 0)
+							{
+								return;
+							}
 							matrix2.ScaleAt(Convert.ToDouble(nud_w.Value) / this.selRects.Width, 1.0, this.selRects.X + this.selRects.Width / 2f, this.selRects.Y + this.selRects.Height / 2f);
 							matrix = new System.Drawing.Drawing2D.Matrix((float)matrix2.M11, (float)matrix2.M12, (float)matrix2.M21, (float)matrix2.M22, (float)matrix2.OffsetX, (float)matrix2.OffsetY);
 							for (int k = 0; k < selPathIndex.Count; k++)

@@ -429,11 +429,11 @@ namespace TexMaster {
             switch (mode) {
                 case MODE.SPRAY:
                     if (tcl_spray.SelectedTab.Text == "Spray") {
-                        // Curve spray collects clicks for one cubic Bezier. After the second click
-                        // the list is padded to four points by repeating the press and copying the
-                        // first point, so the third and fourth clicks overwrite that padding. The
-                        // fifth entry is dropped before AddBeziers, which needs 3n+1 points, here
-                        // four.
+                        // Curve spray collects clicks for one cubic Bezier: the first click is the
+                        // start and the second the end, repeated to pad the list to four points.
+                        // Mouse moves then bend the two middle points, and the third click only
+                        // commits: its entry, the fifth, is dropped before AddBeziers, which needs
+                        // 3n+1 points, here four.
                         if (cmb_method.Text == "Curve") {
                             if (currentData.path == null) {
                                 currentData.path = new GraphicsPath();
@@ -710,7 +710,8 @@ namespace TexMaster {
                     // closed path the head is appended to the tail, the two merge into one open
                     // path, and currentData.path is set to null.
                     for (int i = 0; i < path.PointCount; i++) {
-                        Region controlHit = new Region();
+                        // The last point of an open path starts no segment, so its region stays empty.
+                        Region controlHit = new Region(RectangleF.Empty);
                         if (i == path.PointCount - 1) {
                             if (path.PathTypes[i] == 129) {
                                 controlHit = GetPointToRegion(Point.Round(path.PathPoints[i]), Point.Round(path.PathPoints[0]), 10);

@@ -464,6 +464,15 @@ namespace TexMaster.Tests
             Assert.Equal(2, vector.dataList.Count);
             Assert.Equal(2, canvas.mVectorList.dgv_vector.Rows.Count);
             canvas.PictureBox1.Refresh();
+
+            // A knife click beside a selected open line adds no segment out to the click.
+            Tool("tsb_line");
+            Drag(300, 300, 400, 300);
+            Tool("tsb_region");
+            Drag(290, 290, 410, 310);
+            Tool("tsb_knife");
+            Click(350, 340);
+            Assert.True(vector.dataList.Max(d => d.path.GetBounds().Bottom) <= 300);
         }
 
         [Fact]
@@ -542,6 +551,16 @@ namespace TexMaster.Tests
             w.Value = 60;
             Ui.Call(vector, "nud_size_KeyDown", w, new KeyEventArgs(Keys.Return));
             Assert.Equal(new RectangleF(90, 95, 60, 40), Bounds(0));
+
+            // A horizontal line has no height to scale and keeps its points.
+            Tool("tsb_line");
+            Drag(100, 300, 200, 300);
+            Tool("tsb_region");
+            Drag(90, 290, 210, 310);
+            NumericUpDown h = Ui.Get<NumericUpDown>(vector, "nud_h");
+            h.Value = 50;
+            Ui.Call(vector, "nud_size_KeyDown", h, new KeyEventArgs(Keys.Return));
+            Assert.Equal(new RectangleF(100, 300, 100, 0), vector.dataList.Last().path.GetBounds());
         }
     }
 }
