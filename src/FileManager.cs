@@ -194,7 +194,9 @@ namespace TexMaster
                 string[] paths = Directory.GetFiles(fold.FullName, ext);
                 for (int i = 0; i < paths.Length; i++)
                 {
-                    imgList.Images.Add(Image.FromFile(paths[i]));
+                    // The thumbnail is a copy, so the file is let go as soon as it is read.
+                    using (Image image = Image.FromFile(paths[i]))
+                        imgList.Images.Add(new Bitmap(image));
                 }
                 for (int i = 0; i < files.Length; i++)
                 {
@@ -382,6 +384,9 @@ namespace TexMaster
                 // Matching is case-sensitive, so only lowercase jpg, png and bmp open a canvas and
                 // anything else is ignored.
                 case "jpg": case "png": case "bmp":
+                    // A name typed for a file that is not there opens nothing.
+                    if (!File.Exists(path))
+                        break;
                     //불러올 이미지 경로
                     string t_path = path;
 
@@ -413,6 +418,7 @@ namespace TexMaster
                     
                     canvas.Show();
                     canvas.dst = BitmapConverter.ToMat(new Bitmap(image));
+                    image.Dispose();
                     canvas.PictureBox1.ImageIpl = canvas.dst;
                     // import Image
 

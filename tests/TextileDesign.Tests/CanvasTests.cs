@@ -81,6 +81,9 @@ namespace TexMaster.Tests
             File.WriteAllText(Path.Combine(dir, "notes.txt"), "x");
             Ui.RunFile(main, dir, "tsb_read", "notes.txt");
             Assert.Empty(main.canvasList);
+            // Nor does the name of a file that is not there.
+            Ui.RunFile(main, dir, "tsb_read", "missing.png");
+            Assert.Empty(main.canvasList);
         }
 
         [Fact]
