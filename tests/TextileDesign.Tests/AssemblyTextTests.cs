@@ -230,6 +230,21 @@ namespace TexMaster.Tests
             Mouse("Up", x1, y);
         }
 
+        /// <summary>
+        /// Places fixed-size text from (x0,y0) to (x1,y1): the second press commits once the caret
+        /// has blinked on.
+        /// </summary>
+        void PlaceFixed(TextDraw td, int x0, int y0, int x1, int y1)
+        {
+            Mouse("Down", x0, y0);
+            Mouse("Up", x0, y0);
+            Mouse("Move", x1, y1);
+            Mouse("Move", x1, y1);
+            typeof(TextDraw).GetField("isFlicker", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(td, true);
+            Mouse("Down", x1, y1);
+            Mouse("Up", x1, y1);
+        }
+
         [Fact]
         public void DirectTextIsTypedAndCommittedWithEnter()
         {
@@ -255,13 +270,7 @@ namespace TexMaster.Tests
         {
             TextDraw td = OpenText(0, 1, ".");
             Ui.Get<TextBox>(td, "txt_context").SelectionStart = 1;
-            Mouse("Down", 10, 50);
-            Mouse("Up", 10, 50);
-            Mouse("Move", 110, 50);
-            Mouse("Move", 110, 50);
-            typeof(TextDraw).GetField("isFlicker", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(td, true);
-            Mouse("Down", 110, 50);
-            Mouse("Up", 110, 50);
+            PlaceFixed(td, 10, 50, 110, 50);
             Click(td, "timer1_Tick");
             Click(td, "timer1_Tick");
 
@@ -283,13 +292,7 @@ namespace TexMaster.Tests
         public void MostlyVerticalDragSetsTheTextOnAVerticalLine()
         {
             TextDraw td = OpenText(0, 1, "WWW");
-            Mouse("Down", 40, 5);
-            Mouse("Up", 40, 5);
-            Mouse("Move", 45, 85);
-            Mouse("Move", 45, 85);
-            typeof(TextDraw).GetField("isFlicker", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(td, true);
-            Mouse("Down", 45, 85);
-            Mouse("Up", 45, 85);
+            PlaceFixed(td, 40, 5, 45, 85);
             Click(td, "timer1_Tick");
 
             // The letters run down the column under the first press, far below its row.
