@@ -164,19 +164,22 @@ namespace TexMaster
                         int stepX = (int)(Math.Abs(e.X - selRects.X) / selRects.Width) + 1;
                         int stepY = (int)(Math.Abs(e.Y - selRects.Y) / selRects.Height) + 1;
                         int invertX = 0, invertY = 0;
+                        // Gap boxes that hold no whole number show no repeat until they do.
+                        if (!int.TryParse(txt_Xinvert.Text, out int gapX) || !int.TryParse(txt_Yinvert.Text, out int gapY))
+                            break;
 
                         // The step sign follows the drag direction, so repeats go left or up when
                         // the cursor is before the origin; the gap from txt_Xinvert is added away
                         // from the original in either direction.
                         if (e.X - selRects.X > 0)
-                            invertX = (int)selRects.Width + Convert.ToInt32(txt_Xinvert.Text);
+                            invertX = (int)selRects.Width + gapX;
                         else
-                            invertX = (int)-selRects.Width - Convert.ToInt32(txt_Xinvert.Text);
+                            invertX = (int)-selRects.Width - gapX;
 
                         if (e.Y - selRects.Y > 0)
-                            invertY = (int)selRects.Height + Convert.ToInt32(txt_Yinvert.Text);
+                            invertY = (int)selRects.Height + gapY;
                         else
-                            invertY = (int)-selRects.Height - Convert.ToInt32(txt_Yinvert.Text);
+                            invertY = (int)-selRects.Height - gapY;
                         RepeatData(stepX, stepY, invertX, invertY, false);
                         pictureBox1.Refresh();
                         break;
@@ -545,9 +548,11 @@ namespace TexMaster
             if (!drawing)
                 return;
             // A new bitmap is made on every paint, so the whole scene is redrawn from the data
-            // each time.
+            // each time; the one it replaces is let go.
+            Image old = pictureBox1.Image;
             pictureBox1.Image = new Bitmap(pictureBox1.Width, pictureBox1.Height);
-            Graphics g = Graphics.FromImage(pictureBox1.Image);
+            old?.Dispose();
+            using Graphics g = Graphics.FromImage(pictureBox1.Image);
 
             if (tsb_antialias.Checked)
                 g.SmoothingMode = SmoothingMode.AntiAlias;

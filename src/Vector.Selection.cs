@@ -507,11 +507,14 @@ namespace TexMaster {
                     nX = (int)(Math.Abs(e.X - selRects.X) / selRects.Width) + 1;
                     nY = (int)(Math.Abs(e.Y - selRects.Y) / selRects.Height) + 1;
                     // The step is the selection size plus the user gap, with the sign taken from
-                    // the click side, so copies grow toward the click.
-                    if (e.X - selRects.X > 0) intervalX = (int)selRects.Width + Convert.ToInt32(txt_Xinvert.Text);
-                    else intervalX = -(int)selRects.Width - Convert.ToInt32(txt_Xinvert.Text);
-                    if (e.Y - selRects.Y > 0) intervalY = (int)selRects.Height + Convert.ToInt32(txt_Yinvert.Text);
-                    else intervalY = -(int)selRects.Height - Convert.ToInt32(txt_Yinvert.Text);
+                    // the click side, so copies grow toward the click. Gaps that are not whole
+                    // numbers repeat nothing, and the repeat waits for another click.
+                    if (!int.TryParse(txt_Xinvert.Text, out int gapX) || !int.TryParse(txt_Yinvert.Text, out int gapY))
+                        break;
+                    if (e.X - selRects.X > 0) intervalX = (int)selRects.Width + gapX;
+                    else intervalX = -(int)selRects.Width - gapX;
+                    if (e.Y - selRects.Y > 0) intervalY = (int)selRects.Height + gapY;
+                    else intervalY = -(int)selRects.Height - gapY;
                     RepeatData(nX, nY, intervalX, intervalY, true);
                     currentData.path = null;
                     Commit();

@@ -539,6 +539,14 @@ namespace TexMaster.Tests
 
             Key(Keys.Control | Keys.Z);
             Assert.Equal(0, Pixel(220, 100).A);
+
+            // With the gap box emptied, a repeat drag and click copy nothing.
+            Key(Keys.Control | Keys.A);
+            Tool("tsb_repeat");
+            Ui.Get<TextBox>(vector, "txt_Xinvert").Text = "";
+            Mouse("MouseMove", 250, 110);
+            Click(250, 110);
+            Assert.Single(vector.dataList);
             Key(Keys.Control | Keys.A);
             Tool("tsb_rotate");
             TextBox angle = Ui.Get<TextBox>(vector, "tst_rotAngle");
