@@ -327,10 +327,13 @@ namespace TexMaster
             // output.
             Cv2.InRange(temp, new OpenCvSharp.Scalar(0, 0, 0, 255), new OpenCvSharp.Scalar(255, 255, 255, 255), gray);
 
-            // Places point 0 of the source on point 1. With bounds.Left = 50, point0.X = 80,
+            // Places point 0 of the source on point 1, following point 0 through the scaling, the
+            // rotation and the crop. Unrotated, with bounds.Left = 50, point0.X = 80,
             // point1.X = 300 and rate = 1.5, the X coordinate is 300 - 30 * 1.5 = 255.
-            new_point = new OpenCvSharp.Point(assemPoints[1].X - (assemPoints[0].X - bounds.Left) * rate, 
-                assemPoints[1].Y - (assemPoints[0].Y - bounds.Top) * rate);
+            Point2d p0 = new Point2d(rect2.X + (assemPoints[0].X - bounds.Left) * rate, rect2.Y + (assemPoints[0].Y - bounds.Top) * rate);
+            Rect box = re_rt.BoundingRect();
+            new_point = new OpenCvSharp.Point(assemPoints[1].X - (rtMat.At<double>(0, 0) * p0.X + rtMat.At<double>(0, 1) * p0.Y + rtMat.At<double>(0, 2) - box.X),
+                assemPoints[1].Y - (rtMat.At<double>(1, 0) * p0.X + rtMat.At<double>(1, 1) * p0.Y + rtMat.At<double>(1, 2) - box.Y));
             // The source work area is painted white so the piece is moved, not duplicated.
             mCanvas.dst[new Rect(bounds.X, bounds.Y, bounds.Width, bounds.Height)].SetTo(new Scalar(255, 255, 255, 255));
             // new_point plus temp.Size() must lie inside dst, or the ROI constructor throws.

@@ -34,6 +34,7 @@ namespace TexMaster
 
         Font font = null;
         Graphics gr = null;
+        Bitmap bmp = null;
 
         double angle = 0;
 
@@ -127,7 +128,10 @@ namespace TexMaster
 
             Color backColor = mCanvas.backColor;
 
-            Bitmap bmp = new Bitmap(mCanvas.dst.Width, mCanvas.dst.Height);
+            // gr and its bitmap stay until the next call, as typing measures the text with gr.
+            gr?.Dispose();
+            bmp?.Dispose();
+            bmp = new Bitmap(mCanvas.dst.Width, mCanvas.dst.Height);
             gr = Graphics.FromImage(bmp);
 
             gr.Clear(backColor);
@@ -135,6 +139,7 @@ namespace TexMaster
             float size = (float)nud_size.Value;
             FontFamily fontFamily = FontFamily.Families[cmb_fontName.SelectedIndex];
 
+            font?.Dispose();
             font = new System.Drawing.Font(fontFamily, size);
             FontStyle style = FontStyle.Regular;
             switch (cmb_style.SelectedIndex)
@@ -198,6 +203,7 @@ namespace TexMaster
                 size = (float)nud_size.Value * ratio;
             }
 
+            font.Dispose();
             font = new Font(fontFamily, size, style);
             Color color = mCanvas.mPalette.color;
             Brush txtBrush = new SolidBrush(color);
@@ -218,6 +224,7 @@ namespace TexMaster
             mCanvas.dst = mCanvas.matList.Last().Clone();
             // dst is rebuilt from the last committed Mat on every call, so repeated previews
             // replace each other instead of piling up.
+            tunnelMat?.Dispose();
             tunnelMat = new Mat();
             src.CopyTo(mCanvas.dst, mask);
             src.CopyTo(tunnelMat, mask);
@@ -227,6 +234,9 @@ namespace TexMaster
 
             // 되돌리기 이미지 저장
             mCanvas.restore = mCanvas.dst.Clone();
+            txtBrush.Dispose();
+            src.Dispose();
+            mask.Dispose();
         }
         public void DrawTextOnPath(Graphics gr, Brush brush, Font font, string txt, GraphicsPath path)
         {

@@ -94,6 +94,21 @@ namespace TexMaster.Tests
             return main.mMenu.assemble;
         }
 
+        /// <summary>
+        /// Sets the four points of 이미지 붙이기 on the canvas, then pastes.
+        /// </summary>
+        void Paste(Assemble assemble, params System.Drawing.Point[] points)
+        {
+            OpenAssemble();
+            Click(assemble, "btn_point_Click");
+            foreach (System.Drawing.Point p in points)
+            {
+                Mouse("Down", p.X, p.Y);
+                Mouse("Up", p.X, p.Y);
+            }
+            Click(assemble, "btn_assem_Click");
+        }
+
         [Fact]
         public void AssembleMovesTheWorkAreaFromTheFirstPointPairOntoTheSecond()
         {
@@ -103,15 +118,8 @@ namespace TexMaster.Tests
             Button add = Ui.Get<Button>(assemble, "btn_add");
             Assert.True(add.Enabled);
             Click(assemble, "btn_add_Click");
-            OpenAssemble();
-            Click(assemble, "btn_point_Click");
             // 0 and 2 span the block's top edge, 1 and 3 the same length 50 pixels right and 30 down.
-            foreach (System.Drawing.Point p in new[] { new System.Drawing.Point(10, 10), new System.Drawing.Point(60, 40), new System.Drawing.Point(30, 10), new System.Drawing.Point(80, 40) })
-            {
-                Mouse("Down", p.X, p.Y);
-                Mouse("Up", p.X, p.Y);
-            }
-            Click(assemble, "btn_assem_Click");
+            Paste(assemble, new System.Drawing.Point(10, 10), new System.Drawing.Point(60, 40), new System.Drawing.Point(30, 10), new System.Drawing.Point(80, 40));
 
             Assert.Equal(Red, canvas.dst.At<Vec4b>(45, 70));
             Assert.Equal(White, canvas.dst.At<Vec4b>(15, 20));
@@ -119,6 +127,15 @@ namespace TexMaster.Tests
             Assert.Equal(Red, canvas.restore.At<Vec4b>(45, 70));
             Assert.Null(main.mMenu.work.totalPath);
             Assert.False(add.Enabled || assemble.btn_modify.Enabled || assemble.btn_warp.Enabled);
+
+            // A target segment turned a quarter clockwise turns the block with it, point 0 on
+            // point 1: the red top edge runs down from (130,20), the block to its left.
+            Ui.Toolbar(main, "WorkArea");
+            Drag(55, 35, 85, 48);
+            Click(assemble, "btn_add_Click");
+            Paste(assemble, new System.Drawing.Point(60, 40), new System.Drawing.Point(130, 20), new System.Drawing.Point(80, 40), new System.Drawing.Point(130, 40));
+            Assert.Equal(Red, canvas.dst.At<Vec4b>(30, 125));
+            Assert.Equal(White, canvas.dst.At<Vec4b>(30, 133));
         }
 
         [Fact]
