@@ -23,6 +23,7 @@ namespace TexMaster
         private Mat target;
         private Mat resMat;
         private Mat blurView;
+        private Mat original;
         public System.Drawing.Point start;
         public System.Drawing.Point end;
         public bool drawing;
@@ -140,7 +141,7 @@ namespace TexMaster
                 width = source.Width;
                 height = source.Height;
                 var clone = source.Clone();
-                pic_src.ImageIpl = clone.Clone();
+                pic_src.ImageIpl = original = clone.Clone();
                 pic_dst.ImageIpl = clone.Clone();
             }
             trb_zoom.Value = 5;
@@ -187,7 +188,7 @@ namespace TexMaster
                 map = (Bitmap)Image.FromFile(ofd.FileName);
                 source = map.ToMat();
                 target = source;
-                pic_src.ImageIpl = source;
+                pic_src.ImageIpl = original = source;
                 pic_dst.ImageIpl = source;
                 // source, target and both views share this one Mat. It becomes the base state that
                 // undo can return to.
@@ -228,7 +229,10 @@ namespace TexMaster
             if (pic_dst.ImageIpl != null)
             {
                 lbl_location.Text = $"{e.X} : {e.Y}";
-                Color c = Color.FromArgb(pic_dst.ImageIpl.At<int>(e.Y, e.X));
+                // Only a pixel of the image is read, and as three bytes, which every image here
+                // has.
+                Vec3b v = new Rect(0, 0, pic_dst.ImageIpl.Width, pic_dst.ImageIpl.Height).Contains(e.X, e.Y) ? pic_dst.ImageIpl.At<Vec3b>(e.Y, e.X) : new Vec3b();
+                Color c = Color.FromArgb(v.Item2, v.Item1, v.Item0);
                 if (e.Button == MouseButtons.Middle)
                 {
                     if (pnl_manual.Visible || pnl_blend.Visible)
@@ -249,6 +253,8 @@ namespace TexMaster
 
                 int red = 0, green = 0, blue = 0;
                 Rectangle rect = mCanvas.CreateRect(start.X, start.Y, end.X, end.Y);
+                // A drag that ends past the image samples the part inside it.
+                rect.Intersect(new Rectangle(0, 0, pic_dst.ImageIpl.Width, pic_dst.ImageIpl.Height));
                 if (rect.Width <= 0 || rect.Height <= 0)
                 {
                     // A click without a drag samples the single pixel at the rect's origin.
@@ -570,7 +576,10 @@ namespace TexMaster
             }
             Mat invmask = new Mat();
             Cv2.BitwiseNot(mask, invmask);
-            temp.SetTo(Scalar.White, invmask);
+            // With no colour selected the mask is empty, which SetTo would take as no mask, so
+            // the whole image is shown then.
+            if (selList.Count > 0)
+                temp.SetTo(new Scalar(255, 255, 255, 255), invmask);
             pic_dst.ImageIpl = temp;
         }
 
@@ -624,6 +633,7 @@ namespace TexMaster
             InitPanel();
             pnl_manual.Visible = true;
             pnl_colorChip.Controls.Clear();
+            colList.Clear();
             pnl_manual.Top = grb_func.Top + grb_func.Height;
         }
 
@@ -773,13 +783,16 @@ namespace TexMaster
             for (int i = 0; i < seperateList.Count; i++)
             {
                 Mat mask = new Mat();
-                Color targetColor = colList[i];
+                // The strips keep the colours of the run, which the manual panel may have cleared
+                // from colList since.
+                Color targetColor = pnl_result.Controls[i].BackColor;
                 Scalar target = new Scalar(targetColor.B, targetColor.G, targetColor.R, targetColor.A);
                 Mat dst = matList[matList.Count - 1];
                 Cv2.CvtColor(dst, mask, ColorConversionCodes.BGR2HSV);
                 Cv2.InRange(dst, target, target, mask);
                 temp.SetTo(target, mask);
             }
+            pic_dst.ImageIpl = temp;
             // Clears the layer selection, so the strips repaint white.
             selList.Clear();
             pnl_result.Refresh();
@@ -810,7 +823,8 @@ namespace TexMaster
                 cmb_zoom.SelectedIndex = trb_zoom.Value;
                 var need = Convert.ToSingle(cmb_zoom.Text.Replace("%", "")) / 100;
                 target = new Mat();
-                Cv2.Resize(source, target, new OpenCvSharp.Size(width * need, height * need), 0, 0,
+                // The source view scales the image as it was before any step.
+                Cv2.Resize(original, target, new OpenCvSharp.Size(width * need, height * need), 0, 0,
                     InterpolationFlags.Area);
                 pic_src.ImageIpl = target;
             }
@@ -883,7 +897,7 @@ namespace TexMaster
             width = source.Width;
             height = source.Height;
             source = source.Clone();
-            pic_src.ImageIpl = source.Clone();
+            pic_src.ImageIpl = original = source.Clone();
             pic_dst.ImageIpl = source.Clone();
         }
 

@@ -202,7 +202,9 @@ namespace TexMaster
                 {
                     mCanvas.PictureBox1.Cursor = Cursors.Cross;
                 }
-                else
+                // The pen cursor is made once on leaving the area, not again on every move.
+                else if (mCanvas.PictureBox1.Cursor == Cursors.Cross || mCanvas.PictureBox1.Cursor == Cursors.Arrow
+                    || mCanvas.PictureBox1.Cursor == Cursors.Default)
                 {
                     mCanvas.PictureBox1.Cursor = new Cursor(mCanvas.penCursor.GetHicon());
                 }
@@ -466,7 +468,9 @@ namespace TexMaster
                     tmpLen = (float)Math.Sqrt(tmpx * tmpx + tmpy * tmpy);
                     tmpx /= tmpLen;
                     tmpy /= tmpLen;
-                    float angle = (float)(180 / Math.PI * (Math.Atan2(tmpy, tmpx)));
+                    // The angle is flipped to y pointing up, as for a line or rectangle, so the
+                    // stamps turn the same way.
+                    float angle = (float)(180 / Math.PI * -(Math.Atan2(tmpy, tmpx)));
                     // This branch stamps only at path vertices whose index GetSprayIndex returned,
                     // in the order it returned them.
                     if (cnt < index.Count && i == index[cnt])

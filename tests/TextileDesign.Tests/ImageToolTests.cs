@@ -129,6 +129,19 @@ namespace TexMaster.Tests
             Assert.Equal(4, Colours(kmean.pic_dst.ImageIpl));
             Assert.Equal(4, kmean.colList.Count);
 
+            // A strip clicked shows its layer alone; clearing the selection (after the manual
+            // chips were cleared), or clicking the strip again, shows all four.
+            Panel strip = (Panel)Ui.Get<Panel>(kmean, "pnl_result").Controls[0];
+            Ui.Call(kmean, "PanelClick", strip, EventArgs.Empty);
+            Assert.Equal(2, Colours(kmean.pic_dst.ImageIpl));
+            Assert.Equal(White, kmean.pic_dst.ImageIpl.At<Vec4b>(5, 45));
+            Ui.Call(kmean, "btn_clear_Click", null, EventArgs.Empty);
+            Ui.Call(kmean, "btn_selClear_Click", null, EventArgs.Empty);
+            Assert.Equal(4, Colours(kmean.pic_dst.ImageIpl));
+            Ui.Call(kmean, "PanelClick", strip, EventArgs.Empty);
+            Ui.Call(kmean, "PanelClick", strip, EventArgs.Empty);
+            Assert.Equal(4, Colours(kmean.pic_dst.ImageIpl));
+
             // A second run taken back with undo leaves the first result to apply.
             Ui.Get<NumericUpDown>(kmean, "nud_freq").Value = 2;
             Ui.Call(kmean, "btn_kmean_Click", null, EventArgs.Empty);
@@ -156,14 +169,21 @@ namespace TexMaster.Tests
             Cv2.Blur(crop, expected, new OpenCvSharp.Size(5, 5));
             Assert.True(Same(expected, kmean.pic_dst.ImageIpl));
 
-            // A colour sampled by a middle drag over two quadrants changes no pixel.
+            // A colour sampled by a middle drag over two quadrants changes no pixel, and is the
+            // only one the manual run gets, whatever an earlier run found.
             blur.Value = 1;
+            Ui.Call(kmean, "btn_kmean_Click", null, EventArgs.Empty);
             Ui.Call(kmean, "tsm_color_Click", null, EventArgs.Empty);
             Mat shown = kmean.pic_dst.ImageIpl.Clone();
             Ui.Call(kmean, "kmean_MouseDown", null, new MouseEventArgs(MouseButtons.Middle, 1, 20, 10, 0));
             Ui.Call(kmean, "kmean_MouseUp", null, new MouseEventArgs(MouseButtons.Middle, 1, 40, 14, 0));
             Assert.Single(kmean.colList);
             Assert.True(Same(shown, kmean.pic_dst.ImageIpl));
+
+            // A drag that ends past the image samples the part inside it.
+            Ui.Call(kmean, "kmean_MouseDown", null, new MouseEventArgs(MouseButtons.Middle, 1, 50, 30, 0));
+            Ui.Call(kmean, "kmean_MouseUp", null, new MouseEventArgs(MouseButtons.Middle, 1, 80, 50, 0));
+            Assert.Equal(2, kmean.colList.Count);
         }
 
         [Fact]
@@ -173,11 +193,18 @@ namespace TexMaster.Tests
             Area(canvas, 0, 0, 40, 30);
             Ui.Toolbar(main, "Kmean");
             Kmean kmean = main.mMenu.kmean;
-            Ui.Get<TrackBar>(kmean, "trb_zoom").Value = 6;
+            OpenCvSharp.UserInterface.PictureBoxIpl sourceView = Ui.Get<OpenCvSharp.UserInterface.PictureBoxIpl>(kmean, "pic_src");
+            Mat crop = sourceView.ImageIpl.Clone();
+            TrackBar zoom = Ui.Get<TrackBar>(kmean, "trb_zoom");
+            zoom.Value = 6;
             Assert.Equal(50, kmean.pic_dst.ImageIpl.Width);
 
             Ui.Get<NumericUpDown>(kmean, "nud_freq").Value = 2;
             Ui.Call(kmean, "btn_kmean_Click", null, EventArgs.Empty);
+            // Zoomed after the run, the source view still shows the image as it was.
+            zoom.Value = 5;
+            Assert.True(Same(crop, sourceView.ImageIpl));
+            zoom.Value = 6;
             Answer(DialogResult.Yes, () => Ui.Call(kmean, "btn_apply_Click", null, EventArgs.Empty));
             Assert.Equal(new OpenCvSharp.Size(60, 40), canvas.dst.Size());
             Assert.Equal(2, Colours(canvas.dst[new Rect(0, 0, 40, 30)]));
@@ -442,6 +469,27 @@ namespace TexMaster.Tests
             Ui.Get<NumericUpDown>(pattern, "nud_cnt").Value = 1;
             Ui.Drag(canvas, 5, 5, 30, 5);
             Assert.Equal(4, canvas.matList.Count);
+        }
+
+        [Fact]
+        public void FreeSprayTurnsTheStampAlongThePathAsALineSprayDoes()
+        {
+            Canvas canvas = Open("tile.png", Tile);
+            Area(canvas, 0, 0, 20, 10);
+            Ui.Toolbar(main, "Pattern");
+            PatternRepeat pattern = main.mMenu.pattern;
+            Ui.Call(pattern, "btn_spray_Click", null, EventArgs.Empty);
+            Ui.Get<NumericUpDown>(pattern, "nud_cnt").Value = 1;
+
+            // Sprayed down the canvas, freely or along a line, the tile's right, blue half points
+            // down from the stamp's centre and its red half up.
+            Ui.Drag(canvas, 40, 5, 40, 35);
+            Assert.Equal(Blue, canvas.dst.At<Vec4b>(10, 40));
+            Assert.Equal(Red, canvas.dst.At<Vec4b>(2, 40));
+            Ui.Get<ComboBox>(pattern, "cmb_method").SelectedIndex = 1;
+            Ui.Drag(canvas, 15, 5, 15, 25);
+            Assert.Equal(Blue, canvas.dst.At<Vec4b>(30, 15));
+            Assert.Equal(Red, canvas.dst.At<Vec4b>(20, 15));
         }
 
         [Fact]
