@@ -436,8 +436,9 @@ namespace TexMaster
         }
         public void FileSave(String dir, String filename, String filter)
         {
-            // An empty name saves nothing and leaves the listing as it is.
-            if (filename.Length > 0)
+            // An empty name, or a type with no writer below, saves nothing and leaves the listing
+            // as it is.
+            if (filename.Length > 0 && (filter == "bmp" || filter == "jpg" || filter == "png"))
             {
                 // FileMode.Create replaces an existing file of the same name.
                 FileStream fs = new FileStream(dir + filename, FileMode.Create);

@@ -75,7 +75,8 @@ namespace TexMaster
                 // Rect.
                 Rectangle workRectangle = Rectangle.Round(workPath.GetBounds());
                 Rect workRect = new Rect(workRectangle.X, workRectangle.Y, workRectangle.Width, workRectangle.Height);
-                totalMat.CopyTo(returnMat, GetHoleMat(workPath, totalMat.Width, totalMat.Height));
+                using (Mat hole = GetHoleMat(workPath, totalMat.Width, totalMat.Height))
+                    totalMat.CopyTo(returnMat, hole);
                 returnMat[workRect].CopyTo(returnMat);
             }
             else

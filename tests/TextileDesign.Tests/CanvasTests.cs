@@ -202,6 +202,11 @@ namespace TexMaster.Tests
             Assert.Equal(files, Directory.GetFiles(dir).Length);
             Ui.RunFile(main, dir, "tsb_save", "plain");
             Assert.Single(Directory.GetFiles(dir, "plain.*"));
+
+            // A type no writer knows leaves a file of that name as it was.
+            File.WriteAllText(Path.Combine(dir, "kept.gif"), "GIF");
+            Ui.RunFile(main, dir, "tsb_save", "kept.gif");
+            Assert.Equal("GIF", File.ReadAllText(Path.Combine(dir, "kept.gif")));
         }
 
         [Fact]
